@@ -637,9 +637,8 @@ namespace Welririx.CRM {
       Result oStatus = Result.Success;
       Result oChildStatus = Result.Success;
       oStatus = base.CheckAllRequired();
-      // CostKey must be set for every save except a delete, since a row being deleted is still
-      // identified but needs no other checks.
-      if ((IsNull("COSTKEY")) && (ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.Deleting)) {
+      // CostKey must be set for every save except while the cost is new (the key comes from its sequence).
+      if ((IsNull("COSTKEY")) && (ComponentStatus != Welririx.Core.Data.ComponentProcessStatus.New)) {
         oStatus = oStatus.Add(new Result(1229001, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired",new string[]{"CostKey","ContractorInspectionCost"})));
       }
       // The service request's own required IDs are checked first. A failure there is merged into

@@ -171,25 +171,25 @@ namespace Welririx.CRM
 				// select runs with no conditions. A null argument is not equal to "" and is added
 				// as a criterion.
 				if (strFName != "")
-					selany.Add(new IDOperativeByCommonID("Resources","Contact.Identity.FirstName",ComparisonOperator.CompareLIKE,strFName));
+					selany.Add(new IDOperativeByCommonID("Resources","Contact.Identity.FirstName",ComparisonOperator.Like,strFName));
 				if (strLName != "")
-					selany.Add(new IDOperativeByCommonID("Resources","Contact.Identity.LastName",ComparisonOperator.CompareLIKE,strLName));
+					selany.Add(new IDOperativeByCommonID("Resources","Contact.Identity.LastName",ComparisonOperator.Like,strLName));
 				if (strAddr1 != "")
-					selany.Add(new IDOperativeByCommonID("Resources","Contact.AddressLine1",ComparisonOperator.CompareLIKE,strAddr1));
+					selany.Add(new IDOperativeByCommonID("Resources","Contact.AddressLine1",ComparisonOperator.Like,strAddr1));
 				if (strAddr2 != "")
-					selany.Add(new IDOperativeByCommonID("Resources","Contact.AddressLine2",ComparisonOperator.CompareLIKE,strAddr2));
+					selany.Add(new IDOperativeByCommonID("Resources","Contact.AddressLine2",ComparisonOperator.Like,strAddr2));
 				if (strCity != "")
-					selany.Add(new IDOperativeByCommonID("Resources","Contact.City",ComparisonOperator.CompareLIKE,strCity));
+					selany.Add(new IDOperativeByCommonID("Resources","Contact.City",ComparisonOperator.Like,strCity));
 				if (strState != "")
-					selany.Add(new IDOperativeByCommonID("Resources","Contact.State",ComparisonOperator.CompareLIKE,strState));
+					selany.Add(new IDOperativeByCommonID("Resources","Contact.State",ComparisonOperator.Like,strState));
 				if (strZip != "")
-					selany.Add(new IDOperativeByCommonID("Resources","Contact.PostalCode",ComparisonOperator.CompareLIKE,strZip));
+					selany.Add(new IDOperativeByCommonID("Resources","Contact.PostalCode",ComparisonOperator.Like,strZip));
 				if (strDayPhone != "")
-					selany.Add(new IDOperativeByCommonID("Resources","Contact.DayPhone",ComparisonOperator.CompareLIKE,strDayPhone));
+					selany.Add(new IDOperativeByCommonID("Resources","Contact.DayPhone",ComparisonOperator.Like,strDayPhone));
 				if (strEvePhone!= "")
-					selany.Add(new IDOperativeByCommonID("Resources","Contact.EveningPhone",ComparisonOperator.CompareLIKE,strEvePhone));
+					selany.Add(new IDOperativeByCommonID("Resources","Contact.EveningPhone",ComparisonOperator.Like,strEvePhone));
 				if (strEmail != "")
-					selany.Add(new IDOperativeByCommonID("Resources","Contact.EMailAddress",ComparisonOperator.CompareLIKE,strEmail));
+					selany.Add(new IDOperativeByCommonID("Resources","Contact.EMailAddress",ComparisonOperator.Like,strEmail));
                 
 				DataSource idosrc = new DataSource();
 				if (idosrc != null)

@@ -878,7 +878,7 @@ namespace Welririx.CRM
 			Result oChildRes = Result.Success;
 			oRes = base.CheckAllRequired();
 
-			if(IsNull("CSTCALKEY") && ComponentStatus != ComponentProcessStatus.Created) // The required, but null value is the database default
+			if(IsNull("CSTCALKEY") && ComponentStatus != ComponentProcessStatus.New) // The required, but null value is the database default
 			{
 				oRes = oRes.Add(new Result(1225001, ResultSeverity.Severe, LoadLocalString("Component_ErrorRequired", "CustomerCallKey", "CustomerCall")));
 			}

@@ -662,7 +662,7 @@ namespace Welririx.CRM
 
             oResult = base.CheckAllRequired();
 
-            if (IsNull("DETAILPAGEKEY") && ComponentStatus != Core.Data.ComponentProcessStatus.InProcess)
+            if (IsNull("DETAILPAGEKEY") && ComponentStatus != Core.Data.ComponentProcessStatus.New)
                 oResult = oResult.Add(new Welririx.Core.Result(4183003L, ResultSeverity.Error, (String)LoadLocalString("Component_ErrorRequired", new string[] {"DetailPageKey","DetailPage"})));
 
             return oResult;

@@ -4,7 +4,6 @@ namespace Welririx.CRM
 	using System.Runtime.Serialization;
 	using System.Xml.Serialization;
 	using System.Data.Common;
-	using System.ComponentModel;
 
 	using Core;
 	using Core.Data;

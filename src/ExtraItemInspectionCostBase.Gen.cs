@@ -955,7 +955,7 @@ namespace Welririx.CRM
 			
 			//Check any required field is null
 			
-			if (IsNull("COSTKEY") && ComponentStatus != ComponentProcessStatus.RefreshingAutoGenKeys)
+			if (IsNull("COSTKEY") && ComponentStatus != ComponentProcessStatus.New)
 			{
 				result = result.Add(new Result(1066000L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "CostKey", "ExtraItemInspectionCost")));
 			}

@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using System.ComponentModel;
 using System.Data.Common;
 using System.Runtime.Serialization;
 using Welririx.Core;

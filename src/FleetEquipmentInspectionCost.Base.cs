@@ -884,7 +884,7 @@ namespace Welririx.CRM
 			Result oResult = Result.Success;
 			Result ParentResult = Result.Success;
 			oResult = base.CheckAllRequired();
-			if (IsNull("COSTKEY") && ComponentStatus != ComponentProcessStatus.Inserting)
+			if (IsNull("COSTKEY") && ComponentStatus != ComponentProcessStatus.New)
 			{
 				oResult = oResult.Add(new Result(6653000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[]{"CostKey", "FleetEquipmentInspectionCost"})));
 			}

@@ -4,7 +4,6 @@ namespace Welririx.CRM
 	using System.CodeDom.Compiler;
 	using System.Xml.Serialization;
 	using System.Runtime.Serialization;
-	using System.ComponentModel;
 	using Welririx;
 	using Welririx.Utilities;
 	using Welririx.DBUtils;

@@ -485,7 +485,7 @@ namespace Welririx.CRM
         oResult = oResult.Add(new Result(1564001, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired",new string[]{ "Description", "KnowledgeBase" })));
       }
       
-      if ( IsNull( "KBKEY" ) && ComponentStatus != ComponentProcessStatus.Deleted )
+      if ( IsNull( "KBKEY" ) && ComponentStatus != ComponentProcessStatus.New )
       {
         oResult = oResult.Add(new Result(1564003, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired",new string[]{ "KnowledgeBaseKey", "KnowledgeBase" })));
       }

@@ -395,7 +395,7 @@ namespace Welririx.CRM
 
             r = base.CheckAllRequired();
 
-            if (this.IsNull("CATKEY") && this.ComponentStatus != ComponentProcessStatus.Insert)
+            if (this.IsNull("CATKEY") && this.ComponentStatus != ComponentProcessStatus.New)
                 r = r.Add(new Result(3445000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "CategoryKey", "KnowledgeBaseCategory")));
 
             if (this.IsNull("CATNAME"))

@@ -394,7 +394,7 @@ namespace Welririx.CRM
 			Result result = Result.Success;
 			ds = null;
 			DateTime nullDateTime = new DateTime(1, 1, 1);
-			ComparisonOperator compOp = ComparisonOperator.EqualTo;
+			ComparisonOperator compOp = ComparisonOperator.Equal;
 			const string CRM_COMMON_ID = "CRM";
 
 			const string LABOR_INSP_COST_BO_NAME = "LaborInspectionCost";
@@ -424,7 +424,7 @@ namespace Welririx.CRM
 					sEmployeeID = sEmployeeID.Replace("?", "_");
 					compOp = ComparisonOperator.Like;
 				} else {
-					compOp = ComparisonOperator.EqualTo;
+					compOp = ComparisonOperator.Equal;
 				}
 				conditionOps.Add(new IDOperativeByCommonID(CRM_COMMON_ID, CRM_BO_STRING + "Employee.EmployeeID", compOp, sEmployeeID));
 			}
@@ -433,7 +433,7 @@ namespace Welririx.CRM
 					sDepartment = sDepartment.Replace("?", "_");
 					compOp = ComparisonOperator.Like;
 				} else {
-					compOp = ComparisonOperator.EqualTo;
+					compOp = ComparisonOperator.Equal;
 				}
 				conditionOps.Add(new IDOperativeByCommonID(CRM_COMMON_ID, CRM_BO_STRING + "Employee.Department.Code", compOp, sDepartment));
 			}
@@ -442,22 +442,22 @@ namespace Welririx.CRM
 					sSection = sSection.Replace("?", "_");
 					compOp = ComparisonOperator.Like;
 				} else {
-					compOp = ComparisonOperator.EqualTo;
+					compOp = ComparisonOperator.Equal;
 				}
 				conditionOps.Add(new IDOperativeByCommonID(CRM_COMMON_ID, CRM_BO_STRING + "Employee.Section.Code", compOp, sSection));
 			}
 			// The default DateTime, 1/1/0001, means no lower date bound is applied.
 			if (dtChargeDateFrom != nullDateTime) {
-				conditionOps.Add(new IDOperativeByCommonID(CRM_COMMON_ID, CRM_BO_STRING + "ChargeDateTimeStart", ComparisonOperator.GreaterThanOrEqual, dtChargeDateFrom));
+				conditionOps.Add(new IDOperativeByCommonID(CRM_COMMON_ID, CRM_BO_STRING + "ChargeDateTimeStart", ComparisonOperator.GreaterEqual, dtChargeDateFrom));
 			}
 			// Charges with no end date still match. The start must also be on or before the upper
 			// bound, so an open-ended charge that starts later is excluded.
 			if (dtChargeDateTo != nullDateTime) {
 				DBOperativeCollection sub = new DBOperativeCollection();
-				sub.Add(new IDOperativeByCommonID(CRM_COMMON_ID, CRM_BO_STRING + "ChargeDateTimeEnd", ComparisonOperator.LessThanOrEqual, dtChargeDateTo));
+				sub.Add(new IDOperativeByCommonID(CRM_COMMON_ID, CRM_BO_STRING + "ChargeDateTimeEnd", ComparisonOperator.LesserEqual, dtChargeDateTo));
 				sub.Add(new IDOperativeByCommonID(CRM_COMMON_ID, CRM_BO_STRING + "ChargeDateTimeEnd", ComparisonOperator.IsNull, null));
-				conditionOps.Add(new IDOpNestCollection(sub, Concatinator.And, Concatinator.None));
-				conditionOps.Add(new IDOperativeByCommonID(CRM_COMMON_ID, CRM_BO_STRING + "ChargeDateTimeStart", ComparisonOperator.LessThanOrEqual, dtChargeDateTo));
+				conditionOps.Add(new IDOpNestCollection(sub, Concatinator.And, Concatinator.NONE));
+				conditionOps.Add(new IDOperativeByCommonID(CRM_COMMON_ID, CRM_BO_STRING + "ChargeDateTimeStart", ComparisonOperator.LesserEqual, dtChargeDateTo));
 			}
 			DataSource source = new DataSource();
 			if (source != null) {

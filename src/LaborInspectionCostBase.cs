@@ -1394,7 +1394,7 @@ namespace Welririx.CRM
 
 			//Check Primary Keys
 			if(IsNull("COSTKEY")
-				&& (ComponentStatus != ComponentProcessStatus.Deleting))
+				&& (ComponentStatus != ComponentProcessStatus.New))
 			{
 				results = results.Add(new Result(1230000L,
 					ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "CostKey", "LaborInspectionCost")));

@@ -895,7 +895,7 @@ namespace Welririx.CRM
 			oValRslt = base.CheckAllRequired();
 			
 
-			if (IsNull("COSTKEY") && ComponentStatus != ComponentProcessStatus.Inserted)
+			if (IsNull("COSTKEY") && ComponentStatus != ComponentProcessStatus.New)
 				oValRslt = oValRslt.Add(new Result(1065000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] {
                                          "CostKey", "PlantEquipmentInspectionCost",  })));
 					

@@ -92,7 +92,7 @@ namespace Welririx.CRM
 				}
 				else
 				{
-					whereClause.Add(new IDOperativeByCommonID("CRM", "RequestTypeCategory.CategoryName", ComparisonOperator.Eq, strKeyword));
+					whereClause.Add(new IDOperativeByCommonID("CRM", "RequestTypeCategory.CategoryName", ComparisonOperator.Equal, strKeyword));
 				}
 						
 				// Caps the search at 50 rows; further matches are silently dropped.

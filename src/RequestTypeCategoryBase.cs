@@ -2,7 +2,6 @@
 using System;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
@@ -343,7 +342,7 @@ namespace Welririx.CRM
         {
             Result oResult = Result.Success;
             oResult = base.CheckAllRequired();
-            if (IsNull("CATKEY") && ComponentStatus != ComponentProcessStatus.Saved)
+            if (IsNull("CATKEY") && ComponentStatus != ComponentProcessStatus.New)
             {
                 oResult = oResult.Add(new Result(
                                           (long) ServiceRequestTypeResultCode.RequestTypeCategory_CategoryKey_RequiredError,

@@ -3,7 +3,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using System.ComponentModel;
 using System.Runtime.Serialization; //for constructor : BaseClass(SerializationInfo info, StreamingContext context) : base(info,context)
 
 namespace Welririx.CRM

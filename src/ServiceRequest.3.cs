@@ -67,8 +67,8 @@ namespace Welririx.CRM
                 // Search for the related addresses
                 DBOperativeCollection Parameters2 = new DBOperativeCollection();
                 // Both the street number and the street name must match exactly.
-                Parameters2.Add(new IDOperativeByCommonID("Property", "Address.StreetNumber", ComparisonOperator.IsEqualTo, strStreetNo));
-                Parameters2.Add(new IDOperativeByCommonID("Property", "Address.StreetName", ComparisonOperator.IsEqualTo, strStreetName));
+                Parameters2.Add(new IDOperativeByCommonID("Property", "Address.StreetNumber", ComparisonOperator.Equal, strStreetNo));
+                Parameters2.Add(new IDOperativeByCommonID("Property", "Address.StreetName", ComparisonOperator.Equal, strStreetName));
                 DataSource DataSource = new DataSource();
 
                 if (DataSource != null)
@@ -141,8 +141,8 @@ namespace Welririx.CRM
                 // Search for SRs with the supplied AddressKey
                 DBOperativeCollection Parameters = new DBOperativeCollection();
                 // Only requests at this exact address key are returned.
-                Parameters.Add(new IDOperativeByCommonID("CRM", "ServiceRequest.Address.AddressKey", ComparisonOperator.IsEqualTo, nAddressKey));
-                Parameters.Add(new IDOperativeByCommonID("CRM", "ServiceRequest.IsResolved", ComparisonOperator.IsEqualTo, "null"));
+                Parameters.Add(new IDOperativeByCommonID("CRM", "ServiceRequest.Address.AddressKey", ComparisonOperator.Equal, nAddressKey));
+                Parameters.Add(new IDOperativeByCommonID("CRM", "ServiceRequest.IsResolved", ComparisonOperator.Equal, "null"));
 
                 // Sort by SrvReqNo descending
                 DBOperativeCollection OrderByClause = new DBOperativeCollection();

@@ -26,11 +26,11 @@ namespace Welririx.CRM
             // All conditions must match. Only an unresolved request ('N') is loaded, so a resolved
             // request for the same keys is never returned.
             DBOperativeCollection oOpCol = new DBOperativeCollection();
-            oOpCol.Add(new IDOperativeByCommonID(moniker, "ServiceRequest.Account.AccountKey", ComparisonOperator.Equals, p_iAccountKey));
-            oOpCol.Add(new IDOperativeByCommonID(moniker, "ServiceRequest.Address.AddressKey", ComparisonOperator.Equals, p_iAddressKey));
-            oOpCol.Add(new IDOperativeByCommonID(moniker, "ServiceRequest.Asset.AssetKey", ComparisonOperator.Equals, p_iAssetKey));
-            oOpCol.Add(new IDOperativeByCommonID(moniker, "ServiceRequest.RequestType.RequestTypeKey", ComparisonOperator.Equals, p_iRequestTypeKey));
-            oOpCol.Add(new IDOperativeByCommonID(moniker, "ServiceRequest.IsResolved", ComparisonOperator.Equals, 'N'));
+            oOpCol.Add(new IDOperativeByCommonID(moniker, "ServiceRequest.Account.AccountKey", ComparisonOperator.Equal, p_iAccountKey));
+            oOpCol.Add(new IDOperativeByCommonID(moniker, "ServiceRequest.Address.AddressKey", ComparisonOperator.Equal, p_iAddressKey));
+            oOpCol.Add(new IDOperativeByCommonID(moniker, "ServiceRequest.Asset.AssetKey", ComparisonOperator.Equal, p_iAssetKey));
+            oOpCol.Add(new IDOperativeByCommonID(moniker, "ServiceRequest.RequestType.RequestTypeKey", ComparisonOperator.Equal, p_iRequestTypeKey));
+            oOpCol.Add(new IDOperativeByCommonID(moniker, "ServiceRequest.IsResolved", ComparisonOperator.Equal, 'N'));
 
             // The load result is added to the running result, so any failure is reported to the
             // caller.

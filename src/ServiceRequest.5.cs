@@ -358,9 +358,9 @@ namespace Welririx.CRM
 			//check license, SR Type, "How to Process" and "When" are not "Do Nothing" and not "Resolve an already Resolved SR"
 			if (UserInfo.HasLicense(m_licWorkMgmt)
 				&& requestType.AllowWorkOrder
-				&& requestType.HowToCreateWO != HowToCreateBusObj.DoNothing
+				&& requestType.HowToCreateWO != HowToCreateBusObj.NoBusiness
 				&& (requestType.WhenToCreateWO == WhenToCreateBusObj.Create
-				|| (requestType.WhenToCreateWO == WhenToCreateBusObj.CreateResolve
+				|| (requestType.WhenToCreateWO == WhenToCreateBusObj.OnResolution
 				&& IsResolved
 				&& (requestType.WOResolutionCode.Code.Equals(" ")
 				|| requestType.WOResolutionCode.Code.Equals(Resolution.Code))))
@@ -393,9 +393,9 @@ namespace Welririx.CRM
 			if (UserInfo.HasLicense(m_licCDR)
 				&& UserInfo.HasLicense(m_licCDRCodeEnforcement)
 				&& requestType.AllowCase
-				&& requestType.HowToCreateCase != HowToCreateBusObj.DoNothing
+				&& requestType.HowToCreateCase != HowToCreateBusObj.NoBusiness
 				&& (requestType.WhenToCreateCase == WhenToCreateBusObj.Create
-				|| (requestType.WhenToCreateCase == WhenToCreateBusObj.CreateResolve
+				|| (requestType.WhenToCreateCase == WhenToCreateBusObj.OnResolution
 				&& IsResolved
 				&& (requestType.CaseResolutionCode.Code.Equals(" ")
 				|| requestType.CaseResolutionCode.Code.Equals(Resolution.Code))))
@@ -423,9 +423,9 @@ namespace Welririx.CRM
 			//check license, SR Type, "How to Process" and "When" are not "Do Nothing" and not "Resolve an already Resolved SR"
 			if (UserInfo.HasLicense(m_licAssetInsp)
 				&& requestType.AllowAssetInsp
-				&& requestType.HowToCreateInsp != HowToCreateBusObj.DoNothing
+				&& requestType.HowToCreateInsp != HowToCreateBusObj.NoBusiness
 				&& (requestType.WhenToCreateInsp == WhenToCreateBusObj.Create
-				|| (requestType.WhenToCreateInsp == WhenToCreateBusObj.CreateResolve
+				|| (requestType.WhenToCreateInsp == WhenToCreateBusObj.OnResolution
 				&& IsResolved
 				&& (requestType.InspResolutionCode.Code.Equals(" ")
 				|| requestType.InspResolutionCode.Code.Equals(Resolution.Code))))
@@ -456,9 +456,9 @@ namespace Welririx.CRM
 			//check license, SR Type, "How to Process" and "When" are not "Do Nothing" and not "Resolve an already Resolved SR"
 			if (UserInfo.HasLicense(m_licOneOffCharge)
 				&& requestType.AllowOOC
-				&& requestType.HowToCreateOOC != HowToCreateBusObj.DoNothing
+				&& requestType.HowToCreateOOC != HowToCreateBusObj.NoBusiness
 				&& (requestType.WhenToCreateOOC == WhenToCreateBusObj.Create
-				|| (requestType.WhenToCreateOOC == WhenToCreateBusObj.CreateResolve
+				|| (requestType.WhenToCreateOOC == WhenToCreateBusObj.OnResolution
 				&& IsResolved
 				&& (requestType.OOCResolutionCode.Code.Equals(" ")
 				|| requestType.OOCResolutionCode.Code.Equals(Resolution.Code))))

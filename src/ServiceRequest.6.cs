@@ -33,7 +33,7 @@ namespace Welririx.CRM
             IServiceRequestType oServiceRequestType = RequestType;
 
             // Creation of Work Order
-            if (UserInfo.HasLicense(m_licWorkMgmt) && oServiceRequestType.AllowWorkOrder && oServiceRequestType.HowToCreateWO != HowToCreateBusObj.Default)
+            if (UserInfo.HasLicense(m_licWorkMgmt) && oServiceRequestType.AllowWorkOrder && oServiceRequestType.HowToCreateWO != HowToCreateBusObj.NoBusiness)
             {
                 // && binds tighter than ||, so the blank-or-matching resolution code and the
                 // "original has no work order" checks apply only to the OnResolution branch. The
@@ -46,10 +46,10 @@ namespace Welririx.CRM
                 {
                     switch (oServiceRequestType.HowToCreateWO)
                     {
-                        case HowToCreateBusObj.Always:
+                        case HowToCreateBusObj.Manual:
                             oAssociatedItems.oWorkOrder = (IWorkOrder)ServerApplication.NewComponent(m_MONIKER_WorkOrder, UserInfo);
                             break;
-                        case HowToCreateBusObj.Automatic:
+                        case HowToCreateBusObj.Auto:
                             oAssociatedItems.oWorkOrder = (IWorkOrder)ServerApplication.NewComponent(m_MONIKER_WorkOrder, UserInfo);
                             oAssociatedItems.oResWorkOrder = oAssociatedItems.oWorkOrder.Add(this, true);
                             break;
@@ -58,7 +58,7 @@ namespace Welririx.CRM
             }
 
             // Creation of CDR Case
-            if (UserInfo.HasLicense(m_licCDR) && UserInfo.HasLicense(m_licCDRCodeEnforcement) && oServiceRequestType.AllowCase && oServiceRequestType.HowToCreateCase != HowToCreateBusObj.Default)
+            if (UserInfo.HasLicense(m_licCDR) && UserInfo.HasLicense(m_licCDRCodeEnforcement) && oServiceRequestType.AllowCase && oServiceRequestType.HowToCreateCase != HowToCreateBusObj.NoBusiness)
             {
                 // Same precedence as the work order test: the resolution code and HasCase checks
                 // bind only to the OnResolution alternative.
@@ -69,10 +69,10 @@ namespace Welririx.CRM
                 {
                     switch (oServiceRequestType.HowToCreateCase)
                     {
-                        case HowToCreateBusObj.Always:
+                        case HowToCreateBusObj.Manual:
                             oAssociatedItems.oCase = (ICase)ServerApplication.NewComponent(m_MONIKER_Case, UserInfo);
                             break;
-                        case HowToCreateBusObj.Automatic:
+                        case HowToCreateBusObj.Auto:
                             oAssociatedItems.oCase = (ICase)ServerApplication.NewComponent(m_MONIKER_Case, UserInfo);
                             oAssociatedItems.oResCase = oAssociatedItems.oCase.Add(this, true);
                             break;
@@ -81,7 +81,7 @@ namespace Welririx.CRM
             }
 
             // Creation of Asset Inspection
-            if (UserInfo.HasLicense(m_licAssetInsp) && oServiceRequestType.AllowAssetInsp && oServiceRequestType.HowToCreateInsp != HowToCreateBusObj.Default)
+            if (UserInfo.HasLicense(m_licAssetInsp) && oServiceRequestType.AllowAssetInsp && oServiceRequestType.HowToCreateInsp != HowToCreateBusObj.NoBusiness)
             {
                 // Same precedence as above: the resolution code and HasAssetInsp checks bind only
                 // to the OnResolution alternative.
@@ -97,10 +97,10 @@ namespace Welririx.CRM
                     {
                         switch (oServiceRequestType.HowToCreateInsp)
                         {
-                            case HowToCreateBusObj.Always:
+                            case HowToCreateBusObj.Manual:
                                 oAssociatedItems.oAssetInsp = (IAssetInspection)ServerApplication.NewComponent(m_MONIKER_AssetInsp, UserInfo);
                                 break;
-                            case HowToCreateBusObj.Automatic:
+                            case HowToCreateBusObj.Auto:
                                 oAssociatedItems.oAssetInsp = (IAssetInspection)ServerApplication.NewComponent(m_MONIKER_AssetInsp, UserInfo);
                                 oAssociatedItems.oResAssetInsp = oAssociatedItems.oAssetInsp.Add(this, true);
                                 break;
@@ -110,7 +110,7 @@ namespace Welririx.CRM
             }
 
             //Billing OOC
-            if(UserInfo.HasLicense(m_licOneOffCharge) && oServiceRequestType.AllowOOC && oServiceRequestType.HowToCreateOOC != HowToCreateBusObj.Default)
+            if(UserInfo.HasLicense(m_licOneOffCharge) && oServiceRequestType.AllowOOC && oServiceRequestType.HowToCreateOOC != HowToCreateBusObj.NoBusiness)
             {
                 // Same precedence as above: the resolution code and HasOOC checks bind only to the
                 // OnResolution alternative.
@@ -121,14 +121,14 @@ namespace Welririx.CRM
                 {
                     switch (oServiceRequestType.HowToCreateOOC)
                     {
-                        case HowToCreateBusObj.Always:
+                        case HowToCreateBusObj.Manual:
                             oAssociatedItems.oOneoffCharge = (IOneoffCharge)ServerApplication.NewComponent(m_MONIKER_OneoffCharge, UserInfo);
                             break;
 
                         // Unlike the other kinds, the Automatic charge is built through the OOC
                         // service component. That call fills oOneoffCharge through the ref
                         // argument and returns the Result.
-                        case HowToCreateBusObj.Automatic:
+                        case HowToCreateBusObj.Auto:
                             IOOCServiceRequest oOOCService = (IOOCServiceRequest)ServerApplication.NewComponent(m_MONIKER_OOCServiceRequest, UserInfo);
                             if(oOOCService != null)
                             {

@@ -2,7 +2,6 @@
 
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core;

@@ -5,7 +5,6 @@ using System.CodeDom.Compiler;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Xml.Serialization.Configuration;
-using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.Data.OleDb;

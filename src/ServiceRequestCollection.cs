@@ -94,7 +94,7 @@ namespace Welririx.CRM
 					{
 						odbo1 = new DBOperativeCollection();	//Second Condition Parent
 						odbo1.Add(new IDOperativeByCommonID(sDBSource,"ServiceRequest.Account", ComparisonOperator.Equal,1));
-						odbo1.Add(new IDOperativeByCommonID(sDBSource,"ServiceRequest.Address", ComparisonOperator.GreaterThanEqual, 1));
+						odbo1.Add(new IDOperativeByCommonID(sDBSource,"ServiceRequest.Address", ComparisonOperator.GreaterEqual, 1));
 						odbo1.Add(new IDOperativeByCommonID(sDBSource,"ServiceRequest.Address", ComparisonOperator.Equal, oAccount.Address.AddressKey));
 
 						odbo2 = new DBOperativeCollection();	// Outter-parent             
@@ -112,7 +112,7 @@ namespace Welririx.CRM
 						{                                    
 							odbo3.Add(new IDOperativeByCommonID(sDBSource, "ServiceRequest.Address", ComparisonOperator.Equal,1));
 							odbo3.Add(new IDOperativeByCommonID(sDBSource, "ServiceRequest.Account", ComparisonOperator.Equal,1));
-							odbo3.Add(new IDOperativeByCommonID(sDBSource, "ServiceRequest.Asset", ComparisonOperator.GreaterThanEqual, 1));
+							odbo3.Add(new IDOperativeByCommonID(sDBSource, "ServiceRequest.Asset", ComparisonOperator.GreaterEqual, 1));
 							odbo3.Add(new IDOperativeByCommonID(sDBSource, "ServiceRequest.Asset", ComparisonOperator.InList, alAssetList));
 
 							odbo2.Add(new IDOpNestCollection(odbo3, Concatinator.Brace, Concatinator.Or));
@@ -120,7 +120,7 @@ namespace Welririx.CRM
 
 						DBOperativeCollection odbo4 = new DBOperativeCollection();
 						// Any IsResolved value other than "Y" counts as pending, not just "N".
-						odbo4.Add(new IDOperativeByCommonID(sDBSource, "ServiceRequest.IsResolved", ComparisonOperator.NotEqual, "Y"));
+						odbo4.Add(new IDOperativeByCommonID(sDBSource, "ServiceRequest.IsResolved", ComparisonOperator.NOTEQUALS, "Y"));
 						// The account, address and asset groups are wrapped in braces so the
 						// IsResolved test applies to all of them together.
 						odbo4.Add(new IDOpNestCollection(odbo2, Concatinator.Brace, Concatinator.Brace));
@@ -204,7 +204,7 @@ namespace Welririx.CRM
 					{
 						odbo1 = new DBOperativeCollection();	//Second Condition Parent
 						odbo1.Add(new IDOperativeByCommonID(sDBSource,"ServiceRequest.Account", ComparisonOperator.Equal,1));
-						odbo1.Add(new IDOperativeByCommonID(sDBSource,"ServiceRequest.Address", ComparisonOperator.GreaterThanEqual, 1));
+						odbo1.Add(new IDOperativeByCommonID(sDBSource,"ServiceRequest.Address", ComparisonOperator.GreaterEqual, 1));
 						odbo1.Add(new IDOperativeByCommonID(sDBSource,"ServiceRequest.Address", ComparisonOperator.Equal, oAccount.Address.AddressKey));
 
 						odbo2 = new DBOperativeCollection();	// Outter-parent             
@@ -216,7 +216,7 @@ namespace Welririx.CRM
 						{                                    
 							odbo3.Add(new IDOperativeByCommonID(sDBSource, "ServiceRequest.Address", ComparisonOperator.Equal,1));
 							odbo3.Add(new IDOperativeByCommonID(sDBSource, "ServiceRequest.Account", ComparisonOperator.Equal,1));
-							odbo3.Add(new IDOperativeByCommonID(sDBSource, "ServiceRequest.Asset", ComparisonOperator.GreaterThanEqual, 1));
+							odbo3.Add(new IDOperativeByCommonID(sDBSource, "ServiceRequest.Asset", ComparisonOperator.GreaterEqual, 1));
 							odbo3.Add(new IDOperativeByCommonID(sDBSource, "ServiceRequest.Asset", ComparisonOperator.InList, alAssetList));
 
 							odbo2.Add(new IDOpNestCollection(odbo3, Concatinator.Brace, Concatinator.Or));
@@ -408,7 +408,7 @@ namespace Welririx.CRM
 			if (initiatedEnd < DateTime.MaxValue)
 			{
 				operatives.Add(new IDOperativeByCommonID("CRM", "ServiceRequest.InitiatedDateTime",
-					ComparisonOperator.LessThanEqual, initiatedEnd));
+					ComparisonOperator.LesserEqual, initiatedEnd));
 			}
 
 			if (excludeResolved)
@@ -674,7 +674,7 @@ namespace Welririx.CRM
             dbOpCollection.Add(new IDOperativeByCommonID("CRM", "ServiceRequest.Address.GPSYCoordinate", ComparisonOperator.LessThan, inDblMaxYRange));
             dbOpCollection.Add(new IDOperativeByCommonID("CRM", "ServiceRequest.Address.GPSYCoordinate", ComparisonOperator.GreaterThan, inDblYRange));
             // Any request not flagged "Y" counts as open.
-            dbOpCollection.Add(new IDOperativeByCommonID("CRM", "ServiceRequest.IsResolved", ComparisonOperator.NotEqual, "Y"));
+            dbOpCollection.Add(new IDOperativeByCommonID("CRM", "ServiceRequest.IsResolved", ComparisonOperator.NOTEQUALS, "Y"));
 			if (sameRequestType)
 			{
                 dbOpCollection.Add(new IDOperativeByCommonID("CRM", "ServiceRequest.RequestType.RequestType", ComparisonOperator.Equal, request.RequestType.RequestType));
@@ -682,7 +682,7 @@ namespace Welririx.CRM
 			// A window of 0 or less adds no time filter.
 			if (minutesBack > 0)
 			{
-            dbOpCollection.Add(new IDOperativeByCommonID("CRM", "ServiceRequest.InitiatedDateTime", ComparisonOperator.GreaterThanEqual, DateTime.Now.AddMinutes(-minutesBack)));
+            dbOpCollection.Add(new IDOperativeByCommonID("CRM", "ServiceRequest.InitiatedDateTime", ComparisonOperator.GreaterEqual, DateTime.Now.AddMinutes(-minutesBack)));
 			}
             oResult = Load(dbOpCollection);
             return oResult;

@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 namespace Welririx.CRM
 {
 	using System;
-	using System.ComponentModel;
 	using Welririx.Core;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;

@@ -1,6 +1,5 @@
 using System;
 using System.Resources;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 
 using Welririx.Core;

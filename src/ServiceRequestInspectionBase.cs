@@ -1,6 +1,5 @@
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
@@ -554,7 +553,7 @@ namespace Welririx.CRM
 				oResult = oResult.Add(new Result(WorkFlowConstants.COMPONENT_ErrorRequired, ResultSeverity.Error,
 								(LoadLocalString("Component_ErrorRequired", new string[]{ "ServiceRequest",  "ServiceRequestInspection"}))));
 			}
-			if ( IsNull("SRINSPKEY") && ComponentStatus != ComponentProcessStatus.Create )
+			if ( IsNull("SRINSPKEY") && ComponentStatus != ComponentProcessStatus.New )
 			{
 				oResult = oResult.Add(new Result(WorkFlowConstants.COMPONENT_ErrorRequired, ResultSeverity.Error,
 								(LoadLocalString("Component_ErrorRequired", new string[]{ "ServReqInspKey",  "ServiceRequestInspection"}))));

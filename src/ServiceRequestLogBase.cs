@@ -466,7 +466,7 @@ namespace Welririx.CRM {
             Result result = Result.Success;
             Result requiredResult = Result.Success;
             result = base.CheckAllRequired();
-            if (IsNull("CUSTLOGKEY") && !(ComponentStatus == ComponentProcessStatus.ClonePending)) {
+            if (IsNull("CUSTLOGKEY") && !(ComponentStatus == ComponentProcessStatus.New)) {
                 result = result.Add(new Result(1508000, ResultSeverity.Error, 
                     this.LoadLocalString("Component_ErrorRequired", 
                         new string[] {

@@ -19,7 +19,6 @@ namespace Welririx.CRM
 	using System;
 	using System.Xml.Serialization;
 	using System.Runtime.Serialization;
-	using System.ComponentModel;
 	
 
 	/// <summary>

@@ -395,7 +395,7 @@ namespace Welririx.CRM
 
 			DBOperativeCollection objDBWheres = new DBOperativeCollection();
 
-			objDBWheres.Add(new IDOperativeByCommonID("Property", "Direction.Code", ComparisonOperator.Different, "null"));
+			objDBWheres.Add(new IDOperativeByCommonID("Property", "Direction.Code", ComparisonOperator.NOTEQUALS, "null"));
 			objDBWheres.Add(new IDOpNestCollection(objFromLeft_Effect, Concatinator.And, Concatinator.Or));
 			objDBWheres.Add(new IDOpNestCollection(objFromLeft_Expire, Concatinator.And, Concatinator.Or));
 
@@ -444,7 +444,7 @@ namespace Welririx.CRM
 
 			DBOperativeCollection objDBWheres = new DBOperativeCollection();
 
-			objDBWheres.Add(new IDOperativeByCommonID("Property", "StreetSuffix.Code", ComparisonOperator.Different, "null"));
+			objDBWheres.Add(new IDOperativeByCommonID("Property", "StreetSuffix.Code", ComparisonOperator.NOTEQUALS, "null"));
 			objDBWheres.Add(new IDOpNestCollection(objFromLeft_Effect, Concatinator.And, Concatinator.Or));
 			objDBWheres.Add(new IDOpNestCollection(objFromLeft_Expire, Concatinator.And, Concatinator.Or));
 
@@ -484,7 +484,7 @@ namespace Welririx.CRM
 
 			DBOperativeCollection objDBWheres = new DBOperativeCollection();
 
-			objDBWheres.Add(new IDOperativeByCommonID("CRM", "CRMArea.Code", ComparisonOperator.Different, "null"));
+			objDBWheres.Add(new IDOperativeByCommonID("CRM", "CRMArea.Code", ComparisonOperator.NOTEQUALS, "null"));
 			objDBWheres.Add(new IDOpNestCollection(objFromLeft_Effect, Concatinator.And, Concatinator.Or));
 			objDBWheres.Add(new IDOpNestCollection(objFromLeft_Expire, Concatinator.And, Concatinator.Or));
 
@@ -523,7 +523,7 @@ namespace Welririx.CRM
 				ServiceRequestNumber));
 
 			objDBWheres1.Clear();
-			objDBWheres1.Add(new IDOperativeByCommonID(strScheduleSchema, "EmployeeSchedule.ScheduledStartDateTime", ComparisonOperator.Greater,
+			objDBWheres1.Add(new IDOperativeByCommonID(strScheduleSchema, "EmployeeSchedule.ScheduledStartDateTime", ComparisonOperator.GreaterThan,
 				dtStart));
 			objDBWheres3.Add(new IDOperativeByCommonID(strScheduleSchema, "EmployeeSchedule.ScheduledCompletionDateTime", ComparisonOperator.GreaterEqual,
 				dtEnd));
@@ -562,7 +562,7 @@ namespace Welririx.CRM
 				ServiceRequestNumber));
 
 			objDBWheres1.Clear();
-			objDBWheres1.Add(new IDOperativeByCommonID(strScheduleSchema, "FleetEquipmentSchedule.ScheduledStartDateTime", ComparisonOperator.Greater,
+			objDBWheres1.Add(new IDOperativeByCommonID(strScheduleSchema, "FleetEquipmentSchedule.ScheduledStartDateTime", ComparisonOperator.GreaterThan,
 				dtStart));
 			objDBWheres3.Add(new IDOperativeByCommonID(strScheduleSchema, "FleetEquipmentSchedule.ScheduledCompletionDateTime", ComparisonOperator.GreaterEqual,
 				dtEnd));
@@ -599,7 +599,7 @@ namespace Welririx.CRM
 				ServiceRequestNumber));
 
 			objDBWheres1.Clear();
-			objDBWheres1.Add(new IDOperativeByCommonID(strScheduleSchema, "PlantEquipmentSchedule.ScheduledStartDateTime", ComparisonOperator.Greater,
+			objDBWheres1.Add(new IDOperativeByCommonID(strScheduleSchema, "PlantEquipmentSchedule.ScheduledStartDateTime", ComparisonOperator.GreaterThan,
 				dtStart));
 			objDBWheres3.Add(new IDOperativeByCommonID(strScheduleSchema, "PlantEquipmentSchedule.ScheduledCompletionDateTime", ComparisonOperator.GreaterEqual,
 				dtEnd));
@@ -636,7 +636,7 @@ namespace Welririx.CRM
 				ServiceRequestNumber));
 
 			objDBWheres1.Clear();
-			objDBWheres1.Add(new IDOperativeByCommonID(strScheduleSchema, "VehicleSchedule.ScheduledStartDateTime", ComparisonOperator.Greater,
+			objDBWheres1.Add(new IDOperativeByCommonID(strScheduleSchema, "VehicleSchedule.ScheduledStartDateTime", ComparisonOperator.GreaterThan,
 				dtStart));
 			objDBWheres3.Add(new IDOperativeByCommonID(strScheduleSchema, "VehicleSchedule.ScheduledCompletionDateTime", ComparisonOperator.GreaterEqual,
 				dtEnd));

@@ -162,11 +162,11 @@ namespace Welririx.CRM
 
 				// Only types whose effective date has passed and whose expiry date is today or
 				// later are returned, so rows with either date empty are left out.
-				effDateColl.Add(new IDOperativeByCommonID("CRM", "ServiceRequestType.EffectiveDate", ComparisonOperator.LESSTEQ, systemDate));
+				effDateColl.Add(new IDOperativeByCommonID("CRM", "ServiceRequestType.EffectiveDate", ComparisonOperator.LesserEqual, systemDate));
 				effDateColl.Add(new IDOperativeByCommonID("CRM", "ServiceRequestType.EffectiveDate", ComparisonOperator.NOTEQUALS, "null"));
 
 				DBOperativeCollection expDateColl = new DBOperativeCollection();
-				expDateColl.Add(new IDOperativeByCommonID("CRM", "ServiceRequestType.ExpireDate", ComparisonOperator.GREATERTEQ, systemDate));
+				expDateColl.Add(new IDOperativeByCommonID("CRM", "ServiceRequestType.ExpireDate", ComparisonOperator.GreaterEqual, systemDate));
 				expDateColl.Add(new IDOperativeByCommonID("CRM", "ServiceRequestType.ExpireDate", ComparisonOperator.NOTEQUALS, "null"));
 
 				DBOperativeCollection dbSearchs = new DBOperativeCollection();
@@ -176,15 +176,15 @@ namespace Welririx.CRM
 				// match is returned.
 				if(strKeyword.Contains("%"))
 				{
-					dbSearchs.Add(new IDOperativeByCommonID("CRM", "ServiceRequestType.RequestType", ComparisonOperator.LIKE, strKeyword));
+					dbSearchs.Add(new IDOperativeByCommonID("CRM", "ServiceRequestType.RequestType", ComparisonOperator.Like, strKeyword));
 				}
 				else
 				{
-					dbSearchs.Add(new IDOperativeByCommonID("CRM", "ServiceRequestType.RequestType", ComparisonOperator.EQUALS, strKeyword));
+					dbSearchs.Add(new IDOperativeByCommonID("CRM", "ServiceRequestType.RequestType", ComparisonOperator.Equal, strKeyword));
 				}
 
-				dbSearchs.Add(new IDOpNestCollection(effDateColl, Concatinator.AND, Concatinator.NONE));			
-				dbSearchs.Add(new IDOpNestCollection(expDateColl, Concatinator.AND, Concatinator.NONE));
+				dbSearchs.Add(new IDOpNestCollection(effDateColl, Concatinator.And, Concatinator.NONE));			
+				dbSearchs.Add(new IDOpNestCollection(expDateColl, Concatinator.And, Concatinator.NONE));
 
 				// Zero is passed as the record limit for searches, whereas the load of valid types
 				// is capped at 200 rows.
@@ -216,18 +216,18 @@ namespace Welririx.CRM
 
 				DBOperativeCollection effDateColl = new DBOperativeCollection();
 
-				effDateColl.Add(new IDOperativeByCommonID("CRM", "ServiceRequestType.EffectiveDate", ComparisonOperator.LESSTEQ, systemDate));
+				effDateColl.Add(new IDOperativeByCommonID("CRM", "ServiceRequestType.EffectiveDate", ComparisonOperator.LesserEqual, systemDate));
                 effDateColl.Add(new IDOperativeByCommonID("CRM", "ServiceRequestType.EffectiveDate", ComparisonOperator.NOTEQUALS, "null"));
 
 				DBOperativeCollection expDateColl = new DBOperativeCollection();
-				expDateColl.Add(new IDOperativeByCommonID("CRM", "ServiceRequestType.ExpireDate", ComparisonOperator.GREATERTEQ, systemDate));
+				expDateColl.Add(new IDOperativeByCommonID("CRM", "ServiceRequestType.ExpireDate", ComparisonOperator.GreaterEqual, systemDate));
 				expDateColl.Add(new IDOperativeByCommonID("CRM", "ServiceRequestType.ExpireDate", ComparisonOperator.NOTEQUALS, "null"));
 
 				DBOperativeCollection dbSearchs = new DBOperativeCollection();
 				// Types without a description are left out of this list.
 				dbSearchs.Add(new IDOperativeByCommonID("CRM", "ServiceRequestType.RequestDescription", ComparisonOperator.NOTEQUALS, "null"));
-				dbSearchs.Add(new IDOpNestCollection(effDateColl, Concatinator.AND, Concatinator.NONE));			
-				dbSearchs.Add(new IDOpNestCollection(expDateColl, Concatinator.AND, Concatinator.NONE));
+				dbSearchs.Add(new IDOpNestCollection(effDateColl, Concatinator.And, Concatinator.NONE));			
+				dbSearchs.Add(new IDOpNestCollection(expDateColl, Concatinator.And, Concatinator.NONE));
 
                 base.DataSrc.MaxRecords = 200;
 				myResult = base.DataSrc.Select(dbRetreives, dbSearchs, null, ref ds);					
@@ -256,11 +256,11 @@ namespace Welririx.CRM
 
 				DBOperativeCollection effDateColl = new DBOperativeCollection();
 
-				effDateColl.Add(new IDOperativeByCommonID("CRM", "ServiceRequestType.EffectiveDate", ComparisonOperator.LESSTEQ, systemDate));
+				effDateColl.Add(new IDOperativeByCommonID("CRM", "ServiceRequestType.EffectiveDate", ComparisonOperator.LesserEqual, systemDate));
                 effDateColl.Add(new IDOperativeByCommonID("CRM", "ServiceRequestType.EffectiveDate", ComparisonOperator.NOTEQUALS, "null"));
 
 				DBOperativeCollection expDateColl = new DBOperativeCollection();
-				expDateColl.Add(new IDOperativeByCommonID("CRM", "ServiceRequestType.ExpireDate", ComparisonOperator.GREATERTEQ, systemDate));
+				expDateColl.Add(new IDOperativeByCommonID("CRM", "ServiceRequestType.ExpireDate", ComparisonOperator.GreaterEqual, systemDate));
 				expDateColl.Add(new IDOperativeByCommonID("CRM", "ServiceRequestType.ExpireDate", ComparisonOperator.NOTEQUALS, "null"));
 
 				DBOperativeCollection dbSearchs = new DBOperativeCollection();
@@ -268,15 +268,15 @@ namespace Welririx.CRM
  
 				if(strKeyword.Contains("%"))
 				{
-					dbSearchs.Add(new IDOperativeByCommonID("CRM", "ServiceRequestType.RequestDescription", ComparisonOperator.LIKE, strKeyword));
+					dbSearchs.Add(new IDOperativeByCommonID("CRM", "ServiceRequestType.RequestDescription", ComparisonOperator.Like, strKeyword));
 				}
 				else
 				{
-					dbSearchs.Add(new IDOperativeByCommonID("CRM", "ServiceRequestType.RequestDescription", ComparisonOperator.EQUALS, strKeyword));
+					dbSearchs.Add(new IDOperativeByCommonID("CRM", "ServiceRequestType.RequestDescription", ComparisonOperator.Equal, strKeyword));
 				}
 
-				dbSearchs.Add(new IDOpNestCollection(effDateColl, Concatinator.AND, Concatinator.NONE));			
-				dbSearchs.Add(new IDOpNestCollection(expDateColl, Concatinator.AND, Concatinator.NONE));
+				dbSearchs.Add(new IDOpNestCollection(effDateColl, Concatinator.And, Concatinator.NONE));			
+				dbSearchs.Add(new IDOpNestCollection(expDateColl, Concatinator.And, Concatinator.NONE));
 
 				base.DataSrc.MaxRecords = 0;
 				myResult = base.DataSrc.Select(dbRetreives, dbSearchs, null, ref ds);					

@@ -685,7 +685,7 @@ namespace Welririx.CRM
 			property = "RequestTypeKey";
 			// PROBKEY is skipped while the record is AddPending, since the key can be unset before
 			// insert; at any other status a null key is an error.
-			if (IsNull("PROBKEY") && ComponentStatus != Core.Data.ComponentProcessStatus.AddPending){
+			if (IsNull("PROBKEY") && ComponentStatus != Core.Data.ComponentProcessStatus.New){
 
 				result = result.Add(new Core.Result(2284013, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", property ,"ServiceRequestType")));
 			}

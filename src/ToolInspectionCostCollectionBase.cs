@@ -2,7 +2,6 @@
 
 using System;
 using System.Runtime.Serialization;
-using System.ComponentModel;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core;
