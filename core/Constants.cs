@@ -4,8 +4,7 @@ namespace Welririx.Core
 	public static class ResultCode
 	{
 		public const int NewChildComponent = 30;
-		public const int NEW_COMPONENT_CREATED = NewChildComponent;
-		public const int COULD_NOT_LOAD_COMPONENT = 31;
+		public const int COMPONENT_NOT_FOUND = 31;
 		public const int COMPONENT_INVALID_VALUE = 28011;
 	}
 

@@ -1,8 +1,13 @@
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Xml;
 using System.Linq;
 using System.Reflection;
 using Welririx.Core.Business;
+using Welririx.Core.Data;
 using Welririx.Core.Security;
 
 namespace Welririx.Core
@@ -65,6 +70,52 @@ namespace Welririx.Core
 		}
 
 		public static Configuration.ConfigContext ConfigContext { get; } = new Configuration.ConfigContext();
+
+		public static SchemaLoader GetSchemaLoader(CDBProvider provider)
+		{
+			return new SchemaLoader();
+		}
+
+		/// <summary>The named SQL of a moniker, from the Queries.xml resource of the moniker's assembly
+		/// (elements Query with attributes Moniker and Name, the SQL as text).</summary>
+		public static Result GetQueries(string moniker, out QueryList queries)
+		{
+			queries = new QueryList();
+			Type type = FindType(moniker);
+			Stream stream = type?.Assembly.GetManifestResourceStream("Queries.xml");
+			if (stream == null)
+				return new Result(ResultCode.COMPONENT_NOT_FOUND, ResultSeverity.Error, "No queries for " + moniker + ".");
+			XmlDocument document = new XmlDocument();
+			using (stream)
+				document.Load(stream);
+			foreach (XmlElement query in document.SelectNodes("//Query[@Moniker='" + moniker.Replace("'", "") + "']"))
+				queries.Add(new QueryItem { Name = query.GetAttribute("Name"), SQL = query.InnerText.Trim() });
+			return Result.Success;
+		}
+
+		private static readonly Dictionary<int, SpecificEventHandler> s_EventHandlers = new Dictionary<int, SpecificEventHandler>();
+
+		/// <summary>Handles an application event for a component; sets args to what the event answers.</summary>
+		public delegate Result SpecificEventHandler(UserInfo userInfo, ref object args, IComponent component);
+
+		/// <summary>Registers the handler that the event handler record of this key names.</summary>
+		public static void RegisterEventHandler(int handlerKey, SpecificEventHandler handler)
+		{
+			s_EventHandlers[handlerKey] = handler;
+		}
+
+		public static Result InvokeSpecificEvent(int handlerKey, UserInfo userInfo, ref object args, IComponent component)
+		{
+			SpecificEventHandler handler;
+			if (!s_EventHandlers.TryGetValue(handlerKey, out handler))
+				return new Result(ResultCode.COMPONENT_NOT_FOUND, ResultSeverity.Error, "No event handler " + handlerKey + " is registered.");
+			return handler(userInfo, ref args, component);
+		}
+
+		public static void LogEntry(ResultSeverity severity, string message)
+		{
+			Trace.WriteLine(severity + ": " + message);
+		}
 
 		public static DateTime GetDateNow()
 		{

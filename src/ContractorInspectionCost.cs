@@ -14,6 +14,8 @@ namespace Welririx.CRM
 	[Serializable()]
 	public class ContractorInspectionCost : ContractorInspectionCostBase, IContractorInspectionCost
 	{
+		public const string ClassName = "Welririx.CRM.ContractorInspectionCost";
+
 		public ContractorInspectionCost() : base()
 		{
 		}

@@ -219,7 +219,7 @@ namespace Welririx.CRM
             IAccountingPeriodCollection budgetAccountingPeriod = (IAccountingPeriodCollection)Welririx.Core.ServerApplication.NewComponent("Welririx.Resources.AccountingPeriodCollection", null, this.UserInfo);
             // The fiscal year and period come from AddedDateTime, not from the current date, so a
             // later update or delete posts into the period of the original entry.
-            result = budgetAccountingPeriod.GetFiscalYearAndAccountPeriod(this.AddedDateTime, out fiscalYear, out accountingPeriod);
+            result = budgetAccountingPeriod.GetFiscalYearAndAccountPeriod(this.AddedDateTime, ref fiscalYear, ref accountingPeriod);
             if (result.IsSuccess)
             {
                 journal.FiscalYear = fiscalYear ;
@@ -254,7 +254,7 @@ namespace Welririx.CRM
             IAccountingPeriodCollection budgetAccountingPeriod = (IAccountingPeriodCollection)Welririx.Core.ServerApplication.NewComponent("Welririx.Resources.AccountingPeriodCollection", null, this.UserInfo);
             // The reversal uses the old record's added date, so it falls in the same fiscal period
             // as the entry it cancels.
-            result = budgetAccountingPeriod.GetFiscalYearAndAccountPeriod(oldInspectionCost.AddedDateTime, out fiscalYear, out accountingPeriod);
+            result = budgetAccountingPeriod.GetFiscalYearAndAccountPeriod(oldInspectionCost.AddedDateTime, ref fiscalYear, ref accountingPeriod);
             if (result.IsSuccess)
             {
                 journal.FiscalYear = fiscalYear;

@@ -279,7 +279,7 @@ namespace Welririx.CRM
 			IJournal jrnl = (IJournal)ServerApplication.NewComponent("Welririx.Resources.Journal", null, this.UserInfo);
 			jrnl.Origin = JournalOrigin.Inspection;
 			IAccountingPeriodCollection accColl = (IAccountingPeriodCollection)ServerApplication.NewComponent("Welririx.Resources.AccountingPeriodCollection", null, this.UserInfo);
-			res = accColl.GetFiscalYearAndAccountPeriod(this.AddedDateTime, out fiscalYear, out accPeriod);
+			res = accColl.GetFiscalYearAndAccountPeriod(this.AddedDateTime, ref fiscalYear, ref accPeriod);
 			if (res.IsSuccess) {
 				jrnl.FiscalYear = fiscalYear;
 				jrnl.AccountingPeriod = accPeriod;
@@ -308,7 +308,7 @@ namespace Welririx.CRM
 			IAccountingPeriodCollection accColl = (IAccountingPeriodCollection)ServerApplication.NewComponent("Welririx.Resources.AccountingPeriodCollection", null, this.UserInfo);
 			// The accounting period comes from the original record's AddedDateTime, so a reversal
 			// lands in the same fiscal year and period as the original posting.
-			result = accColl.GetFiscalYearAndAccountPeriod(oldLaborInspCost.AddedDateTime, out fiscalYear, out accPeriod);
+			result = accColl.GetFiscalYearAndAccountPeriod(oldLaborInspCost.AddedDateTime, ref fiscalYear, ref accPeriod);
 			if (result.IsSuccess) {
 				jrnl.FiscalYear = fiscalYear;
 				jrnl.AccountingPeriod = accPeriod;
@@ -465,7 +465,7 @@ namespace Welririx.CRM
 				CDBSchema sc = null;   // Our handle for the schema that we would like to build
 				// The schema has to include every joined entity that the return and condition
 				// columns reference before the select can resolve them.
-				result = loader.GenerateSchemaByCommonID(CRM_COMMON_ID, CRM_BO_STRING + "Employee", out sc);
+				result = loader.GenerateSchemaByCommonID(CRM_COMMON_ID, CRM_BO_STRING + "Employee", ref sc);
 				if (result.IsSuccess) result = loader.AddToSchemaByCommonID(CRM_COMMON_ID, CRM_BO_STRING + "Employee.Department", ref sc);
 				if (result.IsSuccess) result = loader.AddToSchemaByCommonID(CRM_COMMON_ID, CRM_BO_STRING + "Employee.Section", ref sc);
 				if (result.IsSuccess) result = loader.AddToSchemaByCommonID(CRM_COMMON_ID, CRM_BO_STRING + "JobClassification", ref sc);
@@ -476,7 +476,7 @@ namespace Welririx.CRM
 				if (result.IsSuccess) result = loader.AddToSchemaByCommonID(CRM_COMMON_ID, CRM_BO_STRING + "SourceBudgetKey", ref sc);
 				if (result.IsSuccess) result = loader.AddToSchemaByCommonID(CRM_COMMON_ID, CRM_BO_STRING + "DestinationBudgetKey", ref sc);
 				if (result.IsSuccess) result = source.Init(sc, this.UserInfo.GetProvider());
-				if (result.IsSuccess) result = source.Select_AsSingleTable(returnOperatives, conditionOps, null, out ds);
+				if (result.IsSuccess) result = source.Select_AsSingleTable(returnOperatives, conditionOps, null, ref ds);
 			}
 
 			return result;

@@ -176,6 +176,23 @@ namespace Welririx.CRM
 
 		private static object m_SchemaTableSync = new object();
 
+		public const string TABLE_NAME = "ICSTLABR";
+
+		public static class DataStoreField
+		{
+			public const string COSTKEY = "COSTKEY";
+			public const string CREWTYPE = "CREWTYPE";
+			public const string DSTBGTKEY = "DSTBGTKEY";
+			public const string DSTBGTNO = "DSTBGTNO";
+			public const string EMPID = "EMPID";
+			public const string JOBCLASS = "JOBCLASS";
+			public const string PAYTYPE = "PAYTYPE";
+			public const string RESPONSIBILITY = "RESPONSIBILITY";
+			public const string SERVNO = "SERVNO";
+			public const string SRCBGTKEY = "SRCBGTKEY";
+			public const string SRCBGTNO = "SRCBGTNO";
+		}
+
           //{End}Constants and Members
 
           //{Start} Constructors

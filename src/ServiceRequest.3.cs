@@ -728,28 +728,28 @@ namespace Welririx.CRM
             // Define the columns of the recordset.
             ds.Tables.Add();
 
-            ds.Tables[0].Columns.Add("gcSummarySROrdinal", Type.GetType("System.String"));
-            ds.Tables[0].Columns.Add("gcSummarySRCostKey", Type.GetType("System.Int32"));
+            ds.Tables[0].Columns.Add("gcSummarySROrdinal", System.Type.GetType("System.String"));
+            ds.Tables[0].Columns.Add("gcSummarySRCostKey", System.Type.GetType("System.Int32"));
             // The field on the cost table is not null, so the value has to be set to 0
-            ds.Tables[0].Columns.Add("gcSummarySRKey", Type.GetType("System.Int32"));
+            ds.Tables[0].Columns.Add("gcSummarySRKey", System.Type.GetType("System.Int32"));
             ds.Tables[0].Columns.Add("gcSummarySRChargeFrom", typeof(System.DateTime));
             ds.Tables[0].Columns.Add("gcSummarySRChargeEnd", typeof(System.DateTime));
-            ds.Tables[0].Columns.Add("gcSummarySRUsageType", Type.GetType("System.String"));
-            ds.Tables[0].Columns.Add("gcSummaryItemType", Type.GetType("System.String"));
-            ds.Tables[0].Columns.Add("gcSummarySRItem", Type.GetType("System.String"));
-            ds.Tables[0].Columns.Add("gcSummarySRDescription", Type.GetType("System.String"));
+            ds.Tables[0].Columns.Add("gcSummarySRUsageType", System.Type.GetType("System.String"));
+            ds.Tables[0].Columns.Add("gcSummaryItemType", System.Type.GetType("System.String"));
+            ds.Tables[0].Columns.Add("gcSummarySRItem", System.Type.GetType("System.String"));
+            ds.Tables[0].Columns.Add("gcSummarySRDescription", System.Type.GetType("System.String"));
             ds.Tables[0].Columns.Add("gcSummarySRUsage");
             ds.Tables[0].Columns.Add("gcSummarySRUnits");
             // 'TotalCost' is a keyword on Netezza database query.So changed the column name to get rid of db query error.
             ds.Tables[0].Columns.Add("gcSummaryCost");
-            ds.Tables[0].Columns.Add("gcSummaryDestBudgetNum", Type.GetType("System.String"));
-            ds.Tables[0].Columns.Add("gcSummarySourceBudgetNum", Type.GetType("System.String"));
-            ds.Tables[0].Columns.Add("gcSummarySRComments", Type.GetType("System.String"));
-            ds.Tables[0].Columns.Add("gcSummaryStockArea", Type.GetType("System.String"));
-            ds.Tables[0].Columns.Add("gcSummaryStockLocation", Type.GetType("System.String"));
-            ds.Tables[0].Columns.Add("gcEmployeeName", Type.GetType("System.String"));
+            ds.Tables[0].Columns.Add("gcSummaryDestBudgetNum", System.Type.GetType("System.String"));
+            ds.Tables[0].Columns.Add("gcSummarySourceBudgetNum", System.Type.GetType("System.String"));
+            ds.Tables[0].Columns.Add("gcSummarySRComments", System.Type.GetType("System.String"));
+            ds.Tables[0].Columns.Add("gcSummaryStockArea", System.Type.GetType("System.String"));
+            ds.Tables[0].Columns.Add("gcSummaryStockLocation", System.Type.GetType("System.String"));
+            ds.Tables[0].Columns.Add("gcEmployeeName", System.Type.GetType("System.String"));
             ds.Tables[0].Columns.Add("gcSummaryAppliedRate");
-            ds.Tables[0].Columns.Add(RESUSGCOL_DESC, Type.GetType("System.String"));
+            ds.Tables[0].Columns.Add(RESUSGCOL_DESC, System.Type.GetType("System.String"));
             // SR labor cost
             x += GetContractorCosts(ref ds);
             // Cost sections append rows to the same table in this order. The first failure stops

@@ -5,7 +5,6 @@ namespace Welririx.CRM
     using System.Net.Mail;
     using Welririx.Core;
     using Welririx.Core.Business;
-    using Welririx.Core.ServerApplication;
     using Welririx.GISLib;
     
     public partial class ServiceRequest :

@@ -8,7 +8,6 @@ using Welririx.Core.Business;
 
 namespace Welririx.CRM
 {
-	[System.CodeDom.Compiler.GeneratedCode("Northwind Code Generator Rev 8.4.0.0", "8.4.0.0")]
 	public abstract partial class ServiceRequestBase : Welririx.Core.Business.Component, IServiceRequestBase
 	{
 		#region SchemaTable

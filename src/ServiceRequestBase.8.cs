@@ -20,7 +20,6 @@ namespace Welririx.CRM
     /// <summary>
     /// This object represents the properties and methods of a Service Request.
     /// </summary>
-    [GeneratedCode("Example Code Generator Rev 8.4.0.0", "8.4.0.0")]
     public abstract partial class ServiceRequestBase : Welririx.Core.Business.Component, IServiceRequestBase, IXmlSerializable
     {
 

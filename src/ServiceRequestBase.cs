@@ -51,7 +51,6 @@ namespace Welririx.CRM {
 	/// <summary> Generated component ServiceRequestBase.<br />
 	/// 
 	/// </summary>
-	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public abstract partial class ServiceRequestBase : Welririx.Core.Business.Component , Welririx.CRM.IServiceRequestBase
 	{
 		#region Private Data

@@ -246,8 +246,8 @@ namespace Welririx.CRM
 				}
 				
 				oResult = GetChild("Welririx.Resources.Employee", "Inspector",
-						out oMember, /*bReadOnly = */ true);
-				if (oResult[0].Code == ResultCode.COULD_NOT_LOAD_COMPONENT)
+						ref oMember, /*bReadOnly = */ true);
+				if (oResult[0].Code == ResultCode.NewChildComponent)
 				{
 					((Welririx.Resources.IEmployeeBase)((Welririx.Resources.IEmployee)oMember)).EmployeeID = _serviceRequestInspectionBaseData.INSPECTR;
 
@@ -311,8 +311,8 @@ namespace Welririx.CRM
 				}
 				
 				oResult = GetChild("Welririx.CRM.CRMResponsibility", "Responsibility",
-						out oMember, /*bReadOnly = */ true);
-				if (oResult[0].Code == ResultCode.COULD_NOT_LOAD_COMPONENT)
+						ref oMember, /*bReadOnly = */ true);
+				if (oResult[0].Code == ResultCode.NewChildComponent)
 				{
 					((Welririx.CRM.ICRMResponsibility)oMember).Code = _serviceRequestInspectionBaseData.RESP;
 
@@ -377,8 +377,8 @@ namespace Welririx.CRM
 				}
 				
 				oResult = GetChild("Welririx.CRM.ServiceRequest", "ServiceRequest",
-						out oMember, /*bReadOnly = */ true);
-				if (oResult[0].Code == ResultCode.COULD_NOT_LOAD_COMPONENT)
+						ref oMember, /*bReadOnly = */ true);
+				if (oResult[0].Code == ResultCode.NewChildComponent)
 				{
 					((Welririx.CRM.IServiceRequestBase)((Welririx.CRM.IServiceRequest)oMember)).ServiceRequestNumber = _serviceRequestInspectionBaseData.SERVNO;
 

@@ -11,7 +11,6 @@ using Welririx.Core.Business.Workflow;
 using Welririx.Core.Constants;
 using Welririx.Core.Message;
 using Welririx.Core.ServiceBroker;
-using Welririx.Core.Localization;
 using Welririx.Core.Filtering;
 
 namespace Welririx.CRM

@@ -10,7 +10,6 @@ namespace Welririx.CRM
 	using Welririx.Core.Filtering;
 	using Welririx.Core.Business.Workflow;
 	using Welririx.Core.Constants;
-	using Welririx.Core.Localization;
 	using Welririx.Core.UserRole;
 	using Welririx.Core.Data.Paging;
 	using Welririx.Core.Types;

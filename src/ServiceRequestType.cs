@@ -89,7 +89,7 @@ namespace Welririx.CRM
 					if (!this.ValidOnWeekend && !this.ValidOnWeekday)
 					{
 						//4. The Inspection/resolution/schedule must not be arranged on weekday and weekend.
-						return new Result((long) Result.SYSTEM_VALUE.BUG_CONFIG_CONFLICT_ERROR, ResultSeverity.ERROR, "");
+						return new Result((long) Result.SYSTEM_VALUE.BUG_CONFIG_CONFLICT_ERROR, ResultSeverity.Error, "");
 					}
 					else 
 					{
@@ -112,7 +112,7 @@ namespace Welririx.CRM
 			{
 				// Any exception during the calculation comes back as a core error result and is
 				// not rethrown; the out date may still hold its default.
-				myResult = new Result((long)Result.SYSTEM_VALUE.CORE_ERROR, ResultSeverity.ERROR, e.Message, e);
+				myResult = new Result((long)Result.SYSTEM_VALUE.CORE_ERROR, ResultSeverity.Error, e.Message, e);
 				return myResult;
 			}
 		}
@@ -195,7 +195,7 @@ namespace Welririx.CRM
 			{
 				// Exceptions are folded into the returned result rather than thrown, so callers
 				// must check the result and not rely on the data set being filled.
-				myResult += new Result((long)Result.SYSTEM_VALUE.CORE_ERROR, ResultSeverity.ERROR, e.Message, e);
+				myResult += new Result((long)Result.SYSTEM_VALUE.CORE_ERROR, ResultSeverity.Error, e.Message, e);
 			}
 
 			return myResult;
@@ -234,7 +234,7 @@ namespace Welririx.CRM
 			}
 			catch (Exception e)
 			{
-				myResult += new Result((long)Result.SYSTEM_VALUE.CORE_ERROR, ResultSeverity.ERROR, e.Message);
+				myResult += new Result((long)Result.SYSTEM_VALUE.CORE_ERROR, ResultSeverity.Error, e.Message);
 			}
 
 			return myResult;
@@ -283,7 +283,7 @@ namespace Welririx.CRM
 			}
 			catch (Exception e)
 			{
-				myResult += new Result((long)Result.SYSTEM_VALUE.CORE_ERROR, ResultSeverity.ERROR, e.Message, e);
+				myResult += new Result((long)Result.SYSTEM_VALUE.CORE_ERROR, ResultSeverity.Error, e.Message, e);
 			}
 
 			return myResult;
@@ -328,7 +328,7 @@ namespace Welririx.CRM
 					// After an exception the rollback happens before the exception result is
 					// attached, so the transaction is released before the error is reported.
 					myResult = myResult.Add(base.RollBackTransaction(AddSavePoint));
-					myResult = myResult.Add(new Result((long) Result.SYSTEM_VALUE.BUSINESSOBJECT_ADD_EXCEPTION, ResultSeverity.ERROR, e));
+					myResult = myResult.Add(new Result((long) Result.SYSTEM_VALUE.BUSINESSOBJECT_ADD_EXCEPTION, ResultSeverity.Error, e));
 				}
 			}
 
@@ -359,7 +359,7 @@ namespace Welririx.CRM
 				catch(Exception e)
 				{
 					myResult = myResult.Add(base.RollBackTransaction(UpdateSavePoint));
-					myResult = myResult.Add(new Result((long) Result.SYSTEM_VALUE.BUSINESSOBJECT_UPDATE_EXCEPTION, ResultSeverity.ERROR, e));
+					myResult = myResult.Add(new Result((long) Result.SYSTEM_VALUE.BUSINESSOBJECT_UPDATE_EXCEPTION, ResultSeverity.Error, e));
 				}
 			}
 
@@ -389,7 +389,7 @@ namespace Welririx.CRM
 				catch(Exception e)
 				{
 					myResult = myResult.Add(base.RollBackTransaction(DeleteSavePoint));
-					myResult = myResult.Add(new Result((long) Result.SYSTEM_VALUE.BUSINESSOBJECT_DELETE_EXCEPTION, ResultSeverity.ERROR, e));
+					myResult = myResult.Add(new Result((long) Result.SYSTEM_VALUE.BUSINESSOBJECT_DELETE_EXCEPTION, ResultSeverity.Error, e));
 				}
 			}
 

@@ -60,7 +60,7 @@ namespace  Welririx.CRM
             oTable = null;
 
             // Get the entity's schema.
-            oResult = this.GetSchemaTable(out oTable);
+            oResult = GetSchemaTable(out oTable);
 
             // Append columns from parent classes.
             if (oResult.IsSuccess)

@@ -14,7 +14,6 @@ namespace Welririx.CRM
 	/// <summary>
 	/// This class represents the object ServiceRequestType.
 	/// </summary>
-	[System.CodeDom.Compiler.GeneratedCode("Sample Code Generator Rev 8.4.0.0", "8.4.0.0")]
 	public abstract partial class ServiceRequestTypeBase : Component, IServiceRequestTypeBase
 	{
 	

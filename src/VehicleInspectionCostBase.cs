@@ -246,6 +246,12 @@ namespace Welririx.CRM
         }
 		#endregion
 		
+		public static class VehicleInspectionCostErrorMessages
+		{
+			public const long ModuleCode = 1231;
+			public const long CODEDTYPNODB = 28011;
+		}
+
 	 
 
 	    /// The default constructor. May be used when creating a new record.

@@ -221,7 +221,11 @@ namespace Welririx.Core.Business
 
 		public string AddedBy { get { return HasColumn("ADDBY") ? Convert.ToString(GetDataValue("ADDBY")) : null; } }
 
-		public DateTime AddedDateTime { get { return HasColumn("ADDDTTM") ? (DateTime)GetDataValue("ADDDTTM") : NullDefault.DateTimeDefault; } }
+		public DateTime AddedDateTime
+		{
+			get { return HasColumn("ADDDTTM") ? (DateTime)GetDataValue("ADDDTTM") : NullDefault.DateTimeDefault; }
+			set { SetDataValue("ADDDTTM", value); }
+		}
 
 		private bool HasColumn(string column)
 		{
@@ -332,10 +336,10 @@ namespace Welririx.Core.Business
 		{
 			m_bLoadTried = true;
 			if (columns.Count == 0 || UnderlyingDataStore == null)
-				return new Result(ResultCode.COULD_NOT_LOAD_COMPONENT, ResultSeverity.Error, "No key to load " + GetType().Name + " by.");
+				return new Result(ResultCode.COMPONENT_NOT_FOUND, ResultSeverity.Error, "No key to load " + GetType().Name + " by.");
 			CDBProvider oProvider = GetProvider();
 			if (oProvider == null)
-				return new Result(ResultCode.COULD_NOT_LOAD_COMPONENT, ResultSeverity.Error, GetType().Name + " has no session.");
+				return new Result(ResultCode.COMPONENT_NOT_FOUND, ResultSeverity.Error, GetType().Name + " has no session.");
 			List<KeyValuePair<string, object>> values = new List<KeyValuePair<string, object>>();
 			List<string> conditions = new List<string>();
 			foreach (DBRef column in columns)
@@ -360,7 +364,7 @@ namespace Welririx.Core.Business
 			}
 			catch (Exception e)
 			{
-				return new Result(ResultCode.COULD_NOT_LOAD_COMPONENT, ResultSeverity.Error, e.Message, e);
+				return new Result(ResultCode.COMPONENT_NOT_FOUND, ResultSeverity.Error, e.Message, e);
 			}
 			finally
 			{
@@ -386,7 +390,7 @@ namespace Welririx.Core.Business
 				return Result.Success;
 			Result oResult = LoadByKey();
 			if (oResult.IsSuccess && oResult.IsNoDataFound)
-				return new Result(ResultCode.COULD_NOT_LOAD_COMPONENT, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", GetType().Name));
+				return new Result(ResultCode.COMPONENT_NOT_FOUND, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", GetType().Name));
 			return oResult;
 		}
 
@@ -458,8 +462,8 @@ namespace Welririx.Core.Business
 				oResult += CheckChildrenInDatabase();
 			if (!oResult.IsSuccess)
 				return oResult;
-			Stamp("ADDBY", "ADDDTTM");
-			Stamp("MODBY", "MODDTTM");
+			Stamp("ADDBY", "ADDDTTM", false);
+			Stamp("MODBY", "MODDTTM", true);
 			List<string> columns = new List<string>();
 			List<KeyValuePair<string, object>> values = new List<KeyValuePair<string, object>>();
 			foreach (string column in data.ColumnNames)
@@ -493,7 +497,7 @@ namespace Welririx.Core.Business
 			IComponentData data = UnderlyingDataStore;
 			if (!data.HasDirty)
 				return Result.Success;
-			Stamp("MODBY", "MODDTTM");
+			Stamp("MODBY", "MODDTTM", true);
 			SchemaTable oTable = Schema;
 			List<string> sets = new List<string>();
 			List<KeyValuePair<string, object>> values = new List<KeyValuePair<string, object>>();
@@ -539,7 +543,8 @@ namespace Welririx.Core.Business
 			return string.Join(" AND ", conditions);
 		}
 
-		private void Stamp(string byColumn, string dateColumn)
+		/// <summary>Writes who and when into the columns; on add, a date the object set itself stays.</summary>
+		private void Stamp(string byColumn, string dateColumn, bool always)
 		{
 			IComponentData data = UnderlyingDataStore;
 			if (data.GetColumnIndex(byColumn) >= 0 && UserInfo != null)
@@ -547,7 +552,7 @@ namespace Welririx.Core.Business
 				data.SetValue(byColumn, UserInfo.UserID);
 				data.SetDirty(byColumn);
 			}
-			if (data.GetColumnIndex(dateColumn) >= 0)
+			if (data.GetColumnIndex(dateColumn) >= 0 && (always || data.IsNull(dateColumn)))
 			{
 				data.SetValue(dateColumn, ServerApplication.GetDateNow());
 				data.SetDirty(dateColumn);
@@ -589,9 +594,9 @@ namespace Welririx.Core.Business
 			}
 			child = ServerApplication.NewComponent(moniker, this, UserInfo);
 			if (child == null)
-				return new Result(ResultCode.COULD_NOT_LOAD_COMPONENT, ResultSeverity.Warning, "No class for " + moniker + " in this program.");
+				return new Result(ResultCode.COMPONENT_NOT_FOUND, ResultSeverity.Warning, "No class for " + moniker + " in this program.");
 			m_Children[name] = child;
-			return new Result(ResultCode.NEW_COMPONENT_CREATED, ResultSeverity.Information, "New child " + name + ".");
+			return new Result(ResultCode.NewChildComponent, ResultSeverity.Information, "New child " + name + ".");
 		}
 
 		public Result GetChild(string moniker, string name, out IComponent child)

@@ -155,7 +155,7 @@ namespace Welririx.Core.Business
 		{
 			IComponent item = NewItem(row);
 			if (item == null)
-				return new Result(ResultCode.COULD_NOT_LOAD_COMPONENT, ResultSeverity.Error, "No class for " + ChildMoniker + " in this program.");
+				return new Result(ResultCode.COMPONENT_NOT_FOUND, ResultSeverity.Error, "No class for " + ChildMoniker + " in this program.");
 			m_Items.Add(item);
 			return Result.Success;
 		}

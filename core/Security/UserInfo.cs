@@ -22,6 +22,39 @@ namespace Welririx.Core.Security
 
 		public string UserID { get; private set; }
 
+		/// <summary>The user's employee id (EMPID of the Resources module's employee).</summary>
+		public string EmployeeID { get; set; }
+
+		private object m_oEmployee;
+
+		/// <summary>The user's employee: a Welririx.Resources.Employee loaded by EmployeeID. The framework doesn't know
+		/// the Resources module, so the object is typed at run time.</summary>
+		public dynamic Employee
+		{
+			get
+			{
+				if (m_oEmployee == null)
+				{
+					Business.IComponent employee = ServerApplication.NewComponent("Welririx.Resources.Employee", this);
+					if (employee != null)
+					{
+						employee.SetProperty("EmployeeID", EmployeeID);
+						employee.LoadByID();
+					}
+					m_oEmployee = employee;
+				}
+				return m_oEmployee;
+			}
+		}
+
+		/// <summary>Whether the user was given the right (CORE.USERACCESS).</summary>
+		public bool HasAccess(object accessId)
+		{
+			object count = m_oProvider.Scalar("SELECT count(*) FROM CORE.USERACCESS WHERE USERID = @user AND ACCESSID = @access",
+				new System.Collections.Generic.Dictionary<string, object> { { "@user", UserID }, { "@access", Convert.ToInt32(accessId) } });
+			return Convert.ToInt64(count) > 0;
+		}
+
 		public CDBProvider UsersDefaultProvider { get { return m_oProvider; } }
 
 		public CDBProvider GetProvider()
