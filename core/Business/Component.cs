@@ -85,8 +85,6 @@ namespace Welririx.Core.Business
 			{
 				if (m_oDataSource == null)
 				{
-					SchemaTable oTable;
-					GetTheSchemaTable(out oTable);
 					m_oDataSource = new DataSource();
 					m_oDataSource.Init(null, GetProvider());
 				}
