@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using Welririx.Core;
 using Welririx.Core.Security;
 using Welririx.CRM;
@@ -35,6 +36,22 @@ namespace Welririx.Example
 			category.CategoryName = "Potholes";
 			category.ParentCategory = parent;
 			Show("Add category Potholes", category.Add());
+
+			DataSet found;
+			Show("Search categories named '%" + parent.CategoryName.Substring(8) + "'", parent.SearchByName("%" + parent.CategoryName.Substring(8), out found));
+			foreach (DataRow row in found.Tables[0].Rows)
+				Console.WriteLine("  category {0}, parent {1}", row[0], row[1]);
+			Console.WriteLine("Is 'POTHOLES' unique under the parent: {0}", new RequestTypeCategory { UserInfo = session, CategoryName = "POTHOLES", ParentCategory = parent }.IsCategoryNameUnique());
+
+			KnowledgeBaseCategory topic = new KnowledgeBaseCategory { UserInfo = session, CategoryName = "Water " + DateTime.Now.Ticks };
+			Show("Add knowledge-base category " + topic.CategoryName, topic.Add());
+			KnowledgeBase article = new KnowledgeBase { UserInfo = session, Category = topic, Description = "Burst main", Text = "Shut the valve, then call the crew." };
+			Show("Add article 'Burst main'", article.Add());
+			Show("List the category's articles", topic.KnowledgeBaseEntries.Load());
+			foreach (KnowledgeBase entry in topic.KnowledgeBaseEntries)
+				Console.WriteLine("  {0}: {1}", entry.Description, entry.Text);
+			Show("Delete article", article.Delete());
+			Show("Delete knowledge-base category", topic.Delete());
 
 			RequestTypeCategory child = new RequestTypeCategory { UserInfo = session, CategoryKey = category.CategoryKey };
 			Show("Load category " + category.CategoryKey, child.LoadByKey());
