@@ -1,0 +1,36 @@
+using System;
+using System.CodeDom.Compiler;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+
+namespace Welririx.Resources
+{
+	/// <summary>The holidays of the calendar (Resources.HOLIDAY).</summary>
+	[Serializable]
+	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
+	public class HolidayCollection : ComponentCollection, IHolidayCollection
+	{
+		public HolidayCollection()
+		{
+			m_sTableName = "HOLIDAY";
+			KeyColumns.Add(new DBRef(m_sTableName, "HOLIDAYKEY"));
+		}
+
+		protected override string ChildMoniker { get { return "Welririx.Resources.Holiday"; } }
+
+		protected override Result GetTheSchemaTable(out SchemaTable oTable)
+		{
+			return Holiday.GetSchemaTable(out oTable);
+		}
+
+		/// <summary>Loads the holidays dated from start to end, both included.</summary>
+		public Result LoadByDateRange(DateTime start, DateTime end)
+		{
+			DBOperativeCollection where = new DBOperativeCollection();
+			where.Add(new IDOperativeByCommonID("Resources", "Holiday.HolidayDate", ComparisonOperator.GreaterEqual, start));
+			where.Add(new IDOperativeByCommonID("Resources", "Holiday.HolidayDate", ComparisonOperator.LesserEqual, end));
+			return Load(where);
+		}
+	}
+}
