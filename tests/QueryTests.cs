@@ -50,7 +50,7 @@ namespace Welririx.CRM.Tests
 			DataSet ds;
 
 			Assert.True(new RequestTypeCategory { UserInfo = m_Session }.SearchByName(name + "%", out ds).IsSuccess);
-			Assert.Equal(new[] { roads.CategoryKey + "/1", holes.CategoryKey + "/" + roads.CategoryKey }, Rows(ds));
+			Assert.Equal(new[] { roads.CategoryKey + "/1", holes.CategoryKey + "/" + roads.CategoryKey }.OrderBy(s => s), Rows(ds));
 			new RequestTypeCategory { UserInfo = m_Session }.SearchByName(name + " holes", out ds);
 			Assert.Equal(new[] { holes.CategoryKey + "/" + roads.CategoryKey }, Rows(ds));
 			new RequestTypeCategory { UserInfo = m_Session }.SearchByName(name.Substring(0, name.Length - 1), out ds);
@@ -82,7 +82,7 @@ namespace Welririx.CRM.Tests
 			DataSet ds;
 
 			Assert.True(new KnowledgeBaseCategory { UserInfo = m_Session }.SearchByName(name, out ds).IsSuccess);
-			Assert.Equal(new[] { water.CategoryKey + "/1", leaks.CategoryKey + "/" + water.CategoryKey }, Rows(ds));
+			Assert.Equal(new[] { water.CategoryKey + "/1", leaks.CategoryKey + "/" + water.CategoryKey }.OrderBy(s => s), Rows(ds));
 			new KnowledgeBaseCategory { UserInfo = m_Session }.SearchByName(name.Substring(4), out ds);
 			Assert.Empty(Rows(ds));
 		}
