@@ -14,7 +14,7 @@ namespace Welririx.Core.Business
 	/// select the rows that Load reads; a DBOperativeCollection or a predicate narrows them further.
 	/// </summary>
 	[Serializable]
-	public abstract class ComponentCollection : Component, IComponentCollection
+	public abstract class ComponentCollection : Component, IComponentCollection, ICollection
 	{
 		private readonly List<IComponent> m_Items = new List<IComponent>();
 		private DBOperativeCollection m_OrderBy;
@@ -41,6 +41,26 @@ namespace Welririx.Core.Business
 		public IEnumerator GetEnumerator()
 		{
 			return m_Items.GetEnumerator();
+		}
+
+		/// <summary>Counted as an ICollection (a child collection that its parent hands out unloaded), a collection not yet loaded loads first.</summary>
+		int ICollection.Count
+		{
+			get
+			{
+				if (!IsLoaded && UserInfo != null)
+					Load();
+				return m_Items.Count;
+			}
+		}
+
+		bool ICollection.IsSynchronized { get { return false; } }
+
+		object ICollection.SyncRoot { get { return m_Items; } }
+
+		void ICollection.CopyTo(Array array, int index)
+		{
+			((ICollection)m_Items).CopyTo(array, index);
 		}
 
 		public Result Add(IComponent item)
