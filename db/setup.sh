@@ -17,4 +17,4 @@ as_postgres() { su postgres -c "psql -v ON_ERROR_STOP=1 -qtAc \"$1\""; }
 [ "$(as_postgres "SELECT 1 FROM pg_roles WHERE rolname = 'welririx'")" = 1 ] || as_postgres "CREATE ROLE welririx LOGIN PASSWORD 'welririx'"
 db=${WELRIRIX_DBNAME:-welririx}
 [ "$(as_postgres "SELECT 1 FROM pg_database WHERE datname = '$db'")" = 1 ] || as_postgres "CREATE DATABASE $db OWNER welririx"
-PGPASSWORD=welririx psql -h localhost -U welririx -d "$db" -v ON_ERROR_STOP=1 -q -f db/schema.sql
+PGOPTIONS=--client-min-messages=warning PGPASSWORD=welririx psql -h localhost -U welririx -d "$db" -v ON_ERROR_STOP=1 -q -f db/schema.sql
