@@ -179,8 +179,12 @@ namespace Welririx.Core.Business
 			return type == typeof(string) ? Convert.ToString(value).Length == 0 : value.Equals(NullDefault.For(type));
 		}
 
+		/// <summary>A column that changed is written by the next update, also when a getter copies a key back from
+		/// the referenced component that the caller wrote it onto.</summary>
 		public void InternalOnPropertyChanged(string column, object value)
 		{
+			if (UnderlyingDataStore != null && UnderlyingDataStore.GetColumnIndex(column) >= 0)
+				UnderlyingDataStore.SetDirty(column);
 			PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(column));
 		}
 
@@ -261,11 +265,14 @@ namespace Welririx.Core.Business
 			return CopyFrom(source, p1, false);
 		}
 
-		/// <summary>Copies every column that the source has too, except this object's keys.</summary>
+		/// <summary>Copies every column that the source has too, except this object's keys that a sequence numbers
+		/// (a link row's keys, such as the attachment it names, are copied).</summary>
 		public Result CopyFrom(IComponent source, bool p1, bool p2)
 		{
 			IComponentData from = source.UnderlyingDataStore;
-			List<string> keys = KeyColumns.Select(k => k.Column).ToList();
+			SchemaTable oTable = Schema;
+			SchemaColumn oColumn;
+			List<string> keys = KeyColumns.Select(k => k.Column).Where(k => oTable == null || !oTable.Columns.TryGetValue(k, out oColumn) || !string.IsNullOrEmpty(oColumn.RefTable)).ToList();
 			foreach (string column in UnderlyingDataStore.ColumnNames.ToList())
 			{
 				if (keys.Contains(column, StringComparer.OrdinalIgnoreCase) || from.GetColumnType(column) == null || from.IsNull(column))
@@ -478,7 +485,7 @@ namespace Welririx.Core.Business
 			ComponentStatus = ComponentProcessStatus.Loaded;
 			IsLoaded = true;
 			IsValid = true;
-			return Result.Success;
+			return SaveChildCollections();
 		}
 
 		/// <summary>Updates the dirty columns of the row, after the object's checks.</summary>
@@ -496,7 +503,7 @@ namespace Welririx.Core.Business
 				return oResult;
 			IComponentData data = UnderlyingDataStore;
 			if (!data.HasDirty)
-				return Result.Success;
+				return SaveChildCollections();
 			Stamp("MODBY", "MODDTTM", true);
 			SchemaTable oTable = Schema;
 			List<string> sets = new List<string>();
@@ -512,7 +519,32 @@ namespace Welririx.Core.Business
 			if (rows == 0)
 				return Result.NoDataFound + new Result(2032, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", GetType().Name));
 			data.SetClean();
-			return Result.Success;
+			return SaveChildCollections();
+		}
+
+		/// <summary>
+		/// With ProcessCollectionsRecursively, the child collections held are saved with the record: each member
+		/// takes the record's key into the columns of its parent link to this table, and is added or updated.
+		/// </summary>
+		private Result SaveChildCollections()
+		{
+			Result oResult = Result.Success;
+			if (!ProcessCollectionsRecursively)
+				return oResult;
+			foreach (ComponentCollection oCollection in m_Children.Values.OfType<ComponentCollection>().ToList())
+			{
+				foreach (Component oItem in oCollection.OfType<Component>())
+					foreach (DBParentLinkage oLink in oItem.ParentLinkages.Where(l => string.Equals(l.ParentTable, m_sTableName, StringComparison.OrdinalIgnoreCase)))
+					{
+						oItem.UnderlyingDataStore.SetValue(oLink.LocalColumn, UnderlyingDataStore.GetValue(oLink.ParentColumn));
+						oItem.UnderlyingDataStore.SetDirty(oLink.LocalColumn);
+						oItem.m_Children.Clear();
+					}
+				oResult += oCollection.Update();
+				if (!oResult.IsSuccess)
+					break;
+			}
+			return oResult;
 		}
 
 		/// <summary>Deletes the row by its keys.</summary>

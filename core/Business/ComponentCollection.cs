@@ -14,7 +14,7 @@ namespace Welririx.Core.Business
 	/// select the rows that Load reads; a DBOperativeCollection or a predicate narrows them further.
 	/// </summary>
 	[Serializable]
-	public abstract class ComponentCollection : Component, IComponentCollection
+	public abstract class ComponentCollection : Component, IComponentCollection, ICollection
 	{
 		private readonly List<IComponent> m_Items = new List<IComponent>();
 		private DBOperativeCollection m_OrderBy;
@@ -34,19 +34,42 @@ namespace Welririx.Core.Business
 
 		public int StartRecord { get; set; }
 
-		public int Count { get { return m_Items.Count; } }
+		public int Count { get { AutoLoadItems(); return m_Items.Count; } }
 
-		public IComponent this[int index] { get { return m_Items[index]; } }
+		public IComponent this[int index] { get { AutoLoadItems(); return m_Items[index]; } }
 
 		public IEnumerator GetEnumerator()
 		{
+			AutoLoadItems();
 			return m_Items.GetEnumerator();
 		}
+
+		public void CopyTo(Array array, int index)
+		{
+			AutoLoadItems();
+			((ICollection)m_Items).CopyTo(array, index);
+		}
+
+		/// <summary>A collection that is read (or added to) before it was loaded loads its rows once, when a filter
+		/// column is set: the child collection of a stored record, as its getter seeds it.</summary>
+		private void AutoLoadItems()
+		{
+			IComponentData data = UnderlyingDataStore;
+			if (IsLoaded || !AutoLoad || UserInfo == null || data == null || !data.ColumnNames.Any(c => !data.IsNull(c)))
+				return;
+			LoadRows(null, null, 0, MaxRecords, null);
+			IsLoaded = true;
+		}
+
+		public bool IsSynchronized { get { return false; } }
+
+		public object SyncRoot { get { return m_Items; } }
 
 		public Result Add(IComponent item)
 		{
 			if (item.UserInfo == null)
 				item.UserInfo = UserInfo;
+			AutoLoadItems();
 			m_Items.Add(item);
 			return Result.Success;
 		}
