@@ -6,7 +6,7 @@ namespace Welririx.CRM
 	/// Summary description for IncidentServiceRequestCollection
 	/// </summary>
 	[Serializable]
-	public class IncidentServiceRequestCollection : IncidentServiceRequestCollectionBase
+	public class IncidentServiceRequestCollection : IncidentServiceRequestCollectionBase, IIncidentServiceRequestCollection
 	{
 		#region Constructors and Destructors
 

@@ -791,12 +791,12 @@ namespace Welririx.CRM
 
 			// A missing or empty resolution falls back to the request type's standard resolution
 			// code.
-			if (this.Resolution == null || this.Resolution.Code == "")
+			if (this.Resolution == null || this.Resolution.Code.Trim() == "")
 			{
 				this.Resolution = this.RequestType.StandardResolutionCode;
 			}
 
-			if (this.Resolution == null || this.Resolution.Code == "")
+			if (this.Resolution == null || this.Resolution.Code.Trim() == "")
 			{
 				x = new Result(1053990L, (ResultSeverity)m_Resolve, "Failed to automatically resolve service request");
 			}

@@ -34,7 +34,8 @@ namespace Welririx.CRM
 				{
 					try
 					{
-						objRes = objCall.RemovePrimary();
+						if (objCall != null)
+							objRes = objCall.RemovePrimary();
 
 						if (objRes.IsSuccess)
 						{
