@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using Welririx.Core;
@@ -226,7 +227,9 @@ namespace Welririx.CRM.Tests
 		{
 			ServiceRequestType type = NewType(Session.Unique("ML"), "Mail");
 			ServiceRequestTypeMailingList entry = new ServiceRequestTypeMailingList { UserInfo = m_Session, ServiceRequestType = type, NoticeWhenResolved = true };
-			entry.SetDataValue("EMPID", "EMP4");
+			string employee = Session.Unique("E").Substring(0, 10);
+			m_Session.GetProvider().Execute("INSERT INTO RESOURCES.EMPLOYEE (EMPID, CONTACTKEY) VALUES (@id, 1)", new Dictionary<string, object> { { "@id", employee } });
+			entry.SetDataValue("EMPID", employee);
 			Result saved = entry.SaveMailingList();
 			Assert.True(saved.IsSuccess, saved.ToString());
 			Assert.True(entry.ServiceRequestTypeMailingListKey > 1);
@@ -237,7 +240,7 @@ namespace Welririx.CRM.Tests
 			Assert.True(list.Load().IsSuccess);
 			ServiceRequestTypeMailingList stored = (ServiceRequestTypeMailingList)list.Cast<IComponent>().Single();
 			Assert.Equal(entry.ServiceRequestTypeMailingListKey, stored.ServiceRequestTypeMailingListKey);
-			Assert.Equal("EMP4", stored.GetDataValue("EMPID"));
+			Assert.Equal(employee, stored.GetDataValue("EMPID"));
 			Assert.True(stored.NoticeWhenAssigned && stored.NoticeWhenResolved && !stored.NoticeWhenScheduled);
 
 			Result refused = new ServiceRequestTypeMailingList { UserInfo = m_Session, ServiceRequestType = new ServiceRequestType { UserInfo = m_Session, RequestTypeKey = int.MaxValue } }.SaveMailingList();
