@@ -780,6 +780,7 @@ CREATE TABLE RESOURCES.CNTCTID (
   NAMELAST varchar(40),
   SUFFIX varchar(10),
   CONTRACTORID varchar(20),
+  FULLNAME varchar(110) GENERATED ALWAYS AS (rtrim(coalesce(nullif(NAMEFIRST, '') || ' ', '') || coalesce(nullif(NAMEMID, '') || ' ', '') || coalesce(NAMELAST, ''))) STORED,
   PRIMARY KEY (IDKEY)
 );
 CREATE SEQUENCE RESOURCES.ZEQ_CNTCTID START 2;
@@ -806,9 +807,30 @@ INSERT INTO RESOURCES.CONTACT (CNTCTKEY, IDKEY) VALUES (1, 1);
 CREATE TABLE RESOURCES.EMPLOYEE (
   EMPID varchar(12) NOT NULL,
   CONTACTKEY integer,
+  DEPARTMENT varchar(10),
+  SECTION varchar(10),
   PRIMARY KEY (EMPID)
 );
 INSERT INTO RESOURCES.EMPLOYEE (EMPID, CONTACTKEY) VALUES (' ', 1);
+
+-- Resources.Department and Section: code tables of Employee.DEPARTMENT and .SECTION
+CREATE TABLE RESOURCES.DEPARTMENT (
+  CODE varchar(10) NOT NULL,
+  PRIMARY KEY (CODE)
+);
+CREATE TABLE RESOURCES.SECTION (
+  CODE varchar(10) NOT NULL,
+  PRIMARY KEY (CODE)
+);
+
+-- Resources.Employee.GetRatesBenefitRates: an employee's rates from EFFDATE on
+CREATE TABLE RESOURCES.EMPRATE (
+  EMPID varchar(12) NOT NULL,
+  EFFDATE timestamp NOT NULL,
+  RATE numeric,
+  BENEFITRATE numeric,
+  PRIMARY KEY (EMPID, EFFDATE)
+);
 
 -- Inventory.StockInformation
 CREATE TABLE INVENTORY.PRTSTK (

@@ -6,7 +6,8 @@ using Welririx.Core.Data;
 
 namespace Welririx.Resources
 {
-	/// <summary>The name of a contact (Resources.CNTCTID), found by its key or by its contractor id.</summary>
+	/// <summary>The name of a contact (Resources.CNTCTID), found by its key or by its contractor id; FULLNAME (first, middle and
+	/// last name) is computed by the table.</summary>
 	[Serializable]
 	public class ContactIdentity : Component, IContactIdentity
 	{
@@ -87,7 +88,7 @@ namespace Welririx.Resources
 			{
 				oTable = new SchemaTable { Name = "CNTCTID", Owner = "Resources", CommonID = "ContactIdentity", ProductFamily = "Resources", HasNullRec = true, Moniker = "Welririx.Resources.ContactIdentity", TableType = TableType.Standard };
 				oTable.Columns.Add("IDKEY", new SchemaColumn { Name = "IDKEY", CommonID = "IdentityKey", DataType = "I", ParentObject = oTable, Key = "PRIMARY", RefTable = "ZEQ_CNTCTID" });
-				string[,] columns = { { "TITLE", "Title" }, { "NAMEFIRST", "FirstName" }, { "NAMEMID", "MiddleName" }, { "NAMELAST", "LastName" }, { "SUFFIX", "Suffix" }, { "CONTRACTORID", "ContractorId" } };
+				string[,] columns = { { "TITLE", "Title" }, { "NAMEFIRST", "FirstName" }, { "NAMEMID", "MiddleName" }, { "NAMELAST", "LastName" }, { "SUFFIX", "Suffix" }, { "CONTRACTORID", "ContractorId" }, { "FULLNAME", "FullName" } };
 				for (int i = 0; i < columns.GetLength(0); i++)
 					oTable.Columns.Add(columns[i, 0], new SchemaColumn { Name = columns[i, 0], CommonID = columns[i, 1], DataType = "V", ParentObject = oTable });
 				oTable.PrimaryKeyColl.Add("IDKEY");

@@ -1,11 +1,13 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 
 namespace Welririx.Resources
 {
-	/// <summary>An employee (Resources.EMPLOYEE): the id that requests, calls and logs name, and the employee's contact.</summary>
+	/// <summary>An employee (Resources.EMPLOYEE): the id that requests, calls and logs name, the employee's contact, department and section, and rates.</summary>
 	[Serializable]
 	public class Employee : Component, IEmployee
 	{
@@ -64,13 +66,18 @@ namespace Welririx.Resources
 			}
 		}
 
-		/// <summary>The employee's hourly and benefit rates on a date: the rates are not kept by this module's
-		/// employee record (no rate columns are named), so none are found.</summary>
+		/// <summary>The employee's hourly and benefit rates on a date: those of the latest RESOURCES.EMPRATE row in effect on it.</summary>
 		public Result GetRatesBenefitRates(string employeeID, DateTime date, out decimal rate, out decimal benefitRate)
 		{
 			rate = 0m;
 			benefitRate = 0m;
-			return new Result(ResultCode.COMPONENT_NOT_FOUND, ResultSeverity.Error, "No rates are kept for employee " + employeeID + ".");
+			DataSet ds = GetProvider().Query("SELECT RATE, BENEFITRATE FROM RESOURCES.EMPRATE WHERE EMPID = @id AND EFFDATE <= @date ORDER BY EFFDATE DESC LIMIT 1",
+				new Dictionary<string, object> { { "@id", employeeID }, { "@date", date } });
+			if (ds.Tables[0].Rows.Count == 0)
+				return new Result(ResultCode.COMPONENT_NOT_FOUND, ResultSeverity.Error, "No rates are in effect for employee " + employeeID + " on " + date.ToShortDateString() + ".");
+			rate = Convert.ToDecimal(ds.Tables[0].Rows[0]["RATE"]);
+			benefitRate = Convert.ToDecimal(ds.Tables[0].Rows[0]["BENEFITRATE"]);
+			return Result.Success;
 		}
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
@@ -80,6 +87,8 @@ namespace Welririx.Resources
 				oTable = new SchemaTable { Name = "EMPLOYEE", Owner = "Resources", CommonID = "Employee", ProductFamily = "Resources", HasNullRec = true, Moniker = "Welririx.Resources.Employee", TableType = TableType.Standard };
 				oTable.Columns.Add("EMPID", new SchemaColumn { Name = "EMPID", CommonID = "EmployeeID", DataType = "V", Length = 12, ParentObject = oTable, Key = "PRIMARY" });
 				oTable.Columns.Add("CONTACTKEY", new SchemaColumn { Name = "CONTACTKEY", CommonID = "Contact", DataType = "I", ParentObject = oTable, DefaultValue = "1", FKey = "Resources.CONTACT", FKeyAsCommonID = "Resources.Contact", FKeyColName = "CNTCTKEY" });
+				oTable.Columns.Add("DEPARTMENT", new SchemaColumn { Name = "DEPARTMENT", CommonID = "Department", DataType = "V", Length = 10, ParentObject = oTable, FKey = "Resources.DEPARTMENT", FKeyAsCommonID = "Resources.Department", FKeyColName = "CODE" });
+				oTable.Columns.Add("SECTION", new SchemaColumn { Name = "SECTION", CommonID = "Section", DataType = "V", Length = 10, ParentObject = oTable, FKey = "Resources.SECTION", FKeyAsCommonID = "Resources.Section", FKeyColName = "CODE" });
 				oTable.PrimaryKeyColl.Add("EMPID");
 				m_SchemaTable = oTable;
 			}
