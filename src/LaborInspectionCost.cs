@@ -456,7 +456,7 @@ namespace Welririx.CRM
 				DBOperativeCollection sub = new DBOperativeCollection();
 				sub.Add(new IDOperativeByCommonID(CRM_COMMON_ID, CRM_BO_STRING + "ChargeDateTimeEnd", ComparisonOperator.LesserEqual, dtChargeDateTo));
 				sub.Add(new IDOperativeByCommonID(CRM_COMMON_ID, CRM_BO_STRING + "ChargeDateTimeEnd", ComparisonOperator.IsNull, null));
-				conditionOps.Add(new IDOpNestCollection(sub, Concatinator.And, Concatinator.NONE));
+				conditionOps.Add(new IDOpNestCollection(sub, Concatinator.And, Concatinator.Or));
 				conditionOps.Add(new IDOperativeByCommonID(CRM_COMMON_ID, CRM_BO_STRING + "ChargeDateTimeStart", ComparisonOperator.LesserEqual, dtChargeDateTo));
 			}
 			DataSource source = new DataSource();
