@@ -4,6 +4,7 @@ using System.Data;
 using System.Linq;
 using Welririx.Core;
 using Welririx.Core.Business;
+using Welririx.Core.Data.Paging;
 using Welririx.Core.Security;
 using Welririx.Inventory;
 using Welririx.Resources;
@@ -119,18 +120,31 @@ namespace Welririx.CRM.Tests
 			Assert.Equal(0, Session.Count(m_Session, "SELECT count(*) FROM " + ((Component)cost).TableFullName + " WHERE COSTKEY = " + key));
 		}
 
+		private ContactIdentity NewContractor(string first, string last)
+		{
+			int key = Convert.ToInt32(m_Session.GetProvider().Scalar("INSERT INTO RESOURCES.CNTCTID (IDKEY, NAMEFIRST, NAMELAST, CONTRACTORID) VALUES (nextval('RESOURCES.ZEQ_CNTCTID'), @f, @l, @c) RETURNING IDKEY",
+				new Dictionary<string, object> { { "@f", first }, { "@l", last }, { "@c", Code("C") } }));
+			return new ContactIdentity { UserInfo = m_Session, IdentityKey = key };
+		}
+
 		[Fact]
-		public void ContractorCostPostsTheCallersTotalAndReversesItOnDelete()
+		public void ContractorCostPostsTheCallersTotalThenRateTimesHoursAndReversesItOnDelete()
 		{
 			ContractorInspectionCost cost = NewCost("ContractorInspectionCost", NewRequest(), true);
+			cost.ContractorContact = NewContractor("Bo", "Diggs");
 			cost.ChargeRate = 45.5m;
 			cost.HoursWorked = 2.5;
 			cost.TotalCost = 100m;
 			Ok(cost.Add());
 			Assert.Equal("D>S:100", Journals(cost.CostKey, "ContractorInspectionCosts"));
+			ContactIdentity other = NewContractor("Cy", "Pipes");
+			cost.ContractorContact = other;
+			Ok(cost.Update());
+			Assert.Equal(113.75m, cost.TotalCost);
+			Assert.Equal(other.IdentityKey, Session.Count(m_Session, "SELECT CONTACT FROM CRM.ICSTCONT WHERE COSTKEY = " + cost.CostKey));
 			Ok(cost.Delete());
-			Assert.Equal("D>S:100 S>D:100", Journals(cost.CostKey, "ContractorInspectionCosts"));
-			Assert.Equal(2, Session.Count(m_Session, "SELECT count(*) FROM RESOURCES.JOURNAL WHERE ORIGIN = 'ContractorInspectionCosts' AND TRANSNO = " + cost.CostKey
+			Assert.Equal("D>S:100 S>D:100 D>S:113.75 S>D:113.75", Journals(cost.CostKey, "ContractorInspectionCosts"));
+			Assert.Equal(4, Session.Count(m_Session, "SELECT count(*) FROM RESOURCES.JOURNAL WHERE ORIGIN = 'ContractorInspectionCosts' AND TRANSNO = " + cost.CostKey
 				+ " AND TRANSBY = 'TESTER' AND FISCALYEAR = " + DateTime.Today.Year + " AND ACCTPERIOD = " + DateTime.Today.Month));
 		}
 
@@ -179,6 +193,67 @@ namespace Welririx.CRM.Tests
 			Assert.Equal(1230000, refused.Code);
 			Assert.Contains("The charge end is before the charge start.", refused.ToString());
 			Assert.Equal(1, Session.Count(m_Session, "SELECT count(*) FROM CRM.ICSTLABR WHERE SERVNO = " + request.ServiceRequestNumber));
+		}
+
+		[Fact]
+		public void LaborRateIsTheEmployeesRateInEffectElseTheJobClassRate()
+		{
+			ServiceRequest request = NewRequest();
+			string employee = Code("E"), jobClass = Code("J");
+			Execute("INSERT INTO RESOURCES.EMPLOYEE (EMPID, CONTACTKEY) VALUES (@e, 1)", "@e", employee);
+			Execute("INSERT INTO RESOURCES.EMPRATE VALUES (@e, '2024-01-01', 20, 4), (@e, '2024-03-01', 25, 5), (@e, '2024-06-01', 30, 6)", "@e", employee);
+			Execute("INSERT INTO RESOURCES.EMPJOBCLASSTYPE VALUES (@c, 18, 3)", "@c", jobClass);
+			Func<DateTime, bool, LaborInspectionCost> charge = (start, byEmployee) =>
+			{
+				LaborInspectionCost cost = NewCost("LaborInspectionCost", request, false);
+				if (byEmployee)
+					cost.Employee = new Employee { UserInfo = m_Session, EmployeeID = employee };
+				cost.JobClassification = new JobClass { UserInfo = m_Session, Code = jobClass };
+				cost.ChargeDateTimeStart = start;
+				cost.HoursWorked = 2;
+				cost.RateMultiplier = 1m;
+				cost.BenefitMultiplier = 1m;
+				return cost;
+			};
+			LaborInspectionCost employees = charge(new DateTime(2024, 5, 31, 8, 0, 0), true);
+			Ok(employees.Add());
+			Assert.Equal(new[] { 25m, 5m, 60m }, new[] { employees.Rate, employees.BenefitRate, employees.TotalCost });
+			LaborInspectionCost classed = charge(new DateTime(2024, 5, 31, 8, 0, 0), false);
+			Ok(classed.Add());
+			Assert.Equal(new[] { 18m, 3m, 42m }, new[] { classed.Rate, classed.BenefitRate, classed.TotalCost });
+			Assert.Equal(ResultCode.COMPONENT_NOT_FOUND, charge(new DateTime(2023, 12, 31), true).Add().Code);
+			Assert.Equal(2, Session.Count(m_Session, "SELECT count(*) FROM CRM.ICSTLABR WHERE SERVNO = " + request.ServiceRequestNumber));
+		}
+
+		[Fact]
+		public void LaborUsageIsFoundByEmployeeDepartmentSectionAndChargeDates()
+		{
+			ServiceRequest request = NewRequest();
+			string employee = Code("E"), department = Code("D"), section = Code("S");
+			Execute("INSERT INTO RESOURCES.DEPARTMENT VALUES (@d); INSERT INTO RESOURCES.SECTION VALUES (@s)", "@d", department, "@s", section);
+			Execute("WITH i AS (INSERT INTO RESOURCES.CNTCTID (IDKEY, NAMEFIRST, NAMEMID, NAMELAST) VALUES (nextval('RESOURCES.ZEQ_CNTCTID'), 'Ann', '', 'Lee') RETURNING IDKEY),"
+				+ " c AS (INSERT INTO RESOURCES.CONTACT (CNTCTKEY, IDKEY) SELECT nextval('RESOURCES.ZEQ_CONTACT'), IDKEY FROM i RETURNING CNTCTKEY)"
+				+ " INSERT INTO RESOURCES.EMPLOYEE SELECT @e, CNTCTKEY, @d, @s FROM c", "@e", employee, "@d", department, "@s", section);
+			DateTime day = new DateTime(2024, 3, 4);
+			foreach (DateTime[] span in new[] { new[] { day, day.AddHours(4) }, new[] { day.AddDays(1), default(DateTime) }, new[] { day.AddDays(3), day.AddDays(3).AddHours(4) } })
+			{
+				LaborInspectionCost cost = NewLaborCharge(request, span[0], span[1], 4);
+				cost.Employee = new Employee { UserInfo = m_Session, EmployeeID = employee };
+				Ok(cost.Add());
+			}
+			LaborInspectionCost search = new LaborInspectionCost { UserInfo = m_Session };
+			Func<string, string, string, DateTime, DateTime, string> found = (id, dept, sect, from, to) =>
+			{
+				DataSetPager pager;
+				Ok(search.SearchServiceRequestLaborUsage(id, dept, sect, from, to, out pager));
+				return string.Join(" | ", pager.Tables[0].Table.Rows.Cast<DataRow>().OrderBy(r => r["LaborInspectionCost.ChargeDateTimeStart"])
+					.Select(r => ((DateTime)r["LaborInspectionCost.ChargeDateTimeStart"]).ToString("dd") + " " + r["LaborInspectionCost.Employee.Contact.Identity.FullName"]));
+			};
+			Assert.Equal("04 Ann Lee | 05 Ann Lee | 07 Ann Lee", found(employee, "", "", default(DateTime), default(DateTime)));
+			Assert.Equal("04 Ann Lee | 05 Ann Lee | 07 Ann Lee", found(employee.Substring(0, 3) + "?" + employee.Substring(4, 2) + "%", department, section, default(DateTime), default(DateTime)));
+			Assert.Equal("04 Ann Lee | 05 Ann Lee", found("", department, "", default(DateTime), day.AddDays(2)));
+			Assert.Equal("05 Ann Lee", found("", "", section, day.AddDays(1), day.AddDays(2)));
+			Assert.Equal("", found("", department + "X", "", default(DateTime), default(DateTime)));
 		}
 
 		private LaborInspectionCost NewLaborCharge(ServiceRequest request, DateTime start, DateTime end, double hours)
@@ -272,6 +347,11 @@ namespace Welririx.CRM.Tests
 			camera.QuantityUsed = 2.5;
 			camera.ChargeDateTimeStart = new DateTime(2024, 3, 4, 9, 0, 0);
 			Ok(camera.Add());
+			ContractorInspectionCost contractor = NewCost("ContractorInspectionCost", request, true);
+			contractor.ContractorContact = NewContractor("Bo", "Diggs");
+			contractor.ChargeRate = 40m;
+			contractor.HoursWorked = 2.5;
+			Ok(contractor.Add());
 			VehicleInspectionCost truck = NewCost("VehicleInspectionCost", request, true);
 			truck.Rate = 60m;
 			truck.QuantityUsed = 1;
@@ -283,13 +363,15 @@ namespace Welririx.CRM.Tests
 			Ok(loaded.SummarizeServiceRequestCosts(out ds, "No Checks"));
 			// the vehicle row is behind the "Asset Fleet" licence, which the stand-in refuses
 			Assert.Equal(new[] {
+				"C" + contractor.CostKey + "|Professional|" + contractor.ContractorContact.ContractorId + "||2.5|Hours|100|" + m_Dest.Code + "|" + m_Source.Code + "|",
 				"X" + extra.CostKey + "|Extra Item|" + item + "|Traffic cones|8|Each|12|" + m_Dest.Code + "|" + m_Source.Code + "|lane closed",
 				"T" + camera.CostKey + "|Tool|" + tool + "|Pipe camera|2.5|Hour|100|" + m_Dest.Code + "|" + m_Source.Code + "|" },
 				ds.Tables[0].Rows.Cast<DataRow>().Select(r => string.Join("|", new[] { "gcSummarySROrdinal", "gcSummarySRUsageType", "gcSummarySRItem", "gcSummarySRDescription",
 					"gcSummarySRUsage", "gcSummarySRUnits", "gcSummaryCost", "gcSummaryDestBudgetNum", "gcSummarySourceBudgetNum", "gcSummarySRComments" }
 					.Select(c => Convert.ToString(r[c], System.Globalization.CultureInfo.InvariantCulture)))));
-			Assert.Equal(new DateTime(2024, 3, 4, 9, 0, 0), ds.Tables[0].Rows[1]["gcSummarySRChargeFrom"]);
-			Assert.Equal("Pipe camera", ds.Tables[0].Rows[1]["gcSummarySRTypeDescription"]);
+			Assert.Equal("Bo Diggs", ds.Tables[0].Rows[0]["gcSummarySRTypeDescription"]);
+			Assert.Equal(new DateTime(2024, 3, 4, 9, 0, 0), ds.Tables[0].Rows[2]["gcSummarySRChargeFrom"]);
+			Assert.Equal("Pipe camera", ds.Tables[0].Rows[2]["gcSummarySRTypeDescription"]);
 		}
 	}
 }
