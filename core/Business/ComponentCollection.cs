@@ -114,7 +114,8 @@ namespace Welririx.Core.Business
 			return Load(retrieve, where, orderBy, p3, p4, 0, MaxRecords);
 		}
 
-		/// <summary>Reads the rows that the set filter columns and the conditions select, from startRecord, at most maxRecords.</summary>
+		/// <summary>Reads the rows that the set filter columns and the conditions select, from record startRecord (the first is
+		/// record 1; 0 also reads from the first), at most maxRecords.</summary>
 		public Result Load(object retrieve, DBOperativeCollection where, DBOperativeCollection orderBy, bool p3, bool p4, int startRecord, int maxRecords)
 		{
 			return LoadRows(where, orderBy, startRecord, maxRecords, null);
@@ -130,6 +131,7 @@ namespace Welririx.Core.Business
 		private Result LoadRows(DBOperativeCollection where, DBOperativeCollection orderBy, int startRecord, int maxRecords, Func<IComponent, bool> keep)
 		{
 			m_Items.Clear();
+			startRecord = Math.Max(startRecord - 1, 0);
 			DBOperativeCollection conditions = FilterConditions();
 			if (where != null)
 				conditions.Add(new IDOpNestCollection(where, Concatinator.And, Concatinator.Brace));
