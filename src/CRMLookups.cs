@@ -132,4 +132,25 @@ namespace Welririx.CRM
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
+
+	/// <summary>An area code (CRM.CRMAREA), in effect between its effective and expiry dates.</summary>
+	[Serializable]
+	public class CRMArea : CRMCode, ICRMArea
+	{
+		private static readonly SchemaTable m_SchemaTable = DatedCodeTable(CodeTable("CRMAREA", "CRMArea"));
+
+		public CRMArea() : base("CRMAREA") { }
+
+		public static Result GetSchemaTable(out SchemaTable oTable) { oTable = m_SchemaTable; return Result.Success; }
+
+		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
+
+		/// <summary>Adds the effective and expiry dates (EFFDATE, EXPDATE) to a code table.</summary>
+		public static SchemaTable DatedCodeTable(SchemaTable oTable)
+		{
+			oTable.Columns.Add("EFFDATE", new SchemaColumn { Name = "EFFDATE", CommonID = "EffectiveDate", DataType = "T", ParentObject = oTable });
+			oTable.Columns.Add("EXPDATE", new SchemaColumn { Name = "EXPDATE", CommonID = "ExpireDate", DataType = "T", ParentObject = oTable });
+			return oTable;
+		}
+	}
 }

@@ -55,17 +55,19 @@ namespace Welririx.Property
 			return (double)_addressBaseData.GetValue(column);
 		}
 
-		/// <summary>Adds the address's street number and name, under the path that leads to it, to the columns a search returns.</summary>
+		/// <summary>Adds the address's street line (number, direction, name, suffix), under the path that leads to it,
+		/// to the columns a search returns.</summary>
 		public void GetSearchParams(string alias, string path, DBOperativeCollection resultColumns, object p3, object p4, bool p5, bool p6)
 		{
-			resultColumns.Add(new IDOperativeByCommonID(alias, path + ".StreetNumber"));
-			resultColumns.Add(new IDOperativeByCommonID(alias, path + ".StreetName"));
+			foreach (string column in new[] { "StreetNumber", "Direction", "StreetName", "StreetSuffix" })
+				resultColumns.Add(new IDOperativeByCommonID(alias, path + "." + column));
 		}
 
-		/// <summary>Adds the tables along the path that leads to the address to the schema.</summary>
+		/// <summary>Adds the tables along the path that leads to the address, and its code tables, to the schema.</summary>
 		public Result AddTablesToSchema(SchemaLoader schemaLoader, string alias, string path, ref CDBSchema schema)
 		{
-			return schemaLoader.AddToSchemaByCommonID(alias, path, ref schema);
+			Result oResult = schemaLoader.AddToSchemaByCommonID(alias, path + ".Direction", ref schema);
+			return oResult.IsSuccess ? schemaLoader.AddToSchemaByCommonID(alias, path + ".StreetSuffix", ref schema) : oResult;
 		}
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
@@ -74,9 +76,11 @@ namespace Welririx.Property
 			{
 				oTable = new SchemaTable { Name = "ADDRESS", Owner = "Property", CommonID = "Address", ProductFamily = "Property", HasNullRec = true, Moniker = "Welririx.Property.Address", TableType = TableType.Standard };
 				oTable.Columns.Add("ADDRKEY", new SchemaColumn { Name = "ADDRKEY", CommonID = "AddressKey", DataType = "I", ParentObject = oTable, Key = "PRIMARY", RefTable = "ZEQ_ADDRESS" });
-				string[,] columns = { { "STNO", "StreetNumber", "V" }, { "STNAME", "StreetName", "V" }, { "GPSX", "GPSXCoordinate", "F" }, { "GPSY", "GPSYCoordinate", "F" }, { "GPSZ", "GPSZCoordinate", "F" } };
+				string[,] columns = { { "STNO", "StreetNumber", "V" }, { "STDIR", "Direction", "V" }, { "STNAME", "StreetName", "V" }, { "STSFX", "StreetSuffix", "V" }, { "GPSX", "GPSXCoordinate", "F" }, { "GPSY", "GPSYCoordinate", "F" }, { "GPSZ", "GPSZCoordinate", "F" } };
 				for (int i = 0; i < columns.GetLength(0); i++)
 					oTable.Columns.Add(columns[i, 0], new SchemaColumn { Name = columns[i, 0], CommonID = columns[i, 1], DataType = columns[i, 2], ParentObject = oTable });
+				oTable.Columns["STDIR"].FKeyAsCommonID = "Property.Direction";
+				oTable.Columns["STSFX"].FKeyAsCommonID = "Property.StreetSuffix";
 				oTable.PrimaryKeyColl.Add("ADDRKEY");
 				m_SchemaTable = oTable;
 			}
