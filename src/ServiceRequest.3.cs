@@ -142,7 +142,7 @@ namespace Welririx.CRM
                 DBOperativeCollection Parameters = new DBOperativeCollection();
                 // Only requests at this exact address key are returned.
                 Parameters.Add(new IDOperativeByCommonID("CRM", "ServiceRequest.Address.AddressKey", ComparisonOperator.Equal, nAddressKey));
-                Parameters.Add(new IDOperativeByCommonID("CRM", "ServiceRequest.IsResolved", ComparisonOperator.Equal, "null"));
+                Parameters.Add(new IDOperativeByCommonID("CRM", "ServiceRequest.IsResolved", ComparisonOperator.Equal, "N"));
 
                 // Sort by SrvReqNo descending
                 DBOperativeCollection OrderByClause = new DBOperativeCollection();

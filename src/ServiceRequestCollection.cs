@@ -240,7 +240,7 @@ namespace Welririx.CRM
 							odbo5.Add(new IDOperativeByCommonID(sDBSource, "ServiceRequest.ResolvedDateTime", ComparisonOperator.GreaterThan, DateTime.Today.AddDays(-iMaximumDay).Date));
 							odbo5.Add(new IDOperativeByCommonID(sDBSource, "ServiceRequest.ResolvedDateTime", ComparisonOperator.IsNotNull, null));
 
-							odbo4.Add(new IDOpNestCollection(odbo5, Concatinator.Or, Concatinator.Brace));
+							odbo4.Add(new IDOpNestCollection(odbo5, Concatinator.And, Concatinator.Brace));
 						}
                
 						odbo6 = new DBOperativeCollection();

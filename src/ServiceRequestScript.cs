@@ -533,7 +533,7 @@ namespace Welririx.CRM
 			// concatinators; the way the two combine is decided by the data layer.
 			objDBWheres1.Add(new IDOpNestCollection(objDBWheres3, Concatinator.Or, Concatinator.And));
 
-			objDBSelects.Add(new IDOpNestCollection(objDBWheres1, Concatinator.Or, Concatinator.Or));
+			objDBSelects.Add(new IDOpNestCollection(objDBWheres1, Concatinator.And, Concatinator.Or));
 
 			res = clSchedule.Load(objDBSelects);
 			if (res.IsSuccess && clSchedule.Count > 0)
@@ -570,7 +570,7 @@ namespace Welririx.CRM
 
 			objDBWheres1.Add(new IDOpNestCollection(objDBWheres3, Concatinator.Or, Concatinator.And));
 
-			objDBSelects.Add(new IDOpNestCollection(objDBWheres1, Concatinator.Or, Concatinator.Or));
+			objDBSelects.Add(new IDOpNestCollection(objDBWheres1, Concatinator.And, Concatinator.Or));
 
 			res = clSchedule.Load(objDBSelects);
 			if (res.IsSuccess && clSchedule.Count >0)
@@ -607,7 +607,7 @@ namespace Welririx.CRM
 
 			objDBWheres1.Add(new IDOpNestCollection(objDBWheres3, Concatinator.Or, Concatinator.And));
 
-			objDBSelects.Add(new IDOpNestCollection(objDBWheres1, Concatinator.Or, Concatinator.Or));
+			objDBSelects.Add(new IDOpNestCollection(objDBWheres1, Concatinator.And, Concatinator.Or));
 
 			res = clSchedule.Load(objDBSelects);
 			if (res.IsSuccess && clSchedule.Count > 0)
@@ -644,7 +644,7 @@ namespace Welririx.CRM
 
 			objDBWheres1.Add(new IDOpNestCollection(objDBWheres3, Concatinator.Or, Concatinator.And));
 
-			objDBSelects.Add(new IDOpNestCollection(objDBWheres1, Concatinator.Or, Concatinator.Or));
+			objDBSelects.Add(new IDOpNestCollection(objDBWheres1, Concatinator.And, Concatinator.Or));
 
 			res = clSchedule.Load(objDBSelects);
 			if (res.IsSuccess && clSchedule.Count > 0)
