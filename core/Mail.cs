@@ -1,4 +1,6 @@
+using System;
 using System.Configuration;
+using System.IO;
 using System.Net.Mail;
 
 namespace Welririx.Core
@@ -41,8 +43,9 @@ namespace Welririx.Core
 			{
 				if (!string.IsNullOrEmpty(SysConfig.EmailPickupDirectory))
 				{
+					// A relative folder is taken from the program's folder; the folder is made when missing.
 					client.DeliveryMethod = SmtpDeliveryMethod.SpecifiedPickupDirectory;
-					client.PickupDirectoryLocation = SysConfig.EmailPickupDirectory;
+					client.PickupDirectoryLocation = Directory.CreateDirectory(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, SysConfig.EmailPickupDirectory)).FullName;
 				}
 				client.Send(Message);
 			}
