@@ -127,10 +127,11 @@ namespace Welririx.CRM {
 
                 if (res[0].Code == 30) {
                     // A null component was returned from GetChild()
-                    // Let's create a new instance of the child
+                    // Let's create a new instance of the child, held as the child from now on
                     Core.Correspondence.CorrespondenceProcessSetupHome oHome = new Core.Correspondence.CorrespondenceProcessSetupHome();
                     component = oHome.Create();
                     ((Core.Correspondence.ICorrespondenceProcessSetupBase)component).CorrespondenceProcessSetupKey = _serviceRequestTypeGlobalSettingBaseData.CORRPROCESSSETUP;
+                    SetChild("Welririx.Core.Correspondence.CorrespondenceProcessSetup", "CorrespondenceProcessSetup", component);
                 } else {
                     if (component != null) {
                         _serviceRequestTypeGlobalSettingBaseData.CORRPROCESSSETUP = ((Core.Correspondence.ICorrespondenceProcessSetupBase)component).CorrespondenceProcessSetupKey;
