@@ -60,12 +60,29 @@ namespace Welririx.Example
 			Show("Update category name", child.Update());
 			Show("Delete category", child.Delete());
 			Show("Delete parent category", parent.Delete());
+
+			ServiceRequestType type = new ServiceRequestType { UserInfo = session, RequestType = "EX" + DateTime.Now.Ticks % 10000000, RequestDescription = "Pothole", ResolutionDays = 2 };
+			type.ValidOnWeekday = type.ValidOnWeekend = type.InspectOnHoliday = true;
+			Show("Add request type " + type.RequestType + " (resolve within 2 days)", type.Add());
+			ServiceRequest request = new ServiceRequest { UserInfo = session, RequestType = type, Location = "10 High St" };
+			Show("Add service request at 10 High St", request.Add(true));
+			Console.WriteLine("  request {0}: {1}", request.ServiceRequestNumber, request.CreateResolveMessage());
+			CRMResolution fixedCode = new CRMResolution { UserInfo = session, Code = "FX" + DateTime.Now.Ticks % 100000000 };
+			Show("Add resolution code " + fixedCode.Code, fixedCode.Add());
+			request.IsResolved = true;
+			request.ResolvedDateTime = DateTime.Now;
+			request.Resolution = fixedCode;
+			Show("Resolve the request", request.Update());
+			Console.WriteLine("  {0}", request.CreateResolveMessage());
+			Show("Delete the request", request.Delete());
+			Show("Delete the request type", type.Delete());
+			Show("Delete the resolution code", fixedCode.Delete());
 			return 0;
 		}
 
 		private static void Show(string what, Result result)
 		{
-			Console.WriteLine("{0}: {1}", what, result);
+			Console.WriteLine("{0}: {1}", what, result.IsSuccess && result.Count == 0 ? "Success" : (result.IsSuccess ? "Success, with " : "Failed: ") + result);
 		}
 	}
 }
