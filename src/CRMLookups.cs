@@ -7,7 +7,7 @@ namespace Welririx.CRM
 {
 	/// <summary>
 	/// A code of one of the CRM's lookup tables (CRM.CRMPRIORITY, CRMRESPONSIBILITY, CRMPROJECT, CRMRESOLUTION,
-	/// CRMLOGTYPE): the code is the key; a blank code is stored as " ", the null record.
+	/// CRMLOGTYPE, CRMAREA, CRMBUDGET, CRMEXTRAITEM): the code is the key; a blank code is stored as " ", the null record.
 	/// </summary>
 	[Serializable]
 	public abstract class CRMCode : Component, IComponentCode
@@ -134,6 +134,32 @@ namespace Welririx.CRM
 	}
 
 	/// <summary>An area code (CRM.CRMAREA), in effect between its effective and expiry dates.</summary>
+	/// <summary>A CRM budget number code that a cost names as its source or destination budget.</summary>
+	[Serializable]
+	public class CRMBudgetNumber : CRMCode, ICRMBudgetNumber
+	{
+		private static readonly SchemaTable m_SchemaTable = CodeTable("CRMBUDGET", "CRMBudgetNumber");
+
+		public CRMBudgetNumber() : base("CRMBUDGET") { }
+
+		public static Result GetSchemaTable(out SchemaTable oTable) { oTable = m_SchemaTable; return Result.Success; }
+
+		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
+	}
+
+	/// <summary>An extra item that an extra-item cost charges.</summary>
+	[Serializable]
+	public class ExtraItem : CRMCode, Welririx.Resources.IExtraItem
+	{
+		private static readonly SchemaTable m_SchemaTable = CodeTable("CRMEXTRAITEM", "ExtraItem");
+
+		public ExtraItem() : base("CRMEXTRAITEM") { }
+
+		public static Result GetSchemaTable(out SchemaTable oTable) { oTable = m_SchemaTable; return Result.Success; }
+
+		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
+	}
+
 	[Serializable]
 	public class CRMArea : CRMCode, ICRMArea
 	{
