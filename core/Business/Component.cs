@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -38,8 +37,6 @@ namespace Welririx.Core.Business
 		private bool m_bLoadTried;
 		private bool m_bLoading;
 		private DataSource m_oDataSource;
-
-		public event PropertyChangedEventHandler PropertyChanged;
 
 		public Component()
 		{
@@ -183,12 +180,13 @@ namespace Welririx.Core.Business
 		{
 			if (UnderlyingDataStore != null && UnderlyingDataStore.GetColumnIndex(column) >= 0)
 				UnderlyingDataStore.SetDirty(column);
-			PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(column));
 		}
 
+		/// <summary>Tells the object that holds this one (its parent) that it changed.</summary>
 		public void NotifyParent()
 		{
-			IsValid = false;
+			if (Parent is IStateManager parent)
+				parent.IsValid = false;
 		}
 
 		public object GetProperty(string name)
