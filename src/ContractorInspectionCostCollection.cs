@@ -433,7 +433,7 @@ namespace Welririx.CRM
 		
 		public override string SystemLicense { get { return "Customer Service"; } }
 
-		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.None)]
+		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Hidden)]
 		
 		public override IComponentData UnderlyingDataStore { get { return _contractorInspectionCostBaseData; } }
 		#endregion //Public Properties

@@ -253,7 +253,7 @@ namespace Welririx.CRM
 		/// <summary>
 		/// Gets the underlying component data which holds the values to be used in the component.
 		/// </summary>
-		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.ComponentGroup)]
+		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Hidden)]
 		public override Welririx.Core.Business.IComponentData UnderlyingDataStore
 		{
 			get 

@@ -647,7 +647,7 @@ namespace Welririx.CRM
 	        }
         }
 
-        [ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Full)]
+        [ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Hidden)]
         public override Welririx.Core.Business.IComponentData UnderlyingDataStore
         {
             get {return _detailPageBaseData;}

@@ -279,7 +279,7 @@ namespace Welririx.CRM
 		/// <summary>
 		/// Gets a reference to the underlying data store for this component.
 		/// </summary>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.SystemOnly)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Hidden)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get

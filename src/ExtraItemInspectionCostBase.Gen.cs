@@ -936,7 +936,7 @@ namespace Welririx.CRM
 		/// <summary>
 		/// The underlying data store.
 		/// </summary>
-		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.NeverVisibleToClient)]
+		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Hidden)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get

@@ -456,7 +456,7 @@ namespace Welririx.CRM
 		/// For internal UnderlyingDataStore use, this component requires a private instance of ExtraItemInspectionCostBaseData to function correctly.
 		/// </summary>
 		/// <value>A ExtraItemInspectionCostBaseData object.</value>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.VISIBLE_EXTERN)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Hidden)]
 		override public IComponentData UnderlyingDataStore
 		{
 			get { return _extraItemInspectionCostBaseData; }

@@ -869,7 +869,7 @@ namespace Welririx.CRM
 		/// <summary>
 		/// Returns access to the underlying business object data.
 		/// </summary>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Restricted)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Hidden)]
 		public override Welririx.Core.Business.IComponentData UnderlyingDataStore
 		{
 			get

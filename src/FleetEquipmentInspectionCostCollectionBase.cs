@@ -1013,7 +1013,7 @@ namespace Welririx.CRM
 
 		/// </summary>
 
-		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Browser)]
+		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Hidden)]
 
 		public override Welririx.Core.Business.IComponentData UnderlyingDataStore
 

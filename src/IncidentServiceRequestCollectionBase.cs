@@ -177,7 +177,7 @@ namespace Welririx.CRM
 			}
 		}
 
-		[ClientVisibility(ClientVisibility.VisibilityLevel.OutOfProcess)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Hidden)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get

@@ -451,7 +451,7 @@ namespace Welririx.CRM
     /// <value>
     /// <para>The underlying data store for this component.</para>
     /// </value>
-    [ClientVisibility(ClientVisibility.VisibilityLevel.Partial)]
+    [ClientVisibility(ClientVisibility.VisibilityLevel.Hidden)]
     public override IComponentData UnderlyingDataStore
     {
       get

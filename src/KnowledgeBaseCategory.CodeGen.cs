@@ -157,7 +157,7 @@ namespace Welririx.CRM
         /// <summary>
         /// Sets/returns the underlying data source for the collection
         /// </summary>
-        [ClientVisibility(ClientVisibility.VisibilityLevel.AccessibleToUserCode)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Hidden)]
         public override IComponentData UnderlyingDataStore
         {
             get

@@ -443,7 +443,7 @@ namespace Welririx.CRM
             }
         }
 
-        [ClientVisibility(ClientVisibility.VisibilityLevel.Restricted)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Hidden)]
         public override IComponentData UnderlyingDataStore
         {
             get

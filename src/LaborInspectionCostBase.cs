@@ -1391,7 +1391,7 @@ namespace Welririx.CRM
 		}
 
 		//'UnderlyingDataStore'-Property accessor implementation
-		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.StateVisible)]
+		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Hidden)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get

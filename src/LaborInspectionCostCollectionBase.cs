@@ -588,7 +588,7 @@ namespace Welririx.CRM
 
 		#endregion
 
-		[ClientVisibility(ClientVisibility.VisibilityLevel.None)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Hidden)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get { return _laborInspectionCostBaseData; }

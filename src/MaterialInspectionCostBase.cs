@@ -847,7 +847,7 @@ namespace Welririx.CRM
         /// <summary>
         /// Gives our data up to the caller
         /// </summary>
-        [ClientVisibility(ClientVisibility.VisibilityLevel.Public)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Hidden)]
         public override IComponentData UnderlyingDataStore
         {
             get

@@ -409,7 +409,7 @@ namespace Welririx.CRM
 		/// this will affect the ability to serialize the component appropriately when
 		/// executing remotely.
 		/// </summary>
-		[ClientVisibility( ClientVisibility.VisibilityLevel.Nonscript )]
+		[ClientVisibility( ClientVisibility.VisibilityLevel.Hidden )]
 		public override IComponentData UnderlyingDataStore
 		{
 			get

@@ -480,7 +480,7 @@ namespace Welririx.CRM
 		/// Internal collection data. Do NOT modify this unless you have to. It is only
 		/// public so that other components can utilize it.
 		/// </summary>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Advanced)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Hidden)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get

@@ -324,7 +324,7 @@ namespace Welririx.CRM
         /// <summary>
         /// Returns the underlying data store.
         /// </summary>
-        [ClientVisibility(ClientVisibility.VisibilityLevel.HIDDEN)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Hidden)]
         public override IComponentData UnderlyingDataStore
         {
             get { return _requestTypeCategoryBaseData; }

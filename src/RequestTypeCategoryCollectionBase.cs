@@ -154,7 +154,7 @@ namespace Welririx.CRM
 			}
 		}
 
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Hidden)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get

@@ -130,7 +130,7 @@ namespace Welririx.CRM
         /// Overrides base <see cref="Welririx.Core.Business.Component"/> property.
         /// <para>Note: Should not be called by client.</para>
         /// </summary>
-        [Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Advanced)]
+        [Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Hidden)]
         public override Core.Business.IComponentData UnderlyingDataStore
         {
             get { return _serviceRequestAttachmentsBaseData; }

@@ -1069,7 +1069,7 @@ namespace Welririx.CRM
 		/// Control visibility of this property
 		/// </summary>
 		/// <remarks>Used to increase the speed of loading a component. Exposes the internal data structures for quick direct access</remarks>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Restricted)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Hidden)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get { return _serviceRequestAttachmentsBaseData; }

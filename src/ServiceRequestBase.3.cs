@@ -870,7 +870,7 @@ namespace Welririx.CRM
 			get { return "Customer Service"; }
 		}
 
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Surface)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Hidden)]
 		override public IComponentData UnderlyingDataStore
 		{
 			get { return _serviceRequestBaseData; }

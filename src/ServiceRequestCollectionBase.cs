@@ -877,7 +877,7 @@ namespace Welririx.CRM
 		/// <summary>
 		/// Raw data for the Value Objects.
 		/// </summary>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.None)] 
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Hidden)] 
 		public override Welririx.Core.Business.IComponentData UnderlyingDataStore { get { return _serviceRequestBaseData; } }
 
 		public override object GetDataValue(string name) 

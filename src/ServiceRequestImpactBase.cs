@@ -431,7 +431,7 @@ namespace Welririx.CRM
         /// <summary> 
         /// Gets an object that can be used to store/retrieve data.
         /// </summary>
-        [ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Hidden)]
         public override IComponentData UnderlyingDataStore
         {
             get

@@ -137,7 +137,7 @@ namespace Welririx.CRM
         /// Contains the underlying data "row" that represents 
         /// properties of the underlying database record. 
         /// </summary>
-        [Welririx.Core.Attributes.ClientVisibility( Core.Attributes.ClientVisibility.VisibilityLevel.Guarded )]
+        [Welririx.Core.Attributes.ClientVisibility( Core.Attributes.ClientVisibility.VisibilityLevel.Hidden )]
         public override IComponentData UnderlyingDataStore
 		{
 			 get {return  _serviceRequestImpactBaseData ;}

@@ -209,7 +209,7 @@ namespace Welririx.CRM
 			get { return @"Customer Service"; }
 		} // get SystemLicense
 
-		[ClientVisibility(ClientVisibility.VisibilityLevel.ClientAddon)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Hidden)]
 		public override Welririx.Core.Business.IComponentData UnderlyingDataStore
 		{
 			get

@@ -519,7 +519,7 @@ namespace Welririx.CRM
 		///simply and quickly.  It is most typically used by UI layers that need to
 		///customize behavior at runtime using the generic IComponentData interface.
 		///</summary>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Public)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Hidden)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get { return _serviceRequestInspectionBaseData; }

@@ -445,7 +445,7 @@ namespace Welririx.CRM {
         /// Allows access to the underlying
         /// store for this Component
         /// </summary>
-        [ClientVisibility(ClientVisibility.VisibilityLevel.ClientReadOnly)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Hidden)]
         public override Welririx.Core.Business.IComponentData UnderlyingDataStore {
             get {
                 return _serviceRequestLogBaseData;

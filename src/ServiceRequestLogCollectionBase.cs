@@ -299,7 +299,7 @@ namespace Welririx.CRM
         /// <summary>
         /// An escape hatch. It returns the data dictionary of this component. You should be very careful not to corrupt the internal state of the component when working with the returned data object. 
         /// </summary>
-        [Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Internal)]
+        [Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Hidden)]
         public override IComponentData UnderlyingDataStore
 		{
 			get

@@ -543,7 +543,7 @@ namespace Welririx.CRM
         /// <summary>
         /// Gets the underlying data store of this Component.
         /// </summary>
-        [Welririx.Core.Attributes.ClientVisibilityAttribute(Core.Attributes.ClientVisibility.VisibilityLevel.Readable)]
+        [Welririx.Core.Attributes.ClientVisibilityAttribute(Core.Attributes.ClientVisibility.VisibilityLevel.Hidden)]
         public override IComponentData UnderlyingDataStore
         {
             get

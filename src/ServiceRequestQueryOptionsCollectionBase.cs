@@ -68,7 +68,7 @@ namespace Welririx.CRM
 		/// <summary>
 		/// The underlying data store of this collection.
 		/// </summary>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Hidden)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get { return _serviceRequestQueryOptionsBaseData; }

@@ -148,7 +148,7 @@ namespace Welririx.CRM
 
 		#region ServiceRequestSeverityBase Properties
 	
-		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.None)]
+		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Hidden)]
 		public override Welririx.Core.Business.IComponentData UnderlyingDataStore
 		{
 			get

@@ -170,7 +170,7 @@ namespace Welririx.CRM
 			}
 		}
 
-		[ClientVisibility(ClientVisibility.VisibilityLevel.TechnicalVisibility)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Hidden)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get

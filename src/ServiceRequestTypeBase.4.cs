@@ -656,7 +656,7 @@ namespace Welririx.CRM
 		/// <summary>
 		/// Access to the underlying data store of the BO
 		/// </summary>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Internal)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Hidden)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get

@@ -887,7 +887,7 @@ namespace Welririx.CRM
 		/// the value of this property will be NULL
 		/// This property is for expert query users only.
 		/// </summary>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.ClientVisible)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Hidden)]
 		public override IComponentData UnderlyingDataStore { get { return _serviceRequestTypeBaseData; } }
 		#endregion
 

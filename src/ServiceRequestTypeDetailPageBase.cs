@@ -228,7 +228,7 @@ namespace Welririx.CRM
 			}
 		}
 
-		[ClientVisibility(ClientVisibility.VisibilityLevel.Excel)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Hidden)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get

@@ -199,7 +199,7 @@ namespace Welririx.CRM
         /// <summary>
         /// Gets the underlying IComponentData entity for the current component.
         /// </summary>
-        [global::Welririx.Core.Attributes.ClientVisibility(global::Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Private)]
+        [global::Welririx.Core.Attributes.ClientVisibility(global::Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Hidden)]
         public override IComponentData UnderlyingDataStore
         {
             get

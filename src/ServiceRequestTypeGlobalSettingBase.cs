@@ -380,7 +380,7 @@ namespace Welririx.CRM {
         /// This was done for partial classes and other classes that derived from this to make sure upcasting and underlying data structure is preserved for users of this classs.
         /// 
         /// </summary>
-        [ClientVisibilityAttribute(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.NEVER_VISIBLE)]
+        [ClientVisibilityAttribute(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Hidden)]
         public override Welririx.Core.Business.IComponentData UnderlyingDataStore {
             get {
                 return this._serviceRequestTypeGlobalSettingBaseData;

@@ -97,7 +97,7 @@ namespace Welririx.CRM
 
 			#region Data Property
 
-			[ClientVisibility(ClientVisibility.VisibilityLevel.User)]
+			[ClientVisibility(ClientVisibility.VisibilityLevel.Hidden)]
 			public override IComponentData UnderlyingDataStore
 			{
 			    get { return this._serviceRequestTypeGlobalSettingBaseData; }

@@ -457,7 +457,7 @@ namespace Welririx.CRM {
 		/// </summary>
 		/// <value>An <see cref="ServiceRequestTypeMailingListBaseData"/> object that is the 
         /// underlying state of this component.</value>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.ReadOnly)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Hidden)]
 		public override IComponentData UnderlyingDataStore {
 			// This hands out the live data object, not a copy, so changes made through it bypass
 			// the dirty tracking and change events of the property setters.

@@ -195,7 +195,7 @@ namespace Welririx.CRM
             /// <summary>
             /// Protected implementation of the IComponent members
             /// </summary>
-            [ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.PrivateElevated)]
+            [ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Hidden)]
             public override IComponentData UnderlyingDataStore
             {
                 get

@@ -355,7 +355,7 @@ namespace Welririx.CRM
 		/// Returns underlying IComponentData instance for this component.
 		/// </summary>
 		/// <value></value>
-		[ClientVisibility(ClientVisibility.VisibilityLevel.PrivateUse)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Hidden)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get

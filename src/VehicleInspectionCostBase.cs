@@ -2639,7 +2639,7 @@ namespace Welririx.CRM
 		/// <summary>
 		/// Contains the underlying data for the component - used for enterprise classes.
 		/// </summary>
-		[ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Fields)]
+		[ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Hidden)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get

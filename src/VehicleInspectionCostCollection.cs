@@ -568,7 +568,7 @@ namespace Welririx.CRM
 
 		#region UnderlyingDataStore
 
-		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Public)]
+		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Hidden)]
 		public override Welririx.Core.Business.IComponentData UnderlyingDataStore
 		{
 			get

@@ -7,9 +7,8 @@ namespace Welririx.Core.Attributes
 	{
 		public enum VisibilityLevel
 		{
-			AccessibleToUserCode, Advanced, Browser, ClientAddon, ClientReadOnly, ClientVisible, ComponentGroup, Excel, External, Fields, Full, Guarded,
-			HIDDEN, Hidden, Internal, NEVER_VISIBLE, Never, NeverVisibleToClient, None, Nonscript, OutOfProcess, Partial, Private, PrivateElevated,
-			PrivateUse, Public, ReadOnly, Readable, Restricted, StateVisible, Surface, SystemOnly, TechnicalVisibility, User, VISIBLE_EXTERN, Visible
+			Hidden,
+			External
 		}
 	}
 
@@ -17,7 +16,7 @@ namespace Welririx.Core.Attributes
 	[AttributeUsage(AttributeTargets.All, AllowMultiple = false)]
 	public class ClientVisibilityAttribute : Attribute
 	{
-		public ClientVisibilityAttribute() : this(ClientVisibility.VisibilityLevel.Public)
+		public ClientVisibilityAttribute() : this(ClientVisibility.VisibilityLevel.Hidden)
 		{
 		}
 
