@@ -47,7 +47,7 @@ namespace Welririx.Core
 		{
 			if (m_SchemaTable == null)
 			{
-				oTable = new SchemaTable { Name = "EVENTHANDLER", Owner = "Core", CommonID = "EventHandler", ProductFamily = "Core", HasNullRec = true, Moniker = "Welririx.Core.EventHandler", TableType = TableType.Framework };
+				oTable = new SchemaTable { Name = "EVENTHANDLER", Owner = "Core", CommonID = "EventHandler", ProductFamily = "Core", HasNullRec = true, Moniker = "Welririx.Core.EventHandler", TableType = TableType.Standard };
 				oTable.Columns.Add("HANDLERKEY", new SchemaColumn { Name = "HANDLERKEY", CommonID = "HandlerKey", DataType = "I", ParentObject = oTable, Key = "PRIMARY" });
 				oTable.PrimaryKeyColl.Add("HANDLERKEY");
 				m_SchemaTable = oTable;
@@ -123,7 +123,7 @@ namespace Welririx.Core.AccessControl
 		{
 			if (m_SchemaTable == null)
 			{
-				oTable = new SchemaTable { Name = "ACCESSITEMS", Owner = "Core", CommonID = "AccessItem", ProductFamily = "Core.AccessControl", HasNullRec = true, Moniker = "Welririx.Core.AccessControl.AccessItem", TableType = TableType.Framework };
+				oTable = new SchemaTable { Name = "ACCESSITEMS", Owner = "Core", CommonID = "AccessItem", ProductFamily = "Core.AccessControl", HasNullRec = true, Moniker = "Welririx.Core.AccessControl.AccessItem", TableType = TableType.Standard };
 				oTable.Columns.Add("ACCESSID", new SchemaColumn { Name = "ACCESSID", CommonID = "AccessId", DataType = "I", ParentObject = oTable, Key = "PRIMARY" });
 				oTable.PrimaryKeyColl.Add("ACCESSID");
 				m_SchemaTable = oTable;

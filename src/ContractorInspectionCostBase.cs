@@ -908,7 +908,7 @@ namespace Welririx.CRM {
             // The table has a null record. The CheckAllRequired test of IsNullRec depends on this.
             oTable.HasNullRec = true;
             oTable.Moniker = "Welririx.CRM.ContractorInspectionCost";
-            oTable.TableType = TableType.Primary;
+            oTable.TableType = TableType.Standard;
             SchemaColumn oColumn;
             oColumn = new SchemaColumn();
             oColumn.Name = "ADDBY";

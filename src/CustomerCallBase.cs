@@ -1161,7 +1161,7 @@ namespace Welririx.CRM
 						oTable.ProductFamily = "CRM";
 						oTable.HasNullRec  = true;
 						oTable.Moniker = "Welririx.CRM.CustomerCall";
-						oTable.TableType = TableType.Regular;
+						oTable.TableType = TableType.Standard;
 					
 					
 						//	Build Welririx.Core.Data.SchemaTable.SchemaColumnsCollection object for CustomerCallBase

@@ -945,7 +945,7 @@ namespace Welririx.CRM
 				        oTable.ProductFamily = "CRM";
 				        oTable.HasNullRec = true;
 				        oTable.Moniker = "Welririx.CRM.DetailPage";
-				        oTable.TableType = Welririx.Core.Data.TableType.ManyToMany | Welririx.Core.Data.TableType.StandardRelationships;
+				        oTable.TableType = Welririx.Core.Data.TableType.Standard;
 				        
 				        Welririx.Core.Data.SchemaColumn oColACCESSIDADD = new Welririx.Core.Data.SchemaColumn();
 				        oColACCESSIDADD.Name = "ACCESSIDADD";

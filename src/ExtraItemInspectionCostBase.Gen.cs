@@ -1183,7 +1183,7 @@ namespace Welririx.CRM
 						oTable.ProductFamily = "CRM";
 						oTable.HasNullRec = true;
 						oTable.Moniker = "Welririx.CRM.ExtraItemInspectionCost";
-						oTable.TableType = TableType.Detail;
+						oTable.TableType = TableType.Standard;
 						SchemaColumn oColUMN = null;
 						oColUMN = new SchemaColumn();
 						oColUMN.Name = "ADDBY";

@@ -1338,7 +1338,7 @@ namespace Welririx.CRM
 						oTable.ProductFamily = "CRM";
 						oTable.HasNullRec = true;
 						oTable.Moniker = "Welririx.CRM.FleetEquipmentInspectionCost";
-						oTable.TableType = TableType.TableWithUserDefinedFields;
+						oTable.TableType = TableType.Standard;
 						#region ADDBY
 						{
 							SchemaColumn oColumn = new SchemaColumn();

@@ -454,7 +454,7 @@ namespace Welririx.CRM
 						oTable.ProductFamily = "CRM";
 						oTable.HasNullRec = true;
 						oTable.Moniker = "Welririx.CRM.IncidentServiceRequest";
-						oTable.TableType = Welririx.Core.Data.TableType.Link;
+						oTable.TableType = Welririx.Core.Data.TableType.Standard;
 						
 						// Create the Added By Column Schema definition
 						SchemaColumn oAddby;

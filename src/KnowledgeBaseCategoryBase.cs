@@ -78,7 +78,7 @@ namespace Welririx.CRM
                         oTable.ProductFamily = "CRM";
                         oTable.HasNullRec = true;
                         oTable.Moniker = "Welririx.CRM.KnowledgeBaseCategory";
-                        oTable.TableType = TableType.Table;
+                        oTable.TableType = TableType.Standard;
 
                         SchemaColumn c1 = new SchemaColumn();
                         c1.Name = "ADDBY";

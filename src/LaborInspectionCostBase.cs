@@ -2619,7 +2619,7 @@ namespace Welririx.CRM
 						//Set Information about table...
 						oTable.HasNullRec = true;
 						oTable.Moniker = "Welririx.CRM.LaborInspectionCost";
-						oTable.TableType = Welririx.Core.Data.TableType.Data;
+						oTable.TableType = Welririx.Core.Data.TableType.Standard;
 
 						{
 							//Creating the Columns...

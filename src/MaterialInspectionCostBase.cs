@@ -1358,7 +1358,7 @@ namespace Welririx.CRM
                         oTable.ProductFamily = "CRM";
                         oTable.HasNullRec = true;
 												oTable.Moniker = "Welririx.CRM.MaterialInspectionCost";
-                        oTable.TableType = TableType.BaseReferencedData;
+                        oTable.TableType = TableType.Standard;
 
 												//
 												// Columns

@@ -799,7 +799,7 @@ namespace Welririx.CRM
                         oTable.ProductFamily = "CRM";
                         oTable.HasNullRec = true;
                         oTable.Moniker = "Welririx.CRM.RequestTypeCategory";
-                        oTable.TableType = TableType.Normal;
+                        oTable.TableType = TableType.Standard;
                         #endregion
                         #region ADDBY
 

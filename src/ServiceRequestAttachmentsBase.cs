@@ -729,7 +729,7 @@ namespace Welririx.CRM
 						oTable.ProductFamily	= "CRM";
 						oTable.HasNullRec		= false;
 						oTable.Moniker			= "Welririx.CRM.ServiceRequestAttachments";
-							oTable.TableType = TableType.Base | TableType.Parent;
+							oTable.TableType = TableType.Standard;
 
 						// Columns
 						SchemaColumn Adby;

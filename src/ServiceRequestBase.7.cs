@@ -36,7 +36,7 @@ namespace Welririx.CRM
 
 						oTable.Moniker = "Welririx.CRM.ServiceRequest";
 
-						oTable.TableType = Welririx.Core.Data.TableType.Application;
+						oTable.TableType = Welririx.Core.Data.TableType.Standard;
 
 						SchemaColumn oColumn;
 

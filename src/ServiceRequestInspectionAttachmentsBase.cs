@@ -438,7 +438,7 @@ namespace Welririx.CRM
 						oTable.ProductFamily = "CRM";
 						oTable.HasNullRec = false;
 						oTable.Moniker = "Welririx.CRM.ServiceRequestInspectionAttachments";
-						oTable.TableType = TableType.Data | TableType.Named;
+						oTable.TableType = TableType.Standard;
 						
 						oSchemaColumn = new SchemaColumn();
 						oSchemaColumn.Name = "ADDBY";

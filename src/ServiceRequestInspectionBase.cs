@@ -755,7 +755,7 @@ namespace Welririx.CRM
 				oTable.HasNullRec = true;
 				oTable.Moniker = "Welririx.CRM.ServiceRequestInspection";
 
-				oTable.TableType = Welririx.Core.Data.TableType.Action;
+				oTable.TableType = Welririx.Core.Data.TableType.Standard;
 				SchemaColumn oColumn;
 				oColumn = new SchemaColumn();
 				oColumn.Name = "ADDBY";

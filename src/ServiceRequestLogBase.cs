@@ -729,7 +729,7 @@ namespace Welririx.CRM {
                         oTable.ProductFamily = "CRM";
                         oTable.HasNullRec = true;
                         oTable.Moniker = "Welririx.CRM.ServiceRequestLog";
-                        oTable.TableType = TableType.PerAppUser | TableType.Added;
+                        oTable.TableType = TableType.Standard;
                         // ADDBY.
                         SchemaColumn ADDBYCol = new SchemaColumn();
                         ADDBYCol.Name = "ADDBY";

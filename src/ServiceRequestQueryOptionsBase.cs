@@ -763,7 +763,7 @@ namespace Welririx.CRM
                         oTable.ProductFamily = "CRM";
                         oTable.HasNullRec = true;
                         oTable.Moniker = "Welririx.CRM.ServiceRequestQueryOptions";
-                        oTable.TableType = Welririx.Core.Data.TableType.Framework;
+                        oTable.TableType = Welririx.Core.Data.TableType.Standard;
                     
 
 

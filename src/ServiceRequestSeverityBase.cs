@@ -532,7 +532,7 @@ namespace Welririx.CRM
 						oTable.ProductFamily = "CRM";
 						oTable.HasNullRec = true;
 						oTable.Moniker = "Welririx.CRM.ServiceRequestSeverity";
-						oTable.TableType = TableType.Base;
+						oTable.TableType = TableType.Standard;
 
 						SchemaColumn oColADDBY = new SchemaColumn();
 						oColADDBY.Name = "ADDBY";

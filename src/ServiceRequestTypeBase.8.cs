@@ -41,7 +41,7 @@ namespace Welririx.CRM
 						// Keep that in mind before turning this flag off.
 						oTable.HasNullRec = true;
 						oTable.Moniker = "Welririx.CRM.ServiceRequestType";
-						oTable.TableType = Welririx.Core.Data.TableType.Table;
+						oTable.TableType = Welririx.Core.Data.TableType.Standard;
 
 						// Columns are added in alphabetical order of CommonID, not of physical
 						// name. For example, SUSPDAYS sits under "DueByDays" and HOLIDAY under

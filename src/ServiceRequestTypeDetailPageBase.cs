@@ -382,7 +382,7 @@ namespace Welririx.CRM
 						oTable.ProductFamily = "CRM";
 						oTable.HasNullRec = true;
 						oTable.Moniker = "Welririx.CRM.ServiceRequestTypeDetailPage";
-						oTable.TableType = TableType.PhysicalTable;
+						oTable.TableType = TableType.Standard;
 
 						SchemaColumn oAddedBy = new SchemaColumn();
 						oAddedBy.Name = "ADDBY";

@@ -547,7 +547,7 @@ namespace Welririx.CRM {
                         oTable.ProductFamily = "CRM";
                         oTable.HasNullRec = true;
                         oTable.Moniker = "Welririx.CRM.ServiceRequestTypeGlobalSetting";
-                        oTable.TableType = Welririx.Core.Data.TableType.USER_TABLE;
+                        oTable.TableType = Welririx.Core.Data.TableType.Standard;
                         //Columns
                         Welririx.Core.Data.SchemaColumn column;
                         // ADDBY

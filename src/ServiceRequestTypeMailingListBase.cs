@@ -669,7 +669,7 @@ namespace Welririx.CRM {
                     // No placeholder null record is declared for this table.
                     oTable.HasNullRec = false;
                     oTable.Moniker = "Welririx.CRM.ServiceRequestTypeMailingList";
-                    oTable.TableType = TableType.Table;
+                    oTable.TableType = TableType.Standard;
 
                     SchemaColumn oCADDBY = new SchemaColumn();
                     oCADDBY.Name = "ADDBY";

@@ -3,32 +3,10 @@ using System.Collections.Generic;
 
 namespace Welririx.Core.Data
 {
-	/// <summary>What kind of table a SchemaTable describes; kinds combine.</summary>
-	[Flags]
+	/// <summary>What kind of table a SchemaTable describes.</summary>
 	public enum TableType
 	{
-		Base = 0x1,
-		Parent = 0x2,
-		Data = 0x4,
-		Named = 0x8,
-		Detail = 0x10,
-		Normal = 0x20,
-		PerAppUser = 0x40,
-		Added = 0x80,
-		PhysicalTable = 0x100,
-		Primary = 0x200,
-		Regular = 0x400,
-		Standard = 0x800,
-		Table = 0x1000,
-		TableWithUserDefinedFields = 0x2000,
-		Action = 0x4000,
-		Application = 0x8000,
-		Framework = 0x10000,
-		Link = 0x20000,
-		ManyToMany = 0x40000,
-		StandardRelationships = 0x80000,
-		USER_TABLE = 0x100000,
-		BaseReferencedData = 0x200000
+		Standard
 	}
 
 	/// <summary>A table's metadata: its name, owner (a database schema), CommonID and columns.</summary>
