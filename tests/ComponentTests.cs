@@ -100,7 +100,7 @@ namespace Welririx.CRM.Tests
 			Result failed = new RequestTypeCategory { UserInfo = m_Session }.Add();
 			Assert.False(failed.IsSuccess);
 			severity.RollBackTransaction("outer");
-			Assert.Equal(0, Session.Count(m_Session, "SELECT count(*) FROM CRM.SERVICEREQUESTSEVERITY WHERE SERVICEREQUESTSEVERITYKEY = " + severity.ServiceRequestSeverityKey));
+			Assert.Equal(0, Session.Count(m_Session, "SELECT count(*) FROM CRM.SERVICEREQUESTSEVERITY WHERE SERVICEREQUESTSEVERITYKEY = @p0", severity.ServiceRequestSeverityKey));
 		}
 
 		[Fact]

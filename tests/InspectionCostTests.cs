@@ -113,11 +113,11 @@ namespace Welririx.CRM.Tests
 			Assert.Equal(updated, (double)cost.TotalCost);
 			string posted = added == updated ? "D>S:" + added : "D>S:" + added + " S>D:" + added + " D>S:" + updated;
 			Assert.Equal(posted, Journals(key, origin));
-			Assert.Equal(updated, Session.Count(m_Session, "SELECT TOTCOST FROM " + ((Component)cost).TableFullName + " WHERE COSTKEY = " + key));
+			Assert.Equal(updated, Session.Count(m_Session, "SELECT TOTCOST FROM " + ((Component)cost).TableFullName + " WHERE COSTKEY = @p0", key));
 
 			Ok(cost.Delete());
 			Assert.Equal(posted + " S>D:" + updated, Journals(key, origin));
-			Assert.Equal(0, Session.Count(m_Session, "SELECT count(*) FROM " + ((Component)cost).TableFullName + " WHERE COSTKEY = " + key));
+			Assert.Equal(0, Session.Count(m_Session, "SELECT count(*) FROM " + ((Component)cost).TableFullName + " WHERE COSTKEY = @p0", key));
 		}
 
 		private ContactIdentity NewContractor(string first, string last)
@@ -141,11 +141,11 @@ namespace Welririx.CRM.Tests
 			cost.ContractorContact = other;
 			Ok(cost.Update());
 			Assert.Equal(113.75m, cost.TotalCost);
-			Assert.Equal(other.IdentityKey, Session.Count(m_Session, "SELECT CONTACT FROM CRM.ICSTCONT WHERE COSTKEY = " + cost.CostKey));
+			Assert.Equal(other.IdentityKey, Session.Count(m_Session, "SELECT CONTACT FROM CRM.ICSTCONT WHERE COSTKEY = @p0", cost.CostKey));
 			Ok(cost.Delete());
 			Assert.Equal("D>S:100 S>D:100 D>S:113.75 S>D:113.75", Journals(cost.CostKey, "ContractorInspectionCosts"));
-			Assert.Equal(4, Session.Count(m_Session, "SELECT count(*) FROM RESOURCES.JOURNAL WHERE ORIGIN = 'ContractorInspectionCosts' AND TRANSNO = " + cost.CostKey
-				+ " AND TRANSBY = 'TESTER' AND FISCALYEAR = " + DateTime.Today.Year + " AND ACCTPERIOD = " + DateTime.Today.Month));
+			Assert.Equal(4, Session.Count(m_Session, "SELECT count(*) FROM RESOURCES.JOURNAL WHERE ORIGIN = 'ContractorInspectionCosts' AND TRANSNO = @p0"
+				+ " AND TRANSBY = 'TESTER' AND FISCALYEAR = @p1 AND ACCTPERIOD = @p2", cost.CostKey, DateTime.Today.Year, DateTime.Today.Month));
 		}
 
 		[Fact]
@@ -192,7 +192,7 @@ namespace Welririx.CRM.Tests
 			Result refused = backwards.Add();
 			Assert.Equal(1230000, refused.Code);
 			Assert.Contains("The charge end is before the charge start.", refused.ToString());
-			Assert.Equal(1, Session.Count(m_Session, "SELECT count(*) FROM CRM.ICSTLABR WHERE SERVNO = " + request.ServiceRequestNumber));
+			Assert.Equal(1, Session.Count(m_Session, "SELECT count(*) FROM CRM.ICSTLABR WHERE SERVNO = @p0", request.ServiceRequestNumber));
 		}
 
 		[Fact]
@@ -222,7 +222,7 @@ namespace Welririx.CRM.Tests
 			Ok(classed.Add());
 			Assert.Equal(new[] { 18m, 3m, 42m }, new[] { classed.Rate, classed.BenefitRate, classed.TotalCost });
 			Assert.Equal(ResultCode.COMPONENT_NOT_FOUND, charge(new DateTime(2023, 12, 31), true).Add().Code);
-			Assert.Equal(2, Session.Count(m_Session, "SELECT count(*) FROM CRM.ICSTLABR WHERE SERVNO = " + request.ServiceRequestNumber));
+			Assert.Equal(2, Session.Count(m_Session, "SELECT count(*) FROM CRM.ICSTLABR WHERE SERVNO = @p0", request.ServiceRequestNumber));
 		}
 
 		[Fact]

@@ -247,7 +247,7 @@ namespace Welririx.CRM.Tests
 			Assert.Equal(4644001, refused[0].Code);
 
 			Assert.True(stored.DeleteMailingList().IsSuccess);
-			Assert.Equal(0, Session.Count(m_Session, "SELECT count(*) FROM CRM.MAILLIST WHERE PROBKEY = " + type.RequestTypeKey));
+			Assert.Equal(0, Session.Count(m_Session, "SELECT count(*) FROM CRM.MAILLIST WHERE PROBKEY = @p0", type.RequestTypeKey));
 			type.Delete();
 		}
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using Welririx.Core.Data;
 using Welririx.Core.Security;
@@ -13,9 +14,13 @@ namespace Welririx.CRM.Tests
 			return new UserInfo("TESTER");
 		}
 
-		public static long Count(UserInfo session, string sql)
+		/// <summary>The first value of the query's first row; the values are bound to @p0, @p1, …</summary>
+		public static long Count(UserInfo session, string sql, params object[] values)
 		{
-			DataSet ds = session.GetProvider().Query(sql, null);
+			List<KeyValuePair<string, object>> parameters = new List<KeyValuePair<string, object>>();
+			for (int i = 0; i < values.Length; i++)
+				parameters.Add(new KeyValuePair<string, object>("@p" + i, values[i]));
+			DataSet ds = session.GetProvider().Query(sql, parameters);
 			return Convert.ToInt64(ds.Tables[0].Rows[0][0]);
 		}
 

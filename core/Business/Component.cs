@@ -455,7 +455,7 @@ namespace Welririx.Core.Business
 				SchemaColumn column;
 				if (data.IsNull(key.Column) && oTable.Columns.TryGetValue(key.Column, out column) && !string.IsNullOrEmpty(column.RefTable))
 				{
-					object next = oProvider.Scalar("SELECT nextval('" + oTable.Owner + "." + column.RefTable + "')", null);
+					object next = oProvider.Scalar("SELECT nextval(@sequence::regclass)", new[] { new KeyValuePair<string, object>("@sequence", oTable.Owner + "." + column.RefTable) });
 					data.SetValue(key.Column, next);
 					data.SetDirty(key.Column);
 				}

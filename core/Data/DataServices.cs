@@ -61,8 +61,6 @@ namespace Welririx.Core.Data
 			}
 		}
 
-		public bool InTransaction { get { return m_oTransaction != null; } }
-
 		public Result BeginTransaction(string name)
 		{
 			try

@@ -125,7 +125,7 @@ namespace Welririx.Core.Data
 			if (sOrder.Length > 0)
 				sql.Append(" ORDER BY ").Append(sOrder);
 			if (maxRecords > 0)
-				sql.Append(" LIMIT ").Append(maxRecords);
+				sql.Append(" LIMIT ").Append(Parameter(maxRecords));
 			return provider.Query(sql.ToString(), m_Values);
 		}
 
