@@ -133,7 +133,6 @@ namespace Welririx.CRM
 		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 
-	/// <summary>An area code (CRM.CRMAREA), in effect between its effective and expiry dates.</summary>
 	/// <summary>A CRM budget number code that a cost names as its source or destination budget.</summary>
 	[Serializable]
 	public class CRMBudgetNumber : CRMCode, ICRMBudgetNumber
@@ -160,6 +159,7 @@ namespace Welririx.CRM
 		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 
+	/// <summary>An area code (CRM.CRMAREA), in effect between its effective and expiry dates.</summary>
 	[Serializable]
 	public class CRMArea : CRMCode, ICRMArea
 	{

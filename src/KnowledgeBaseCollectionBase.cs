@@ -10,7 +10,6 @@ namespace Welririx.CRM
 	/// <summary>
 	/// Represents a KnowledgeBaseCollectionBase object: the articles of a knowledge-base category.
 	/// </summary>
-    [System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public class KnowledgeBaseCollectionBase : Welririx.Core.Business.ComponentCollection, IKnowledgeBaseCollectionBase
 	{
         ///	<summary>

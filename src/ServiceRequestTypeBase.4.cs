@@ -683,7 +683,7 @@ namespace Welririx.CRM
 				result = result.Add(new Core.Result(2284011, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", property ,"ServiceRequestType")));
 			}
 			property = "RequestTypeKey";
-			// PROBKEY is skipped while the record is AddPending, since the key can be unset before
+			// PROBKEY is skipped while the record is New, since the key can be unset before
 			// insert; at any other status a null key is an error.
 			if (IsNull("PROBKEY") && ComponentStatus != Core.Data.ComponentProcessStatus.New){
 

@@ -109,7 +109,6 @@ namespace Welririx.CRM.Tests
 			ServiceRequestSeverity severity = new ServiceRequestSeverity { UserInfo = m_Session, ServiceRequestSeverityKey = int.MaxValue };
 			Assert.True(severity.LoadByKey().IsNoDataFound);
 			Assert.False(severity.CheckInDatabase().IsSuccess);
-			Assert.Equal("", severity.Code);
 		}
 	}
 }

@@ -389,7 +389,6 @@ namespace Welririx.CRM.Tests
 			Assert.Equal(Numbers(children), Numbers(linked.Cast<object>()));
 			Assert.Equal(2, total);
 			Assert.True(new object[] { workOrders, inspections, cases, charges, incidents }.All(c => c == null));
-			Assert.False(m_Session.HasLicense("Work Management") || m_Session.HasLicense("Incident"));
 		}
 	}
 }

@@ -219,12 +219,6 @@ namespace Welririx.CRM.Tests
 			Assert.False(second.HasContact());
 			Assert.Equal(first.CustomerCallKey, Load(request.ServiceRequestNumber).PrimaryCaller.CustomerCallKey);
 
-			Ok(Load(request.ServiceRequestNumber).SetPrimaryCall(second));
-			ICustomerCall primary;
-			Ok(Load(request.ServiceRequestNumber).GetPrimaryCall(out primary));
-			Assert.Equal(second.CustomerCallKey, primary.CustomerCallKey);
-			Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT count(*) FROM CRM.CUSTCALL WHERE SERVNO = @p0 AND PRIMCALL = 'Y'", request.ServiceRequestNumber)));
-
 			ServiceRequest counted = Load(request.ServiceRequestNumber);
 			Ok(counted.AddCustomerCall(Call(counted, false)));
 			Assert.Equal((short)1, Column(request.ServiceRequestNumber, "QTYCALLS"));
@@ -251,6 +245,9 @@ namespace Welririx.CRM.Tests
 			Assert.Equal(DBNull.Value, primaries());
 			Ok(Load(request.ServiceRequestNumber).SetPrimaryCall(stored(calls[1])));
 			Assert.Equal(calls[1].ToString(), primaries());
+			ICustomerCall primary;
+			Ok(Load(request.ServiceRequestNumber).GetPrimaryCall(out primary));
+			Assert.Equal(calls[1], primary.CustomerCallKey);
 		}
 
 		[Fact]

@@ -1,23 +1,10 @@
-using System.Collections.Generic;
-
 namespace Welririx.AssetManagement
 {
     public static class BaseClassUtil
     {
-        private static readonly Dictionary<int, string> InspectionClasses = new Dictionary<int, string>
-        {
-            { 42, "Welririx.AssetManagement.Water.WaterMeterInspection" }
-        };
-
+        /// <summary>The moniker of the asset type's inspection class ("S") or its collection ("C"); "" where there is none: this program holds no asset-inspection classes.</summary>
         public static string GetAssetInspectionTableMoniker(int assetType, string kind)
         {
-            string moniker;
-            if (!InspectionClasses.TryGetValue(assetType, out moniker))
-                return "";
-            if (kind == "S")
-                return moniker;
-            if (kind == "C")
-                return moniker + "Collection";
             return "";
         }
     }

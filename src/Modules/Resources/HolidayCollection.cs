@@ -1,5 +1,4 @@
 using System;
-using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -8,7 +7,6 @@ namespace Welririx.Resources
 {
 	/// <summary>The holidays of the calendar (Resources.HOLIDAY).</summary>
 	[Serializable]
-	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public class HolidayCollection : ComponentCollection, IHolidayCollection
 	{
 		public HolidayCollection()
