@@ -12,7 +12,7 @@ namespace Welririx.Core
 		Warning,
 		Error,
 		ValidationError,
-		Resolve,
+		Resolve = 16,
 		Severe,
 		Critical,
 		Exception,
