@@ -193,6 +193,14 @@ namespace Welririx.CRM.Tests
 			Assert.Equal(1230000, refused.Code);
 			Assert.Contains("The charge end is before the charge start.", refused.ToString());
 			Assert.Equal(1, Session.Count(m_Session, "SELECT count(*) FROM CRM.ICSTLABR WHERE SERVNO = @p0", request.ServiceRequestNumber));
+
+			// the summary applies them too; a pay type that adds nothing keeps the rate
+			LaborInspectionCost regular = NewLaborCharge(request, DateTime.Today, DateTime.Today.AddHours(1), 1);
+			regular.Rate = 40m;
+			Ok(regular.Add());
+			DataSet ds;
+			Ok(request.SummarizeServiceRequestCosts(out ds, "No Checks"));
+			Assert.Equal(new[] { 33.0, 40.0 }, ds.Tables[0].Rows.Cast<DataRow>().Select(r => Converter.CastToDouble(r["gcSummaryAppliedRate"])).OrderBy(r => r));
 		}
 
 		[Fact]
