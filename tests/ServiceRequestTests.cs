@@ -156,6 +156,8 @@ namespace Welririx.CRM.Tests
 			Assert.Equal(second, Column(request.ServiceRequestNumber, "INSPECTR"));
 			Assert.Equal("Change assignment to inspector " + second + " from inspector " + first + " by " + m_Session.EmployeeID + ".",
 				Scalar("SELECT COMMENTS FROM CRM.CUSTLOG WHERE SERVNO = @p0 AND LOGTYPE = 'ASSIGN' AND LOGBY = @p1", request.ServiceRequestNumber, m_Session.EmployeeID));
+			// an entry without a log type (the null code ' ') is refused
+			Assert.Equal(1508002, new ServiceRequestLog { UserInfo = m_Session, ServiceRequest = request }.Add().Code);
 		}
 
 		[Fact]

@@ -232,9 +232,15 @@ namespace Welririx.Core.Business
 			return UnderlyingDataStore != null && UnderlyingDataStore.GetColumnIndex(column) >= 0;
 		}
 
+		/// <summary>The key is the null record's: 1, or " " for a code (a string key); a key column listed twice counts once.</summary>
 		public bool IsNullRec
 		{
-			get { return KeyColumns.Count == 1 && Convert.ToString(UnderlyingDataStore.GetValue(KeyColumns[0].Column)) == NullRecordKey.ToString(); }
+			get
+			{
+				List<string> keys = KeyColumns.Select(k => k.Column).Distinct(StringComparer.OrdinalIgnoreCase).ToList();
+				object value = keys.Count == 1 ? UnderlyingDataStore.GetValue(keys[0]) : null;
+				return value is string ? (string)value == " " : Convert.ToString(value) == NullRecordKey.ToString();
+			}
 		}
 
 		public bool IsNullRecOrEmpty
