@@ -57,18 +57,21 @@ namespace Welririx.CRM
 			return oTable;
 		}
 
+		/// <summary>The code, and the dates of a dated code table (CRMAREA's EFFDATE, EXPDATE).</summary>
 		[Serializable]
 		public class CRMCodeBaseData : ComponentData<CRMCodeBaseData>
 		{
 			public string CODE;
+			public DateTime EFFDATE;
+			public DateTime EXPDATE;
 
-			public CRMCodeBaseData() : base(1)
+			public CRMCodeBaseData() : base(3)
 			{
 			}
 
 			public override int GetColumnIndex(string name)
 			{
-				return name.ToUpper() == "CODE" ? 0 : -1;
+				return Array.IndexOf(new[] { "CODE", "EFFDATE", "EXPDATE" }, name.ToUpper());
 			}
 		}
 	}
@@ -170,6 +173,16 @@ namespace Welririx.CRM
 		public static Result GetSchemaTable(out SchemaTable oTable) { oTable = m_SchemaTable; return Result.Success; }
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
+
+		/// <summary>In effect from its effective date to its expiry date, an empty date leaving that end open (as LoadValidArea selects the areas).</summary>
+		public override bool IsEffective
+		{
+			get
+			{
+				DateTime dtNow = ServerApplication.GetDateNow();
+				return (IsNull("EFFDATE") || (DateTime)GetDataValue("EFFDATE") <= dtNow) && (IsNull("EXPDATE") || (DateTime)GetDataValue("EXPDATE") >= dtNow);
+			}
+		}
 
 		/// <summary>Adds the effective and expiry dates (EFFDATE, EXPDATE) to a code table.</summary>
 		public static SchemaTable DatedCodeTable(SchemaTable oTable)

@@ -293,6 +293,9 @@ namespace Welririx.CRM.Tests
 					Scalar("INSERT INTO " + tables[i] + " (CODE, EFFDATE, EXPDATE) VALUES (@p0, @p1, @p2)", code[0], code[1] == null ? (object)DBNull.Value : DateTime.Now.AddDays((int)code[1]), code[2] == null ? (object)DBNull.Value : DateTime.Now.AddDays((int)code[2]));
 				Assert.Equal(new[] { "CURRENT", "UNDATED" }, loads[i]().Tables[0].Rows.Cast<DataRow>().Select(r => (string)r[0]).OrderBy(c => c));
 			}
+			// a request takes an area only while it is in effect
+			NewRequest(NewType(), set: r => r.Area = new CRMArea { Code = "CURRENT" });
+			Assert.Equal(2029, new ServiceRequest { UserInfo = m_Session, RequestType = NewType(), Location = "12 Main St", Area = new CRMArea { Code = "EXPIRED" } }.Add().Code);
 		}
 
 		[Fact]
