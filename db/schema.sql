@@ -885,6 +885,9 @@ INSERT INTO CRM.CRMLOGTYPE (CODE) VALUES ('ASSIGN');
 -- CRMArea: a code with its effective and expiry dates.
 CREATE TABLE CRM.CRMAREA (CODE varchar(10) NOT NULL, EFFDATE timestamp, EXPDATE timestamp, PRIMARY KEY (CODE));
 INSERT INTO CRM.CRMAREA (CODE) VALUES (' ');
+-- CRMKnowledgeBaseGroup: the group of a knowledge-base article (KNOWBASE.KBGRP).
+CREATE TABLE CRM.CRMKBGROUP (CODE varchar(10) NOT NULL, PRIMARY KEY (CODE));
+INSERT INTO CRM.CRMKBGROUP (CODE) VALUES (' ');
 
 -- Property.Address
 CREATE TABLE PROPERTY.ADDRESS (

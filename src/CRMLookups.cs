@@ -192,4 +192,17 @@ namespace Welririx.CRM
 			return oTable;
 		}
 	}
+
+	/// <summary>The group of a knowledge-base article (KNOWBASE.KBGRP).</summary>
+	[Serializable]
+	public class CRMKnowledgeBaseGroup : CRMCode, ICRMKnowledgeBaseGroup
+	{
+		private static readonly SchemaTable m_SchemaTable = CodeTable("CRMKBGROUP", "CRMKnowledgeBaseGroup");
+
+		public CRMKnowledgeBaseGroup() : base("CRMKBGROUP") { }
+
+		public static Result GetSchemaTable(out SchemaTable oTable) { oTable = m_SchemaTable; return Result.Success; }
+
+		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
+	}
 }

@@ -91,13 +91,15 @@ namespace Welririx.CRM.Tests
 		public void KnowledgeBaseArticlesAreKeptUnderTheirCategory()
 		{
 			KnowledgeBaseCategory water = Added(new KnowledgeBaseCategory { UserInfo = m_Session, CategoryName = Session.Unique("Water") });
-			KnowledgeBase burst = Added(new KnowledgeBase { UserInfo = m_Session, Description = "Burst main", Text = "Shut the valve.", Category = water });
+			CRMKnowledgeBaseGroup mains = Added(new CRMKnowledgeBaseGroup { UserInfo = m_Session, Code = Session.Unique("G").Replace(" ", "") });
+			KnowledgeBase burst = Added(new KnowledgeBase { UserInfo = m_Session, Description = "Burst main", Text = "Shut the valve.", Category = water, Group = mains });
 			Added(new KnowledgeBase { UserInfo = m_Session, Description = "Low pressure", Category = water });
 			Assert.True(burst.KnowledgeBaseKey > 1);
 
 			KnowledgeBase loaded = new KnowledgeBase { UserInfo = m_Session, KnowledgeBaseKey = burst.KnowledgeBaseKey };
 			Assert.Equal("Shut the valve.", loaded.Text);
 			Assert.Equal(water.CategoryKey, loaded.Category.CategoryKey);
+			Assert.Equal(mains.Code, loaded.Group.Code);
 			loaded.Text = "Call the crew.";
 			Assert.True(loaded.Update().IsSuccess);
 			Assert.Equal("Call the crew.", new KnowledgeBase { UserInfo = m_Session, KnowledgeBaseKey = burst.KnowledgeBaseKey }.Text);
