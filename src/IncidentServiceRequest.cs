@@ -9,7 +9,7 @@ namespace Welririx.CRM
 	/// Summary description for IncidentServiceRequest
 	/// </summary>
 	[Serializable]
-	public class IncidentServiceRequest : IncidentServiceRequestBase
+	public class IncidentServiceRequest : IncidentServiceRequestBase, IIncidentServiceRequest
 	{
 		#region Constant strings for save points
 

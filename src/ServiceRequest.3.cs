@@ -586,8 +586,8 @@ namespace Welririx.CRM
                                 IIncident objIncident = (IIncident)ServerApplication.NewComponent("Welririx.Incident.Incident", null, UserInfo);
                                 if (objIncident != null)
                                 {
-                                    // The incident is loaded by the key stored on the link record.
-                                    objIncident.IncidentKey = objISR.IncidentSRKey;
+                                    // The incident is loaded by the incident key that the link names.
+                                    objIncident.IncidentKey = objISR.Incident.IncidentKey;
                                     x = objIncident.LoadByKey();
                                     // Link rows whose incident no longer loads are skipped and not
                                     // counted.

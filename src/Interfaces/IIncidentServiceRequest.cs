@@ -5,6 +5,7 @@ namespace Welririx.CRM
 {
 	public interface IIncidentServiceRequestBase : IComponent, IReadOnlyComponent
 	{
+		Welririx.Incident.IIncident Incident { get; set; }
 		int IncidentSRKey { get; set; }
 	}
 	public interface IIncidentServiceRequest : IIncidentServiceRequestBase { }
