@@ -350,6 +350,8 @@ namespace Welririx.CRM.Tests
 
 			DataSet ds = CRMUtility.ExecuteSQLStatement(m_Session.GetProvider(), "Welririx.CRM.ServiceRequest", "PropertyOwner", new DBParameterCollection { new DBParameter("@AddrKey", owned) });
 			Assert.Equal(owner, ds.Tables[0].Rows[0][0]);
+			// without its @AddrKey the query is refused, not run for every address
+			Assert.Null(CRMUtility.ExecuteSQLStatement(m_Session.GetProvider(), "Welririx.CRM.ServiceRequest", "PropertyOwner"));
 			Assert.Null(CRMUtility.ExecuteSQLStatement(m_Session.GetProvider(), "Welririx.CRM.ServiceRequest", "NoSuchQuery", new DBParameterCollection()));
 			Assert.Null(CRMUtility.ExecuteSQLStatement(m_Session.GetProvider(), "Welririx.CRM.ServiceRequest", "NoSuchQuery"));
 			Assert.Null(CRMUtility.ExecuteSQLStatement(m_Session.GetProvider(), "Welririx.CRM.ServiceRequest", "NoSuchQuery", " WHERE 1 = 1"));

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
+using System.Text.RegularExpressions;
 using Npgsql;
 
 namespace Welririx.Core.Data
@@ -122,7 +123,8 @@ namespace Welririx.Core.Data
 			return Result.Success;
 		}
 
-		/// <summary>A command on the session's connection, in its open transaction, with the values as parameters.</summary>
+		/// <summary>A command on the session's connection, in its open transaction, with the values as parameters.
+		/// A statement that names a parameter (@name, outside quoted text) that is not given is refused.</summary>
 		public NpgsqlCommand CreateCommand(string sql, IEnumerable<KeyValuePair<string, object>> parameters)
 		{
 			if (m_bRolledBack && m_oTransaction != null)
@@ -131,6 +133,9 @@ namespace Welririx.Core.Data
 			if (parameters != null)
 				foreach (KeyValuePair<string, object> parameter in parameters)
 					command.Parameters.AddWithValue(parameter.Key, parameter.Value ?? DBNull.Value);
+			foreach (Match name in Regex.Matches(Regex.Replace(sql, "'[^']*'|\"[^\"]*\"", ""), @"(?<![\w@])@\w+"))
+				if (!command.Parameters.Contains(name.Value))
+					throw new ArgumentException("The statement names the parameter " + name.Value + ", which is not given.");
 			return command;
 		}
 
