@@ -189,16 +189,16 @@ INSERT INTO CRM.CUSTPROB (SERVNO) VALUES (1);
 CREATE TABLE CRM.CUSTSTAT (
   ADDBY varchar(30),
   ADDDTTM timestamp,
-  ASGNFLAG varchar(1),
-  INSPFLAG varchar(1),
+  ASGNFLAG varchar(1) DEFAULT 'B',
+  INSPFLAG varchar(1) DEFAULT 'B',
   MODBY varchar(30),
   MODDTTM timestamp,
   STATCODE varchar(20),
-  OVERDUFLAG varchar(1),
-  RESFLAG varchar(1),
-  SCHEDFLAG varchar(1),
+  OVERDUFLAG varchar(1) DEFAULT 'B',
+  RESFLAG varchar(1) DEFAULT 'B',
+  SCHEDFLAG varchar(1) DEFAULT 'B',
   SERVICEREQUESTOPTIONSKEY integer NOT NULL,
-  STARTFLAG varchar(1),
+  STARTFLAG varchar(1) DEFAULT 'B',
   PRIMARY KEY (SERVICEREQUESTOPTIONSKEY)
 );
 CREATE SEQUENCE CRM.ZEQ_CUSTSTAT START 2;
@@ -294,15 +294,15 @@ CREATE TABLE CRM.ICSTLABR (
   DSTBGTKEY integer,
   DSTBGTNO varchar(24),
   EMPID varchar(12),
-  HRLYADJ numeric,
+  HRLYADJ numeric DEFAULT 0,
   USAGE double precision,
   JOBCLASS varchar(10),
   MODBY varchar(30),
   MODDTTM timestamp,
   PAYTYPE varchar(10),
-  RATE numeric,
+  RATE numeric DEFAULT 0,
   RATEADD numeric,
-  RATEMULT numeric,
+  RATEMULT numeric DEFAULT 0,
   RESPONSIBILITY varchar(10),
   SERVNO integer,
   SRCBGTKEY integer,
@@ -885,6 +885,9 @@ INSERT INTO CRM.CRMLOGTYPE (CODE) VALUES ('ASSIGN');
 -- CRMArea: a code with its effective and expiry dates.
 CREATE TABLE CRM.CRMAREA (CODE varchar(10) NOT NULL, EFFDATE timestamp, EXPDATE timestamp, PRIMARY KEY (CODE));
 INSERT INTO CRM.CRMAREA (CODE) VALUES (' ');
+-- CRMKnowledgeBaseGroup: the group of a knowledge-base article (KNOWBASE.KBGRP).
+CREATE TABLE CRM.CRMKBGROUP (CODE varchar(10) NOT NULL, PRIMARY KEY (CODE));
+INSERT INTO CRM.CRMKBGROUP (CODE) VALUES (' ');
 
 -- Property.Address
 CREATE TABLE PROPERTY.ADDRESS (

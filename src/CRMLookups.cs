@@ -57,18 +57,21 @@ namespace Welririx.CRM
 			return oTable;
 		}
 
+		/// <summary>The code, and the dates of a dated code table (CRMAREA's EFFDATE, EXPDATE).</summary>
 		[Serializable]
 		public class CRMCodeBaseData : ComponentData<CRMCodeBaseData>
 		{
 			public string CODE;
+			public DateTime EFFDATE;
+			public DateTime EXPDATE;
 
-			public CRMCodeBaseData() : base(1)
+			public CRMCodeBaseData() : base(3)
 			{
 			}
 
 			public override int GetColumnIndex(string name)
 			{
-				return name.ToUpper() == "CODE" ? 0 : -1;
+				return Array.IndexOf(new[] { "CODE", "EFFDATE", "EXPDATE" }, name.ToUpper());
 			}
 		}
 	}
@@ -171,6 +174,16 @@ namespace Welririx.CRM
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 
+		/// <summary>In effect from its effective date to its expiry date, an empty date leaving that end open (as LoadValidArea selects the areas).</summary>
+		public override bool IsEffective
+		{
+			get
+			{
+				DateTime dtNow = ServerApplication.GetDateNow();
+				return (IsNull("EFFDATE") || (DateTime)GetDataValue("EFFDATE") <= dtNow) && (IsNull("EXPDATE") || (DateTime)GetDataValue("EXPDATE") >= dtNow);
+			}
+		}
+
 		/// <summary>Adds the effective and expiry dates (EFFDATE, EXPDATE) to a code table.</summary>
 		public static SchemaTable DatedCodeTable(SchemaTable oTable)
 		{
@@ -178,5 +191,18 @@ namespace Welririx.CRM
 			oTable.Columns.Add("EXPDATE", new SchemaColumn { Name = "EXPDATE", CommonID = "ExpireDate", DataType = "T", ParentObject = oTable });
 			return oTable;
 		}
+	}
+
+	/// <summary>The group of a knowledge-base article (KNOWBASE.KBGRP).</summary>
+	[Serializable]
+	public class CRMKnowledgeBaseGroup : CRMCode, ICRMKnowledgeBaseGroup
+	{
+		private static readonly SchemaTable m_SchemaTable = CodeTable("CRMKBGROUP", "CRMKnowledgeBaseGroup");
+
+		public CRMKnowledgeBaseGroup() : base("CRMKBGROUP") { }
+
+		public static Result GetSchemaTable(out SchemaTable oTable) { oTable = m_SchemaTable; return Result.Success; }
+
+		protected override Result GetTheSchemaTable(out SchemaTable oTable) { return GetSchemaTable(out oTable); }
 	}
 }
