@@ -233,8 +233,8 @@ namespace Welririx.CRM
 
             // The outer split is on InspectedDateTime, which decides between the "Not
             // inspected/Overdue" texts and the "Inspected" texts. Inside each half, the next split
-            // is on DueDateTime: unset, still in the future, or already past the server's current
-            // time.
+            // is on DueDateTime: unset, or compared with the server's current time (not inspected)
+            // or with InspectedDateTime (inspected).
             if (this.InspectedDateTime.CompareTo(DateTime.MinValue) == 0)
             {
                 if (this.DueDateTime.CompareTo(DateTime.MinValue) == 0)
@@ -447,10 +447,10 @@ namespace Welririx.CRM
                 }
                 else
                 {
-                    // "Inspected late" is decided by comparing DueDateTime with now, not with
-                    // InspectedDateTime. An inspection finished before its due date is still
-                    // reported as late once that due date has passed.
-                    if (this.DueDateTime.CompareTo(ServerApplication.GetDateNow()) > 0)
+                    // "Inspected late" is decided by comparing InspectedDateTime with DueDateTime,
+                    // so an inspection finished before its due date stays on time once that due
+                    // date has passed. Inspecting exactly on the due date counts as late.
+                    if (this.InspectedDateTime.CompareTo(this.DueDateTime) < 0)
                     {
                         if (this.StartDateTime.CompareTo(DateTime.MinValue) == 0)
                         {
@@ -500,7 +500,7 @@ namespace Welririx.CRM
                     }
                     else
                     {
-                        // Past-due branch of the completed inspection. "Was due by" always quotes
+                        // Late branch of the completed inspection. "Was due by" always quotes
                         // DueDateTime here, and "Inspection started late" is added only when the
                         // start check below fails.
                         if (this.StartDateTime.CompareTo(DateTime.MinValue) == 0)

@@ -201,6 +201,11 @@ namespace Welririx.CRM.Tests
 			request = Load(request.ServiceRequestNumber);
 			Assert.Equal("To be scheduled by " + request.ScheduledDueDateTime + ".", request.CreateScheduleMessage());
 			Assert.Equal("To be inspected by " + request.DueDateTime + ". Assigned to Ida Hall.", request.CreateInspectMessage());
+			request.DueDateTime = done;
+			request.InspectedDateTime = done.AddHours(-1);
+			Assert.Equal("Inspected at " + request.InspectedDateTime + " by Ida Hall.", request.CreateInspectMessage());
+			request.InspectedDateTime = done.AddHours(1);
+			Assert.Equal("Inspected late at " + request.InspectedDateTime + " by Ida Hall. Was due by " + done + ".", request.CreateInspectMessage());
 			Assert.Equal("To be resolved by " + request.ResolutionDueDateTime, request.CreateResolveMessage());
 			request.ResolvedDateTime = done;
 			request.Resolution.Code = code;
