@@ -203,9 +203,9 @@ namespace Welririx.CRM
                 message = "Inspection scheduled to start at " + this.ScheduledStartDateTime + ".";
 
             // The link text is appended only for linked numbers above 1. It follows the status
-            // text directly, with no separator added.
+            // text after a space.
             if (this.LinkedServiceRequest != null && this.LinkedServiceRequest.ServiceRequestNumber > 1)
-                message = message + "Linked to Service #" + this.LinkedServiceRequest.ServiceRequestNumber + ".";
+                message = message + " Linked to Service #" + this.LinkedServiceRequest.ServiceRequestNumber + ".";
 
             return message;
         }

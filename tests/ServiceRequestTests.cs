@@ -208,6 +208,8 @@ namespace Welririx.CRM.Tests
 			Assert.Equal("Inspected late at " + request.InspectedDateTime + " by Ida Hall. Was due by " + done + ".", request.CreateInspectMessage());
 			Assert.Equal("To be resolved by " + request.ResolutionDueDateTime, request.CreateResolveMessage());
 			request.ResolvedDateTime = done;
+			request.LinkedServiceRequest = NewRequest();
+			Assert.Equal("Resolved Linked to Service #" + request.LinkedServiceRequest.ServiceRequestNumber + ".", request.CreateScheduleMessage());
 			request.Resolution.Code = code;
 			Assert.Equal("Resolved at " + done + " with code " + code + " Completed. No work orders are required.", request.CreateResolveMessage());
 		}
