@@ -368,7 +368,7 @@ namespace Welririx.CRM
                             ResultField = new Result(1225000L, ResultSeverity.Error, "Customer information is required for this service request.");
                         }
                     }
-                    else if (RequestType.IsAccountRequired)
+                    if (ResultField.IsSuccess && RequestType.IsAccountRequired)
                     {
                         // An account key of 1 is treated the same as having no account.
                         if (Account == null || Account.AccountKey == 1)

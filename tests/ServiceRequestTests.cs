@@ -125,7 +125,8 @@ namespace Welririx.CRM.Tests
 			((CustomerCall)called.CustomerCalls[0]).Contact = new Contact { ContactKey = Contact("Cy", "Ray") };
 			Ok(called.CheckRequiredData());
 
-			ServiceRequest billed = new ServiceRequest { UserInfo = m_Session, RequestType = NewType(t => t.IsAccountRequired = true) };
+			ServiceRequest billed = new ServiceRequest { UserInfo = m_Session, RequestType = NewType(t => t.IsAccountRequired = t.IsCallerInfoRequired = true) };
+			billed.CustomerCalls.Add(Call(billed, true, Contact("Di", "Ray")));
 			Assert.Equal(1053000, billed.CheckRequiredData().Code);
 			billed.Account.AccountKey = (int)Scalar("INSERT INTO BILLING.ACCOUNT (ACCOUNTKEY) VALUES (nextval('BILLING.ZEQ_ACCOUNT')) RETURNING ACCOUNTKEY");
 			Ok(billed.CheckRequiredData());
