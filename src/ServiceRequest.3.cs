@@ -816,10 +816,15 @@ namespace Welririx.CRM
         public Result AddCustomerCall(ICustomerCall objNewCall)
         {
 			Result x = Result.Success;
-			// The call count is incremented and the request is saved through Update. That result
-			// is returned.
-			NumberOfCallsReceived += 1;
-			x = Update();
+			// The call is saved for this request; then the call count is incremented and the
+			// request is saved through Update. The first failure is returned.
+			objNewCall.ServiceRequest = this;
+			x = objNewCall.Add();
+			if (x.IsSuccess)
+			{
+				NumberOfCallsReceived += 1;
+				x = Update();
+			}
 			return x;
         }
         #endregion

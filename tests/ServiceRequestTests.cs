@@ -234,8 +234,9 @@ namespace Welririx.CRM.Tests
 			Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT count(*) FROM CRM.CUSTCALL WHERE SERVNO = @p0 AND PRIMCALL = 'Y'", request.ServiceRequestNumber)));
 
 			ServiceRequest counted = Load(request.ServiceRequestNumber);
-			Ok(counted.AddCustomerCall(Call(counted, false)));
+			Ok(counted.AddCustomerCall(new CustomerCall { UserInfo = m_Session }));
 			Assert.Equal((short)1, Column(request.ServiceRequestNumber, "QTYCALLS"));
+			Assert.Equal(3L, Convert.ToInt64(Scalar("SELECT count(*) FROM CRM.CUSTCALL WHERE SERVNO = @p0", request.ServiceRequestNumber)));
 		}
 
 		[Fact]
