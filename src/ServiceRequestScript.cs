@@ -253,7 +253,7 @@ namespace Welririx.CRM
 						{
 							LinkedServiceRequest.ServiceRequestNumber = nLinkNumber;
 						}
-						else if (ServiceRequestNumber == nLinkNumber && oKeyList.Count == 1 && nLinkNumber == 1)
+						else
 						{
 							// The loop stops here with objResult still successful, so callers must
 							// check sErrorMessage as well as the result.
@@ -261,8 +261,6 @@ namespace Welririx.CRM
 							break;
 						}
 
-						// When the request is its own link target outside the reported case, it is
-						// saved without a link change.
 						objResult = Update();
 						if (objResult.HasFailed)
 							break;

@@ -314,6 +314,8 @@ namespace Welririx.CRM.Tests
 			string message;
 			Ok(new ServiceRequest { UserInfo = m_Session }.LinkServiceRequest(new ArrayList { a.ServiceRequestNumber, b.ServiceRequestNumber }, parent.ServiceRequestNumber, out message));
 			Assert.Equal(new object[] { parent.ServiceRequestNumber, parent.ServiceRequestNumber }, new[] { a, b }.Select(r => Column(r.ServiceRequestNumber, "SERVLINK")));
+			Ok(new ServiceRequest { UserInfo = m_Session }.LinkServiceRequest(new ArrayList { other.ServiceRequestNumber }, other.ServiceRequestNumber, out message));
+			Assert.Equal("Service Request record cannot be linked to itself.", message);
 
 			Ok(Load(parent.ServiceRequestNumber).SetParentRequest(other));
 			Assert.Equal(new object[] { other.ServiceRequestNumber, other.ServiceRequestNumber, other.ServiceRequestNumber }, new[] { a, b, parent }.Select(r => Column(r.ServiceRequestNumber, "SERVLINK")));
