@@ -65,8 +65,8 @@ namespace Welririx.CRM
 
 
 		/// <summary>
-		/// Points every linked request at the new parent and then re-links this request itself.
-		/// With no linked requests nothing is changed, not even this request's own link.
+		/// Points every linked request at the new parent and then re-links this request itself,
+		/// whether or not it has linked requests.
 		/// </summary>
 		public Result SetParentRequest(IServiceRequest oNewParentRequest)
 		{
@@ -97,12 +97,12 @@ namespace Welririx.CRM
 							break;
 					}
 				}
-
-				// This runs even when the loop stopped on a failure, and its result replaces the
-				// loop's result.
-				LinkedServiceRequest = oNewParentRequest;
-				objRes = Update();
 			}
+
+			// This runs even when the loop stopped on a failure; its result is added to the
+			// loop's result, so that failure is kept.
+			LinkedServiceRequest = oNewParentRequest;
+			objRes += Update();
 
 			return objRes;
 		}

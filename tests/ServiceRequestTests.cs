@@ -319,6 +319,9 @@ namespace Welririx.CRM.Tests
 
 			Ok(Load(parent.ServiceRequestNumber).SetParentRequest(other));
 			Assert.Equal(new object[] { other.ServiceRequestNumber, other.ServiceRequestNumber, other.ServiceRequestNumber }, new[] { a, b, parent }.Select(r => Column(r.ServiceRequestNumber, "SERVLINK")));
+			ServiceRequest childless = NewRequest();
+			Ok(Load(childless.ServiceRequestNumber).SetParentRequest(other));
+			Assert.Equal(other.ServiceRequestNumber, Column(childless.ServiceRequestNumber, "SERVLINK"));
 
 			string code = Code("CRMRESOLUTION");
 			ServiceRequest resolved = Load(other.ServiceRequestNumber);
