@@ -146,7 +146,7 @@ namespace Welririx.CRM
 
                 // Sort by SrvReqNo descending
                 DBOperativeCollection OrderByClause = new DBOperativeCollection();
-                OrderByClause.Add(new IDOperativeByCommonID("CRM", "ServiceRequest.ServiceRequestNumber"));
+                OrderByClause.Add(new IDOperativeByCommonID("CRM", "ServiceRequest.ServiceRequestNumber", OrderByDirection.Descending));
 
                 DataSource DataSource = new DataSource();
                 if (DataSource != null)

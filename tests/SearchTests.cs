@@ -129,8 +129,9 @@ namespace Welririx.CRM.Tests
 			DataRow row = found.Table.Rows[0];
 			Assert.Equal(new object[] { "12", "N", street, "ST", type.RequestType }, new[] { "StreetNumber", "Direction", "StreetName", "StreetSuffix" }.Select(c => row["ServiceRequest.Address." + c]).Concat(new[] { row["ServiceRequest.RequestType.RequestType"] }));
 
+			ServiceRequest later = NewRequest(type, address);
 			Ok(new ServiceRequest { UserInfo = m_Session }.SearchServiceRequestByAddress(address, out found));
-			Assert.Equal(Numbers(open), Numbers(found));
+			Assert.Equal(new[] { later.ServiceRequestNumber, open.ServiceRequestNumber }, found.Table.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["ServiceRequest.ServiceRequestNumber"])));
 
 			ServiceRequest loaded = new ServiceRequest { UserInfo = m_Session };
 			Ok(loaded.GetServiceRequest(account, address, asset, type.RequestTypeKey));
