@@ -429,7 +429,7 @@ ScheduledStartDateTime.ToString());
             {
                 // A new array is returned on each call, so changes made by a caller do not affect
                 // later reads.
-                return new string[] { @"__this__", "Address", "Parcel", "Asset" };
+                return new string[] { @"__this__", "Address", "Parcel", "Asset", "PropertyKey" };
             }
         }
         #endregion

@@ -365,7 +365,7 @@ namespace Welririx.CRM.Tests
 			Assert.Equal(new[] { 5.0, 6.0 }, new[] { own.GPSXCoordinate, own.GPSYCoordinate });
 			Assert.Equal(new[] { "Address", "__this__" }, new[] { atAddress.LocateProperty, own.LocateProperty });
 			Assert.Null(new ServiceRequest { UserInfo = m_Session, RequestType = type }.LocateProperty);
-			Assert.Equal(new[] { "__this__", "Address", "Parcel", "Asset" }, own.LocatingProperties);
+			Assert.Equal(new[] { "__this__", "Address", "Parcel", "Asset", "PropertyKey" }, own.LocatingProperties);
 			Assert.Equal("CSR # " + own.ServiceRequestNumber + " - Pothole", own.GISToString("GISLabelOneLine"));
 			Assert.Equal(new[] { type.RequestType, "Pothole", "" }, new[] { own.GISToString("SubType"), own.GISToString("SubTypeDesc"), own.GISToString("Other") });
 			Assert.Throws<NotSupportedException>(() => own.GISToString("GISSearchStreet"));
