@@ -55,9 +55,8 @@ namespace Welririx.CRM
 				// due date.
 				if (nAddDays != 0 || nAddHours != 0)
 				{
-					// A DateTime is a value type, so comparing it with null never yields zero and
-					// this branch never replaces the caller's time base.
-					if (oInputDateTime.CompareTo(null) == 0)
+					// An empty time base (DateTime.MinValue) is replaced by now.
+					if (oInputDateTime.CompareTo(DateTime.MinValue) == 0)
 						oInputDateTime = ServerApplication.GetDateNow();
 
 					// The day-counting mode follows from the weekend and holiday flags; when

@@ -306,6 +306,8 @@ namespace Welririx.CRM.Tests
 			Assert.Equal(new DateTime(2102, 3, 6, 2, 0, 0), Schedule(Calendar(weekend: false), evening, 0, 6));
 			Assert.Equal(new DateTime(2102, 3, 7, 2, 0, 0), Schedule(Calendar(weekend: false), evening, 1, 6));
 			Assert.Equal(new DateTime(2102, 3, 4, 2, 0, 0), Schedule(Calendar(weekend: true), evening, 0, 6));
+			DateTime now = DateTime.Now;
+			Assert.InRange(Schedule(Calendar(weekend: true, holiday: true), DateTime.MinValue, 0, 6), now.AddHours(6), DateTime.Now.AddHours(6));
 		}
 
 		[Fact]
