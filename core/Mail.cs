@@ -47,6 +47,9 @@ namespace Welririx.Core
 					client.DeliveryMethod = SmtpDeliveryMethod.SpecifiedPickupDirectory;
 					client.PickupDirectoryLocation = Directory.CreateDirectory(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, SysConfig.EmailPickupDirectory)).FullName;
 				}
+				// A message without a recipient is refused, as SmtpClient.Send does on .NET Framework (Mono's pickup folder would take it with an empty To:).
+				if (Message.To.Count + Message.CC.Count + Message.Bcc.Count == 0)
+					throw new InvalidOperationException("A recipient must be specified.");
 				client.Send(Message);
 			}
 		}
