@@ -22,7 +22,8 @@ namespace Welririx.CRM
             // get from email default
             string strSender = SysConfig.Config.Email == null ? SysConfig.EmailFromDefault :
 SysConfig.EmailFromAddress;
-            MailMessage oMessage = new MailMessage(strSender, sRecipient);
+            MailMessage oMessage = new MailMessage();
+            oMessage.From = new MailAddress(strSender);
             System.Text.StringBuilder sbText = new System.Text.StringBuilder();
             // Only the modes "new", "schedule", "assign", "schedule+assign", "inspect" and
             // "resolve" build content. Any other value leaves the subject unset and the body
@@ -283,6 +284,7 @@ ScheduledStartDateTime.ToString());
             {
                 // Without e-mail configuration, the message goes straight to the configured server
                 // using the process's default credentials.
+                oMessage.To.Add(sRecipient);
                 SmtpClient smtpServer = new SmtpClient(SysConfig.EmailServer);
                 smtpServer.UseDefaultCredentials = true;
                 smtpServer.Send(oMessage);

@@ -86,12 +86,12 @@ namespace Welririx.CRM.Tests
 			return request;
 		}
 
-		/// <summary>The subjects of the messages in the pickup folder addressed to the address.</summary>
+		/// <summary>The subjects of the messages in the pickup folder addressed to the address: their To: line names it once, alone.</summary>
 		private static List<string> Mail(string address)
 		{
 			string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, SysConfig.EmailPickupDirectory);
 			return !Directory.Exists(folder) ? new List<string>() : Directory.GetFiles(folder, "*.eml").Select(f => Regex.Replace(File.ReadAllText(f), @"\r?\n[ \t]+", " "))
-				.Where(m => Regex.IsMatch(m, "^To: .*" + Regex.Escape(address), RegexOptions.Multiline))
+				.Where(m => Regex.IsMatch(m, "^To: " + Regex.Escape(address) + @"\r?$", RegexOptions.Multiline))
 				.Select(m => Regex.Match(m, @"^Subject: (.*?)\r?$", RegexOptions.Multiline).Groups[1].Value.Trim()).OrderBy(s => s).ToList();
 		}
 
