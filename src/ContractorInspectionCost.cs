@@ -62,6 +62,7 @@ namespace Welririx.CRM
 			{
 				try
 				{					
+					this.TotalCost = Convert.ToDecimal(Convert.ToDouble(this.ChargeRate) * Convert.ToDouble(this.HoursWorked));
 					// Budget warnings are overridden so the insert can go through even when the
 					// budget is short.
 					this.BatchFlags |= ComponentBatchFlags.OverrideBudgetWarnings;

@@ -128,7 +128,7 @@ namespace Welririx.CRM.Tests
 		}
 
 		[Fact]
-		public void ContractorCostPostsTheCallersTotalThenRateTimesHoursAndReversesItOnDelete()
+		public void ContractorCostPostsRateTimesHoursOnAddAndUpdateAndReversesItOnDelete()
 		{
 			ContractorInspectionCost cost = NewCost("ContractorInspectionCost", NewRequest(), true);
 			cost.ContractorContact = NewContractor("Bo", "Diggs");
@@ -136,14 +136,16 @@ namespace Welririx.CRM.Tests
 			cost.HoursWorked = 2.5;
 			cost.TotalCost = 100m;
 			Ok(cost.Add());
-			Assert.Equal("D>S:100", Journals(cost.CostKey, "ContractorInspectionCosts"));
+			Assert.Equal("D>S:113.75", Journals(cost.CostKey, "ContractorInspectionCosts"));
+			Assert.Equal(113.75m, m_Session.GetProvider().Scalar("SELECT TOTCOST FROM CRM.ICSTCONT WHERE COSTKEY = @k", new Dictionary<string, object> { { "@k", cost.CostKey } }));
 			ContactIdentity other = NewContractor("Cy", "Pipes");
 			cost.ContractorContact = other;
+			cost.HoursWorked = 3;
 			Ok(cost.Update());
-			Assert.Equal(113.75m, cost.TotalCost);
+			Assert.Equal(136.5m, cost.TotalCost);
 			Assert.Equal(other.IdentityKey, Session.Count(m_Session, "SELECT CONTACT FROM CRM.ICSTCONT WHERE COSTKEY = @p0", cost.CostKey));
 			Ok(cost.Delete());
-			Assert.Equal("D>S:100 S>D:100 D>S:113.75 S>D:113.75", Journals(cost.CostKey, "ContractorInspectionCosts"));
+			Assert.Equal("D>S:113.75 S>D:113.75 D>S:136.5 S>D:136.5", Journals(cost.CostKey, "ContractorInspectionCosts"));
 			Assert.Equal(4, Session.Count(m_Session, "SELECT count(*) FROM RESOURCES.JOURNAL WHERE ORIGIN = 'ContractorInspectionCosts' AND TRANSNO = @p0"
 				+ " AND TRANSBY = 'TESTER' AND FISCALYEAR = @p1 AND ACCTPERIOD = @p2", cost.CostKey, DateTime.Today.Year, DateTime.Today.Month));
 		}
