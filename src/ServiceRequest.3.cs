@@ -146,7 +146,7 @@ namespace Welririx.CRM
 
                 // Sort by SrvReqNo descending
                 DBOperativeCollection OrderByClause = new DBOperativeCollection();
-                OrderByClause.Add(new IDOperativeByCommonID("CRM", "ServiceRequest.ServiceRequestNumber"));
+                OrderByClause.Add(new IDOperativeByCommonID("CRM", "ServiceRequest.ServiceRequestNumber", OrderByDirection.Descending));
 
                 DataSource DataSource = new DataSource();
                 if (DataSource != null)
@@ -368,7 +368,7 @@ namespace Welririx.CRM
                             ResultField = new Result(1225000L, ResultSeverity.Error, "Customer information is required for this service request.");
                         }
                     }
-                    else if (RequestType.IsAccountRequired)
+                    if (ResultField.IsSuccess && RequestType.IsAccountRequired)
                     {
                         // An account key of 1 is treated the same as having no account.
                         if (Account == null || Account.AccountKey == 1)
@@ -816,10 +816,15 @@ namespace Welririx.CRM
         public Result AddCustomerCall(ICustomerCall objNewCall)
         {
 			Result x = Result.Success;
-			// The call count is incremented and the request is saved through Update. That result
-			// is returned.
-			NumberOfCallsReceived += 1;
-			x = Update();
+			// The call is saved for this request; then the call count is incremented and the
+			// request is saved through Update. The first failure is returned.
+			objNewCall.ServiceRequest = this;
+			x = objNewCall.Add();
+			if (x.IsSuccess)
+			{
+				NumberOfCallsReceived += 1;
+				x = Update();
+			}
 			return x;
         }
         #endregion

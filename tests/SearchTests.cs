@@ -129,8 +129,9 @@ namespace Welririx.CRM.Tests
 			DataRow row = found.Table.Rows[0];
 			Assert.Equal(new object[] { "12", "N", street, "ST", type.RequestType }, new[] { "StreetNumber", "Direction", "StreetName", "StreetSuffix" }.Select(c => row["ServiceRequest.Address." + c]).Concat(new[] { row["ServiceRequest.RequestType.RequestType"] }));
 
+			ServiceRequest later = NewRequest(type, address);
 			Ok(new ServiceRequest { UserInfo = m_Session }.SearchServiceRequestByAddress(address, out found));
-			Assert.Equal(Numbers(open), Numbers(found));
+			Assert.Equal(new[] { later.ServiceRequestNumber, open.ServiceRequestNumber }, found.Table.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["ServiceRequest.ServiceRequestNumber"])));
 
 			ServiceRequest loaded = new ServiceRequest { UserInfo = m_Session };
 			Ok(loaded.GetServiceRequest(account, address, asset, type.RequestTypeKey));
@@ -369,7 +370,7 @@ namespace Welririx.CRM.Tests
 			Assert.Equal(new[] { 5.0, 6.0 }, new[] { own.GPSXCoordinate, own.GPSYCoordinate });
 			Assert.Equal(new[] { "Address", "__this__" }, new[] { atAddress.LocateProperty, own.LocateProperty });
 			Assert.Null(new ServiceRequest { UserInfo = m_Session, RequestType = type }.LocateProperty);
-			Assert.Equal(new[] { "__this__", "Address", "Parcel", "Asset" }, own.LocatingProperties);
+			Assert.Equal(new[] { "__this__", "Address", "Parcel", "Asset", "PropertyKey" }, own.LocatingProperties);
 			Assert.Equal("CSR # " + own.ServiceRequestNumber + " - Pothole", own.GISToString("GISLabelOneLine"));
 			Assert.Equal(new[] { type.RequestType, "Pothole", "" }, new[] { own.GISToString("SubType"), own.GISToString("SubTypeDesc"), own.GISToString("Other") });
 			Assert.Throws<NotSupportedException>(() => own.GISToString("GISSearchStreet"));

@@ -125,7 +125,8 @@ namespace Welririx.CRM.Tests
 			((CustomerCall)called.CustomerCalls[0]).Contact = new Contact { ContactKey = Contact("Cy", "Ray") };
 			Ok(called.CheckRequiredData());
 
-			ServiceRequest billed = new ServiceRequest { UserInfo = m_Session, RequestType = NewType(t => t.IsAccountRequired = true) };
+			ServiceRequest billed = new ServiceRequest { UserInfo = m_Session, RequestType = NewType(t => t.IsAccountRequired = t.IsCallerInfoRequired = true) };
+			billed.CustomerCalls.Add(Call(billed, true, Contact("Di", "Ray")));
 			Assert.Equal(1053000, billed.CheckRequiredData().Code);
 			billed.Account.AccountKey = (int)Scalar("INSERT INTO BILLING.ACCOUNT (ACCOUNTKEY) VALUES (nextval('BILLING.ZEQ_ACCOUNT')) RETURNING ACCOUNTKEY");
 			Ok(billed.CheckRequiredData());
@@ -203,8 +204,15 @@ namespace Welririx.CRM.Tests
 			request = Load(request.ServiceRequestNumber);
 			Assert.Equal("To be scheduled by " + request.ScheduledDueDateTime + ".", request.CreateScheduleMessage());
 			Assert.Equal("To be inspected by " + request.DueDateTime + ". Assigned to Ida Hall.", request.CreateInspectMessage());
+			request.DueDateTime = done;
+			request.InspectedDateTime = done.AddHours(-1);
+			Assert.Equal("Inspected at " + request.InspectedDateTime + " by Ida Hall.", request.CreateInspectMessage());
+			request.InspectedDateTime = done.AddHours(1);
+			Assert.Equal("Inspected late at " + request.InspectedDateTime + " by Ida Hall. Was due by " + done + ".", request.CreateInspectMessage());
 			Assert.Equal("To be resolved by " + request.ResolutionDueDateTime, request.CreateResolveMessage());
 			request.ResolvedDateTime = done;
+			request.LinkedServiceRequest = NewRequest();
+			Assert.Equal("Resolved Linked to Service #" + request.LinkedServiceRequest.ServiceRequestNumber + ".", request.CreateScheduleMessage());
 			request.Resolution.Code = code;
 			Assert.Equal("Resolved at " + done + " with code " + code + " Completed. No work orders are required.", request.CreateResolveMessage());
 		}
@@ -222,8 +230,9 @@ namespace Welririx.CRM.Tests
 			Assert.Equal(first.CustomerCallKey, Load(request.ServiceRequestNumber).PrimaryCaller.CustomerCallKey);
 
 			ServiceRequest counted = Load(request.ServiceRequestNumber);
-			Ok(counted.AddCustomerCall(Call(counted, false)));
+			Ok(counted.AddCustomerCall(new CustomerCall { UserInfo = m_Session }));
 			Assert.Equal((short)1, Column(request.ServiceRequestNumber, "QTYCALLS"));
+			Assert.Equal(3L, Convert.ToInt64(Scalar("SELECT count(*) FROM CRM.CUSTCALL WHERE SERVNO = @p0", request.ServiceRequestNumber)));
 		}
 
 		[Fact]
@@ -304,9 +313,14 @@ namespace Welririx.CRM.Tests
 			string message;
 			Ok(new ServiceRequest { UserInfo = m_Session }.LinkServiceRequest(new ArrayList { a.ServiceRequestNumber, b.ServiceRequestNumber }, parent.ServiceRequestNumber, out message));
 			Assert.Equal(new object[] { parent.ServiceRequestNumber, parent.ServiceRequestNumber }, new[] { a, b }.Select(r => Column(r.ServiceRequestNumber, "SERVLINK")));
+			Ok(new ServiceRequest { UserInfo = m_Session }.LinkServiceRequest(new ArrayList { other.ServiceRequestNumber }, other.ServiceRequestNumber, out message));
+			Assert.Equal("Service Request record cannot be linked to itself.", message);
 
 			Ok(Load(parent.ServiceRequestNumber).SetParentRequest(other));
 			Assert.Equal(new object[] { other.ServiceRequestNumber, other.ServiceRequestNumber, other.ServiceRequestNumber }, new[] { a, b, parent }.Select(r => Column(r.ServiceRequestNumber, "SERVLINK")));
+			ServiceRequest childless = NewRequest();
+			Ok(Load(childless.ServiceRequestNumber).SetParentRequest(other));
+			Assert.Equal(other.ServiceRequestNumber, Column(childless.ServiceRequestNumber, "SERVLINK"));
 
 			string code = Code("CRMRESOLUTION");
 			ServiceRequest resolved = Load(other.ServiceRequestNumber);
