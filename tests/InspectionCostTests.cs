@@ -137,7 +137,7 @@ namespace Welririx.CRM.Tests
 			cost.TotalCost = 100m;
 			Ok(cost.Add());
 			Assert.Equal("D>S:113.75", Journals(cost.CostKey, "ContractorInspectionCosts"));
-			Assert.Equal(113.75m, m_Session.GetProvider().Scalar("SELECT TOTCOST FROM CRM.ICSTCONT WHERE COSTKEY = @k", new Dictionary<string, object> { { "@k", cost.CostKey } }));
+			Assert.Equal(113.75m, Session.Scalar(m_Session, "SELECT TOTCOST FROM CRM.ICSTCONT WHERE COSTKEY = @p0", cost.CostKey));
 			ContactIdentity other = NewContractor("Cy", "Pipes");
 			cost.ContractorContact = other;
 			cost.HoursWorked = 3;

@@ -42,7 +42,7 @@ namespace Welririx.CRM.Tests
 
 		private object Scalar(string sql, params object[] values)
 		{
-			return m_Session.GetProvider().Scalar(sql, values.Select((v, i) => new KeyValuePair<string, object>("@p" + i, v)).ToList());
+			return Session.Scalar(m_Session, sql, values);
 		}
 
 		private int Address(string street, string number = "12", double dx = 0, double dy = 0, object owner = null)

@@ -20,7 +20,7 @@ namespace Welririx.CRM.Tests
 
 		private object Scalar(string sql, params object[] values)
 		{
-			return m_Session.GetProvider().Scalar(sql, values.Select((v, i) => new KeyValuePair<string, object>("@p" + i, v)).ToList());
+			return Session.Scalar(m_Session, sql, values);
 		}
 
 		private string Code(string table)

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
-using Welririx.Core.Data;
 using Welririx.Core.Security;
 
 namespace Welririx.CRM.Tests
@@ -15,13 +13,17 @@ namespace Welririx.CRM.Tests
 		}
 
 		/// <summary>The first value of the query's first row; the values are bound to @p0, @p1, …</summary>
-		public static long Count(UserInfo session, string sql, params object[] values)
+		public static object Scalar(UserInfo session, string sql, params object[] values)
 		{
 			List<KeyValuePair<string, object>> parameters = new List<KeyValuePair<string, object>>();
 			for (int i = 0; i < values.Length; i++)
 				parameters.Add(new KeyValuePair<string, object>("@p" + i, values[i]));
-			DataSet ds = session.GetProvider().Query(sql, parameters);
-			return Convert.ToInt64(ds.Tables[0].Rows[0][0]);
+			return session.GetProvider().Scalar(sql, parameters);
+		}
+
+		public static long Count(UserInfo session, string sql, params object[] values)
+		{
+			return Convert.ToInt64(Scalar(session, sql, values));
 		}
 
 		public static string Unique(string name)
