@@ -648,7 +648,7 @@ namespace Welririx.CRM {
       // Fails when the linked request is its null record, when SERVNO is null, or when the child
       // check failed. The getter above usually returns a record for key 1 rather than an unset
       // key.
-      if ((((Welririx.Core.Business.IComponent)ServiceRequest).IsNullRec) || (IsNull("SERVNO")) || (!oChildStatus.IsSuccess)) {
+      if ((ServiceRequest == null) || (((Welririx.Core.Business.IComponent)ServiceRequest).IsNullRec) || (IsNull("SERVNO")) || (!oChildStatus.IsSuccess)) {
         oStatus = oStatus.Add(oChildStatus);
         oStatus = oStatus.Add(new Result(1229007, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired",new string[]{"ServiceRequest","ContractorInspectionCost"})));
       }
