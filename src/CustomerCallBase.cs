@@ -887,7 +887,7 @@ namespace Welririx.CRM
 				oChildRes = this.ServiceRequest.CheckRequiredIDs();
 			}
 
-			if (this.ServiceRequest.IsNullRec || IsNull("SERVNO") || !oChildRes.IsSuccess)	// The required, but null value is the database default.
+			if (this.ServiceRequest == null || this.ServiceRequest.IsNullRec || IsNull("SERVNO") || !oChildRes.IsSuccess)	// The required, but null value is the database default.
 			{
 				oRes = oRes.Add(oChildRes);
 				oRes = oRes.Add(new Result(1225002, ResultSeverity.Severe, LoadLocalString("Component_ErrorRequired", "ServiceRequest", "CustomerCall")));
