@@ -295,10 +295,12 @@ namespace Welririx.CRM
 							|| oldTransaction.TotalCost != this.TotalCost)
 						{
 							// The old journal is reversed only when the old record had both codes.
-							// These checks, like the ones at 288, test Code only, while Add also
-							// requires BudgetNumberKey > 0.
+							// These checks match Add, which also requires
+							// BudgetNumberKey > 0.
 							if (oldTransaction.DestinationBudgetKey.Code.Trim() != ""
-								&& oldTransaction.SourceBudgetKey.Code.Trim() != "")
+								&& oldTransaction.DestinationBudgetKey.BudgetNumberKey > 0
+								&& oldTransaction.SourceBudgetKey.Code.Trim() != ""
+								&& oldTransaction.SourceBudgetKey.BudgetNumberKey > 0)
 							{
 								// The reversal must come before the new posting. If it fails,
 								// result is no longer success, so the new journal at 292 is
@@ -422,7 +424,9 @@ namespace Welririx.CRM
 					//
 					if (result.IsSuccess
 						&& oldTransaction.DestinationBudgetKey.Code.Trim() != ""
-						&& oldTransaction.SourceBudgetKey.Code.Trim() != "")
+						&& oldTransaction.DestinationBudgetKey.BudgetNumberKey > 0
+						&& oldTransaction.SourceBudgetKey.Code.Trim() != ""
+						&& oldTransaction.SourceBudgetKey.BudgetNumberKey > 0)
 					{
 						// Delete only reverses; nothing new is posted. The reversal uses the
 						// stored budgets and cost of the deleted record.
