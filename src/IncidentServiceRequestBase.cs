@@ -1000,7 +1000,7 @@ namespace Welririx.CRM
 		    this._incidentServiceRequestBaseData.ADDBY = NullDefault.StringDefault;
 		    this._incidentServiceRequestBaseData.ADDDTTM = NullDefault.DateTimeDefault;
 		    this._incidentServiceRequestBaseData.INCIDENT = NullDefault.IntDefault;
-		    this._incidentServiceRequestBaseData.INCIDENTSRKEY = 1;
+		    this._incidentServiceRequestBaseData.INCIDENTSRKEY = NullDefault.IntDefault;
 		    this._incidentServiceRequestBaseData.MODBY = NullDefault.StringDefault;
 		    this._incidentServiceRequestBaseData.MODDTTM = NullDefault.DateTimeDefault;
 		    this._incidentServiceRequestBaseData.SERVICEREQUEST = NullDefault.IntDefault;
