@@ -347,7 +347,7 @@ namespace Welririx.CRM
 			_incidentServiceRequestBaseData.ADDBY = NullDefault.StringDefault;
 			_incidentServiceRequestBaseData.ADDDTTM = NullDefault.DateTimeDefault;
 			_incidentServiceRequestBaseData.INCIDENT = NullDefault.IntDefault;
-			_incidentServiceRequestBaseData.INCIDENTSRKEY = 1;
+			_incidentServiceRequestBaseData.INCIDENTSRKEY = NullDefault.IntDefault;
 			_incidentServiceRequestBaseData.MODBY = NullDefault.StringDefault;
 			_incidentServiceRequestBaseData.MODDTTM = NullDefault.DateTimeDefault;
 			_incidentServiceRequestBaseData.SERVICEREQUEST = NullDefault.IntDefault;
