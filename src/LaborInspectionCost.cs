@@ -366,7 +366,7 @@ namespace Welririx.CRM
 				else if (this.IsDirty("JOBCLASS")) {
 					// A job class change sets the rates only when no employee is assigned, so an
 					// employee's own rate is never replaced by the class rate.
-					if (string.IsNullOrEmpty(this.Employee.EmployeeID.Trim()) && this.JobClassification.Code.Trim() != "") {
+					if ((this.Employee.EmployeeID == null || this.Employee.EmployeeID.Trim() == "") && this.JobClassification.Code.Trim() != "") {
 						this.Rate = this.JobClassification.HourlyRate;
 						this.BenefitRate = this.JobClassification.BenefitRate;
 					}
