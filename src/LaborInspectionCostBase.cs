@@ -1421,7 +1421,7 @@ namespace Welririx.CRM
 			//ServiceRequest - Parent
 			if(this.ServiceRequest != null)
 				tmpRes = ((IComponent)this.ServiceRequest).CheckRequiredIDs();
-			if((((IComponent)this.ServiceRequest).IsNullRec) || (IsNull("SERVNO")) || (!tmpRes.IsSuccess))
+			if((this.ServiceRequest == null) || (((IComponent)this.ServiceRequest).IsNullRec) || (IsNull("SERVNO")) || (!tmpRes.IsSuccess))
 			{
 				results = results.Add(tmpRes);
 				results = results.Add(new Result(1230008L,
