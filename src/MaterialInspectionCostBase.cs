@@ -877,7 +877,7 @@ namespace Welririx.CRM
 					{
 						oChildResult = this.ServiceRequest.CheckRequiredIDs();
 					}
-						if (this.ServiceRequest.IsNullRec || IsNull("SERVNO") || !oChildResult.IsSuccess)
+						if (this.ServiceRequest == null || this.ServiceRequest.IsNullRec || IsNull("SERVNO") || !oChildResult.IsSuccess)
 						{
 							oResult = oResult.Add(oChildResult);
 							oResult = oResult.Add(new Welririx.Core.Result(2545005, chr.EN_SEVERITY_DETAIL, LoadLocalString("Component_ErrorRequired", new string[] { "ServiceRequest", "MaterialInspectionCost" })));
