@@ -117,8 +117,8 @@ namespace Welririx.CRM
 		{
 			Result result = Result.Success;
 
-            // Compares against every stored category, including this one, so on update an
-            // unchanged name under the same parent reports not unique. Names are compared
+            // Compares against every other stored category; this one is skipped by key.
+            // Names are compared
             // case-insensitively; the parent must match by key.
             IRequestTypeCategoryCollection categories = (IRequestTypeCategoryCollection)ServerApplication.NewComponent("Welririx.CRM.RequestTypeCategoryCollection", this.UserInfo);
 			if(categories != null)
@@ -129,7 +129,8 @@ namespace Welririx.CRM
 
 					foreach(IRequestTypeCategory item in categories)
 					{
-                        if (item.CategoryName.ToLower() == this.CategoryName.ToLower() &&
+                        if (item.CategoryKey != this.CategoryKey &&
+                            item.CategoryName.ToLower() == this.CategoryName.ToLower() &&
                             item.ParentCategory.CategoryKey == this.ParentCategory.CategoryKey)
 						{
 							return false;

@@ -71,6 +71,7 @@ namespace Welririx.CRM.Tests
 			Assert.False(new RequestTypeCategory { UserInfo = m_Session, CategoryName = benches.CategoryName.ToUpper(), ParentCategory = parks }.IsCategoryNameUnique());
 			Assert.True(new RequestTypeCategory { UserInfo = m_Session, CategoryName = benches.CategoryName }.IsCategoryNameUnique());
 			Assert.True(new RequestTypeCategory { UserInfo = m_Session, CategoryName = benches.CategoryName + "s", ParentCategory = parks }.IsCategoryNameUnique());
+			Assert.True(benches.IsCategoryNameUnique());
 		}
 
 		[Fact]
