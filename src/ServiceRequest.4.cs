@@ -559,9 +559,9 @@ namespace Welririx.CRM
                     }
 
                     dirShpTrnStatus = Converter.CastToInt(row["DIRECTSHIP"]);
-                    // "No Checks" costing, or a direct ship value above 1, shows the stock unit.
-                    // Otherwise the issue unit is shown.
-                    if (CostingMethod == "No Checks" || dirShpTrnStatus > 1)
+                    // "No Checks" costing, a direct ship value above 1, or a query without the issue
+                    // unit shows the stock unit. Otherwise the issue unit is shown.
+                    if (CostingMethod == "No Checks" || dirShpTrnStatus > 1 || !row.Table.Columns.Contains("ISSUM"))
                     {
                         tempRow["gcSummarySRUnits"] = row["STKUM"].ToString();
                     }
