@@ -670,6 +670,10 @@ namespace Welririx.CRM
                                     oResult += RollBackTransaction("U_1050_1053");
                                 }
                             }
+                            else
+                            {
+                                oResult += RollBackTransaction("U_1050_1053");
+                            }
 
                         }
 
