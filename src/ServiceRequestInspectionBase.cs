@@ -547,7 +547,7 @@ namespace Welririx.CRM
 				oTmpResult = this.ServiceRequest.CheckRequiredIDs();
 
 			}
-			if ( this.ServiceRequest.IsNullRec || IsNull("SERVNO") || (!oTmpResult.IsSuccess))
+			if ( this.ServiceRequest == null || this.ServiceRequest.IsNullRec || IsNull("SERVNO") || (!oTmpResult.IsSuccess))
 			{
 				oResult = oResult.Add(oTmpResult);
 				oResult = oResult.Add(new Result(WorkFlowConstants.COMPONENT_ErrorRequired, ResultSeverity.Error,
