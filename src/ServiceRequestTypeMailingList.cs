@@ -43,9 +43,9 @@ namespace Welririx.CRM
         {
             Result oResult = Result.Success;
             
-            // Only a key greater than 1 is treated as an existing record, so a key of exactly 1
+            // Only a key greater than 0 is treated as an existing record, so any other key
             // goes to Add rather than Update.
-            if (ServiceRequestTypeMailingListKey> 1)
+            if (ServiceRequestTypeMailingListKey> 0)
             {
 							#region UpdateMailingList
               oResult = this.Update();
