@@ -966,7 +966,7 @@ namespace Welririx.CRM
 			}
 			  
 			//Check child component required when it's NotNull
-			if (this.ServiceRequest.IsNullRec || IsNull("SERVNO") || !localResult.IsSuccess)
+			if (this.ServiceRequest == null || this.ServiceRequest.IsNullRec || IsNull("SERVNO") || !localResult.IsSuccess)
 			{
 				result = result.Add(localResult); // Post the required 
 				result = result.Add(new Result(1066004L, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "ServiceRequest", "ExtraItemInspectionCost")));

@@ -892,7 +892,7 @@ namespace Welririx.CRM
 			{
 				ParentResult = ServiceRequest.CheckRequiredIDs();
 			}
-			if (ServiceRequest.IsNullRec || IsNull("SERVNO") || (!ParentResult.IsSuccess)) 
+			if (ServiceRequest == null || ServiceRequest.IsNullRec || IsNull("SERVNO") || (!ParentResult.IsSuccess)) 
 			{
 				oResult = oResult.Add(ParentResult);
 				oResult = oResult.Add(new Result(6653006, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[]{"ServiceRequest", "FleetEquipmentInspectionCost"})));

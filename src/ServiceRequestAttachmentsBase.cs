@@ -991,7 +991,7 @@ namespace Welririx.CRM
 				tempResult = ServiceRequest.CheckRequiredIDs();
 			}
 
-			if (ServiceRequest.IsNullRec || IsNull("SERVNO") || !tempResult.IsSuccess)
+			if (ServiceRequest == null || ServiceRequest.IsNullRec || IsNull("SERVNO") || !tempResult.IsSuccess)
 			{
 				returnValue = returnValue.Add(tempResult);
 				returnValue = returnValue.Add(new Result(2263002, ResultSeverity.ValidationError, LoadLocalString("Component_ErrorRequired", new string[2] { "ServiceRequest", "ServiceRequestAttachments" })));

@@ -248,7 +248,7 @@ namespace Welririx.CRM
 			{
 				oIdResult = ((IComponent)this.ServiceRequest).CheckRequiredIDs();
 			}
-			if (((IComponent)this.ServiceRequest).IsNullRec || this.IsNull("SERVNO") || !oIdResult.IsSuccess)
+			if (this.ServiceRequest == null || ((IComponent)this.ServiceRequest).IsNullRec || this.IsNull("SERVNO") || !oIdResult.IsSuccess)
 			{
 				oResult = oResult.Add(oIdResult);
 				oResult = oResult.Add(new Result(3563002, ResultSeverity.Warning, LoadLocalString("Component_ErrorRequired", new string[]{"ServiceRequest", "ServiceRequestInspectionAttachments"})));

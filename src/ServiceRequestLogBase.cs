@@ -487,7 +487,7 @@ namespace Welririx.CRM {
             if (this.ServiceRequest != null) {
                 requiredResult = ((IComponent)this.ServiceRequest).CheckRequiredIDs();
             }
-            if (((IComponent)this.ServiceRequest).IsNullRec || IsNull("SERVNO") || !requiredResult.IsSuccess) {
+            if (this.ServiceRequest == null || ((IComponent)this.ServiceRequest).IsNullRec || IsNull("SERVNO") || !requiredResult.IsSuccess) {
                 result = result.Add(requiredResult);
                 result = result.Add(new Result(1508004, ResultSeverity.Error, 
                     this.LoadLocalString("Component_ErrorRequired", 

@@ -321,7 +321,7 @@ namespace Welririx.CRM
 
 			if (ServiceRequest != null)
 				oRecChk = ((IComponent)ServiceRequest).CheckRequiredIDs();
-			if (((IComponent)ServiceRequest).IsNullRec || IsNull("SERVNO") || !oRecChk.IsSuccess)
+			if (ServiceRequest == null || ((IComponent)ServiceRequest).IsNullRec || IsNull("SERVNO") || !oRecChk.IsSuccess)
 			{
 				oValRslt = oValRslt.Add(oRecChk);
 				oValRslt = oValRslt.Add(new Result(1277003, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] {
