@@ -42,7 +42,7 @@ namespace Welririx.CRM
                 }
 
                 string strSQL = "";
-                QueryItem objQ = (QueryItem)lstQueries[strQueryName];
+                QueryItem objQ = lstQueries[strQueryName];
                 if (objQ != null)
                 {
                     strSQL = objQ.SQL;
@@ -82,7 +82,7 @@ namespace Welririx.CRM
                 }
 
                 string strSQL = "";
-                QueryItem objQ = (QueryItem)lstQueries[strQueryName];
+                QueryItem objQ = lstQueries[strQueryName];
                 if (objQ != null)
                 {
                     strSQL = objQ.SQL;

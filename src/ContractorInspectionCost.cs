@@ -300,7 +300,7 @@ namespace Welririx.CRM
 				// The cost's primary key, which must be an Int32, becomes the journal's
 				// transaction number. This links every journal, including reversals, to the same
 				// cost.
-				journal.TransactionNumber = Convert.ToInt64(((Int32)this.PrimaryKey).ToString());
+				journal.TransactionNumber = Convert.ToInt64(this.PrimaryKey.ToString());
 				journal.Amount = this.TotalCost;
 				result = journal.Add();
 			}			
@@ -347,7 +347,7 @@ namespace Welririx.CRM
 
 				journal.TransactionBy = insCost.AddedBy;
 				journal.TransactionDateTime = insCost.AddedDateTime;
-				journal.TransactionNumber = Convert.ToInt64(((Int32)insCost.PrimaryKey).ToString());
+				journal.TransactionNumber = Convert.ToInt64(insCost.PrimaryKey.ToString());
 				journal.Amount = insCost.TotalCost;
 				result = journal.Add();
 			}

@@ -194,10 +194,10 @@ namespace Welririx.CRM
 				DataSource idosrc = new DataSource();
 				if (idosrc != null)
 				{
-					idosrc.Init((CDBSchema)null, this.GetProvider());
+					idosrc.Init(null, this.GetProvider());
 					// At most 200 matching contacts are returned.
 					idosrc.MaxRecords = 200;
-					result = idosrc.Select(idops, selany, (DBOperativeCollection)null, ref ds);
+					result = idosrc.Select(idops, selany, null, ref ds);
 				}
 			}
 			catch (Exception e)

@@ -230,7 +230,7 @@ namespace Welririx.CRM
                 journal.TransactionDateTime = this.AddedDateTime;
                 // The primary key is turned into text and then cast to an int, which ties the
                 // journal to this cost record through TransactionNumber.
-                journal.TransactionNumber = (long)Converter.CastToInt(this.PrimaryKey.ToString());
+                journal.TransactionNumber = Converter.CastToInt(this.PrimaryKey.ToString());
                 journal.Amount = this.TotalCost;
                 result = journal.Add();   
             }
@@ -273,7 +273,7 @@ namespace Welririx.CRM
                 // reversal carries the same identifying details as the original posting.
                 journal.TransactionBy = oldInspectionCost.AddedBy;
                 journal.TransactionDateTime = oldInspectionCost.AddedDateTime;
-                journal.TransactionNumber = (long)Converter.CastToInt(oldInspectionCost.PrimaryKey.ToString());
+                journal.TransactionNumber = Converter.CastToInt(oldInspectionCost.PrimaryKey.ToString());
                 journal.Amount = oldInspectionCost.TotalCost;
                 result = journal.Add();
             }

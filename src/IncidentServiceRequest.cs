@@ -72,7 +72,7 @@ namespace Welririx.CRM
 					// An exception skips the commit, so the savepoint is rolled back and
 					// EAddFailed is appended with the exception.
 					oResult = oResult.Add(RollBackTransaction(AddSavePoint));
-					oResult = oResult.Add(new Result((long)FrameworkResultStatus.EAddFailed, ResultSeverity.Error, oException));
+					oResult = oResult.Add(new Result(FrameworkResultStatus.EAddFailed, ResultSeverity.Error, oException));
 				}
 			}
 			return oResult;
@@ -103,7 +103,7 @@ namespace Welririx.CRM
 				catch(Exception oException)
 				{
 					oResult = oResult.Add(RollBackTransaction(UpdateSavePoint));
-					oResult = oResult.Add(new Result((long)FrameworkResultStatus.EUpdateFailed, ResultSeverity.Error, oException));
+					oResult = oResult.Add(new Result(FrameworkResultStatus.EUpdateFailed, ResultSeverity.Error, oException));
 				}
 			}
 			return oResult;
@@ -134,7 +134,7 @@ namespace Welririx.CRM
 				catch(Exception oException)
 				{
 					oResult = oResult.Add(RollBackTransaction(DeleteSavePoint));
-					oResult = oResult.Add(new Result((long)FrameworkResultStatus.EDeleteFailed, ResultSeverity.Error, oException));
+					oResult = oResult.Add(new Result(FrameworkResultStatus.EDeleteFailed, ResultSeverity.Error, oException));
 				}
 			}
 			return oResult;

@@ -289,7 +289,7 @@ namespace Welririx.CRM
 				jrnl.TransactionDateTime = this.AddedDateTime;
 				// The record's primary key is used as the journal transaction number, linking each
 				// posting, and its reversal, to this charge.
-				jrnl.TransactionNumber = (long)Converter.CastToInt(this.PrimaryKey.ToString());
+				jrnl.TransactionNumber = Converter.CastToInt(this.PrimaryKey.ToString());
 				jrnl.Amount = this.TotalCost;
 				res = jrnl.Add();
 			}
@@ -324,7 +324,7 @@ namespace Welririx.CRM
 				}
 				jrnl.TransactionBy = oldLaborInspCost.AddedBy;
 				jrnl.TransactionDateTime = oldLaborInspCost.AddedDateTime;
-				jrnl.TransactionNumber = (long)Converter.CastToInt(oldLaborInspCost.PrimaryKey.ToString());
+				jrnl.TransactionNumber = Converter.CastToInt(oldLaborInspCost.PrimaryKey.ToString());
 				jrnl.Amount = oldLaborInspCost.TotalCost;
 				result = jrnl.Add();
 			}

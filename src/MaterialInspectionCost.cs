@@ -40,7 +40,7 @@ namespace Welririx.CRM
 
 					// A journal is posted only when both budget numbers have a non-blank code and
 					// a positive key. Otherwise the record is saved with no posting.
-					if (res.IsSuccess && ((IBudgetNumberBase) this.DestinationBudgetKey).Code.Trim() != "" && ((IBudgetNumberBase) this.DestinationBudgetKey).BudgetNumberKey > 0 && ((IBudgetNumberBase) this.SourceBudgetKey).Code.Trim() != "" && ((IBudgetNumberBase) this.SourceBudgetKey).BudgetNumberKey > 0)
+					if (res.IsSuccess && this.DestinationBudgetKey.Code.Trim() != "" && this.DestinationBudgetKey.BudgetNumberKey > 0 && this.SourceBudgetKey.Code.Trim() != "" && this.SourceBudgetKey.BudgetNumberKey > 0)
 					{
 						res = AddJournal();
 					}
@@ -76,8 +76,8 @@ namespace Welririx.CRM
 					// Load the stored copy before saving. Its budget codes and total are needed to
 					// reverse the earlier posting.
 					IMaterialInspectionCost tmpMaterialInspectionCost = (IMaterialInspectionCost) ServerApplication.NewComponent("Welririx.CRM.MaterialInspectionCost", null, this.UserInfo);
-					((IComponent) tmpMaterialInspectionCost).PrimaryKey = this.CostKey;
-					res = ((IComponent) tmpMaterialInspectionCost).LoadByKey();
+					tmpMaterialInspectionCost.PrimaryKey = this.CostKey;
+					res = tmpMaterialInspectionCost.LoadByKey();
 					if (!res.IsSuccess)
 					{
 						throw new Exception (res.Description, res.Exception);
@@ -85,16 +85,16 @@ namespace Welririx.CRM
 					// Reload both budget numbers by Code so the BudgetNumberKey used for the
 					// journal matches the code now set on the record.
 					IBudgetNumber tmpDestBudgetNumber = (IBudgetNumber) ServerApplication.NewComponent("Welririx.Resources.BudgetNumber", null, this.UserInfo);
-					((IBudgetNumberBase) tmpDestBudgetNumber).Code = ((IBudgetNumberBase) this.DestinationBudgetKey).Code;
-					res = ((IComponent) tmpDestBudgetNumber).LoadByID();
+					tmpDestBudgetNumber.Code = this.DestinationBudgetKey.Code;
+					res = tmpDestBudgetNumber.LoadByID();
 					if (!res.IsSuccess)
 					{
 						throw new Exception (res.Description, res.Exception);
 					}
 					this.DestinationBudgetKey = tmpDestBudgetNumber;
 					IBudgetNumber tmpSrcBudgetNumber = (IBudgetNumber) ServerApplication.NewComponent("Welririx.Resources.BudgetNumber", null, this.UserInfo);
-					((IBudgetNumberBase) tmpSrcBudgetNumber).Code = ((IBudgetNumberBase) this.SourceBudgetKey).Code;
-					res = ((IComponent) tmpSrcBudgetNumber).LoadByID();
+					tmpSrcBudgetNumber.Code = this.SourceBudgetKey.Code;
+					res = tmpSrcBudgetNumber.LoadByID();
 					if (!res.IsSuccess)
 					{
 						throw new Exception (res.Description, res.Exception);
@@ -108,9 +108,9 @@ namespace Welririx.CRM
 					{
 						// Journals are posted only when a budget code or the total changed. An
 						// edit that touches neither leaves the ledger as it is.
-						if (((IBudgetNumberBase) tmpMaterialInspectionCost.DestinationBudgetKey).Code != ((IBudgetNumberBase) this.DestinationBudgetKey).Code || ((IBudgetNumberBase) tmpMaterialInspectionCost.SourceBudgetKey).Code != ((IBudgetNumberBase) this.SourceBudgetKey).Code || tmpMaterialInspectionCost.TotalCost != this.TotalCost)
+						if (tmpMaterialInspectionCost.DestinationBudgetKey.Code != this.DestinationBudgetKey.Code || tmpMaterialInspectionCost.SourceBudgetKey.Code != this.SourceBudgetKey.Code || tmpMaterialInspectionCost.TotalCost != this.TotalCost)
 						{
-							if (((IBudgetNumberBase) tmpMaterialInspectionCost.DestinationBudgetKey).Code.Trim() != "" && ((IBudgetNumberBase) tmpMaterialInspectionCost.SourceBudgetKey).Code.Trim() != "")
+							if (tmpMaterialInspectionCost.DestinationBudgetKey.Code.Trim() != "" && tmpMaterialInspectionCost.SourceBudgetKey.Code.Trim() != "")
 							{
 								// Reverse the stored posting by swapping debit and credit, using
 								// the stored amount and the stored added date. The reversal
@@ -120,7 +120,7 @@ namespace Welririx.CRM
 							// The new posting goes out only after the reversal succeeded, so the
 							// ledger never carries both the old and the new entry without the
 							// reversal.
-							if (res.IsSuccess && ((IBudgetNumberBase) this.DestinationBudgetKey).Code.Trim() != "" && ((IBudgetNumberBase) this.SourceBudgetKey).Code.Trim() != "")
+							if (res.IsSuccess && this.DestinationBudgetKey.Code.Trim() != "" && this.SourceBudgetKey.Code.Trim() != "")
 							{
 								res = AddJournal();
 							}
@@ -156,15 +156,15 @@ namespace Welririx.CRM
 					// Read the stored record before deleting it. Once DeleteInternal runs, its
 					// values can no longer be read for the reversing journal.
 					IMaterialInspectionCost tmpMaterialInspectionCost = (IMaterialInspectionCost) ServerApplication.NewComponent("Welririx.CRM.MaterialInspectionCost", null, this.UserInfo);
-					((IComponent) tmpMaterialInspectionCost).PrimaryKey = this.CostKey;
-					res = ((IComponent) tmpMaterialInspectionCost).LoadByKey();
+					tmpMaterialInspectionCost.PrimaryKey = this.CostKey;
+					res = tmpMaterialInspectionCost.LoadByKey();
 					if (!res.IsSuccess)
 					{
 						throw new Exception (res.Description, res.Exception);
 					}
 					res = this.DeleteInternal();
 
-					if (res.IsSuccess && ((IBudgetNumberBase) tmpMaterialInspectionCost.DestinationBudgetKey).Code.Trim() != "" && ((IBudgetNumberBase) tmpMaterialInspectionCost.SourceBudgetKey).Code.Trim() != "")
+					if (res.IsSuccess && tmpMaterialInspectionCost.DestinationBudgetKey.Code.Trim() != "" && tmpMaterialInspectionCost.SourceBudgetKey.Code.Trim() != "")
 					{
 						res = AddJournal(tmpMaterialInspectionCost, true);
 					}
@@ -194,7 +194,7 @@ namespace Welririx.CRM
 
 			Result res = Result.Success;
 			IJournal newJournal = (IJournal) ServerApplication.NewComponent("Welririx.Resources.Journal", null, this.UserInfo);
-			((IJournalBase) newJournal).Origin = JournalOrigin.CRM_MaterialInspectionCost;
+			newJournal.Origin = JournalOrigin.CRM_MaterialInspectionCost;
 
 			IAccountingPeriodCollection tmpAccPeriodCollection = (IAccountingPeriodCollection) ServerApplication.NewComponent("Welririx.Resources.AccountingPeriodCollection", null, this.UserInfo);
 
@@ -204,14 +204,14 @@ namespace Welririx.CRM
 
 			if (res.IsSuccess)
 			{
-				((IJournalBase) newJournal).FiscalYear = fiscalYear;
-				((IJournalBase) newJournal).AccountingPeriod = accPeriod;
-				((IBudgetNumberBase) ((IJournalBase) newJournal).DebitBudgetNumber).BudgetNumberKey = ((IBudgetNumberBase) this.DestinationBudgetKey).BudgetNumberKey;
-				((IBudgetNumberBase) ((IJournalBase) newJournal).CreditBudgetNumber).BudgetNumberKey = ((IBudgetNumberBase) this.SourceBudgetKey).BudgetNumberKey;
-				((IJournalBase) newJournal).TransactionBy = this.AddedBy;
-				((IJournalBase) newJournal).TransactionDateTime = this.AddedDateTime;
-				((IJournalBase) newJournal).TransactionNumber = Convert.ToInt64((((object) this.PrimaryKey).ToString()));
-				((IJournalBase) newJournal).Amount = this.TotalCost;
+				newJournal.FiscalYear = fiscalYear;
+				newJournal.AccountingPeriod = accPeriod;
+				newJournal.DebitBudgetNumber.BudgetNumberKey = this.DestinationBudgetKey.BudgetNumberKey;
+				newJournal.CreditBudgetNumber.BudgetNumberKey = this.SourceBudgetKey.BudgetNumberKey;
+				newJournal.TransactionBy = this.AddedBy;
+				newJournal.TransactionDateTime = this.AddedDateTime;
+				newJournal.TransactionNumber = Convert.ToInt64(this.PrimaryKey.ToString());
+				newJournal.Amount = this.TotalCost;
 				res = newJournal.Add();
 			}
 
@@ -230,34 +230,34 @@ namespace Welririx.CRM
 			IMaterialInspectionCost tmpMaterialInspectionCost = (IMaterialInspectionCost) ServerApplication.NewComponent("Welririx.CRM.MaterialInspectionCost", null, this.UserInfo);
 			tmpMaterialInspectionCost = (IMaterialInspectionCost) objOldTrans;
 			IJournal newJournal = (IJournal) ServerApplication.NewComponent("Welririx.Resources.Journal", null, this.UserInfo);
-			((IJournalBase) newJournal).Origin = JournalOrigin.CRM_MaterialInspectionCost;
+			newJournal.Origin = JournalOrigin.CRM_MaterialInspectionCost;
 
 			IAccountingPeriodCollection tmpAccPeriodCollection = (IAccountingPeriodCollection) ServerApplication.NewComponent("Welririx.Resources.AccountingPeriodCollection", null, this.UserInfo);
 
-			res = tmpAccPeriodCollection.GetFiscalYearAndAccountPeriod(((IComponent) tmpMaterialInspectionCost).AddedDateTime, ref fiscalYear, ref accPeriod);
+			res = tmpAccPeriodCollection.GetFiscalYearAndAccountPeriod(tmpMaterialInspectionCost.AddedDateTime, ref fiscalYear, ref accPeriod);
 
 			if (res.IsSuccess)
 			{
-				((IJournalBase) newJournal).FiscalYear = fiscalYear;
-				((IJournalBase) newJournal).AccountingPeriod = accPeriod;
+				newJournal.FiscalYear = fiscalYear;
+				newJournal.AccountingPeriod = accPeriod;
 
 				// For a reversal, the original debit and credit accounts trade places with the
 				// same amount, which cancels the earlier entry.
 				if (blnReverseTrans)
 				{
-					((IBudgetNumberBase) ((IJournalBase) newJournal).DebitBudgetNumber).BudgetNumberKey = ((IBudgetNumberBase) tmpMaterialInspectionCost.SourceBudgetKey).BudgetNumberKey;
-					((IBudgetNumberBase) ((IJournalBase) newJournal).CreditBudgetNumber).BudgetNumberKey = ((IBudgetNumberBase) tmpMaterialInspectionCost.DestinationBudgetKey).BudgetNumberKey;
+					newJournal.DebitBudgetNumber.BudgetNumberKey = tmpMaterialInspectionCost.SourceBudgetKey.BudgetNumberKey;
+					newJournal.CreditBudgetNumber.BudgetNumberKey = tmpMaterialInspectionCost.DestinationBudgetKey.BudgetNumberKey;
 				}
 				else
 				{
-					((IBudgetNumberBase) ((IJournalBase) newJournal).DebitBudgetNumber).BudgetNumberKey = ((IBudgetNumberBase) tmpMaterialInspectionCost.DestinationBudgetKey).BudgetNumberKey;
-					((IBudgetNumberBase) ((IJournalBase) newJournal).CreditBudgetNumber).BudgetNumberKey = ((IBudgetNumberBase) tmpMaterialInspectionCost.SourceBudgetKey).BudgetNumberKey;
+					newJournal.DebitBudgetNumber.BudgetNumberKey = tmpMaterialInspectionCost.DestinationBudgetKey.BudgetNumberKey;
+					newJournal.CreditBudgetNumber.BudgetNumberKey = tmpMaterialInspectionCost.SourceBudgetKey.BudgetNumberKey;
 				}
 
-				((IJournalBase) newJournal).TransactionBy = ((IComponent) tmpMaterialInspectionCost).AddedBy;
-				((IJournalBase) newJournal).TransactionDateTime = ((IComponent) tmpMaterialInspectionCost).AddedDateTime;
-				((IJournalBase) newJournal).TransactionNumber = Convert.ToInt64((((object) ((IComponent) tmpMaterialInspectionCost).PrimaryKey).ToString()));
-				((IJournalBase) newJournal).Amount = tmpMaterialInspectionCost.TotalCost;
+				newJournal.TransactionBy = tmpMaterialInspectionCost.AddedBy;
+				newJournal.TransactionDateTime = tmpMaterialInspectionCost.AddedDateTime;
+				newJournal.TransactionNumber = Convert.ToInt64(tmpMaterialInspectionCost.PrimaryKey.ToString());
+				newJournal.Amount = tmpMaterialInspectionCost.TotalCost;
 				res = newJournal.Add();
 			}
 

@@ -257,7 +257,7 @@ namespace Welririx.CRM
 
                     // A fresh contact component is made for every row, so a name from one row
                     // never carries over to the next.
-                    IContactIdentity oContType = (IContactIdentity)ServerApplication.NewComponent((String)m_MONIKER_ContactIdentity, UserInfo);
+                    IContactIdentity oContType = (IContactIdentity)ServerApplication.NewComponent(m_MONIKER_ContactIdentity, UserInfo);
 
                     // The name parts are only filled when the row has a contractor ID. Without
                     // one, the pretty name used below comes from an empty contact.

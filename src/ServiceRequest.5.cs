@@ -529,7 +529,7 @@ namespace Welririx.CRM
 					// is skipped without error.
 					if (strInspMoniker.Length > 0)
 					{
-						IComponent AssetInspection = (IComponent)ServerApplication.NewComponent(strInspMoniker, UserInfo);
+						IComponent AssetInspection = ServerApplication.NewComponent(strInspMoniker, UserInfo);
 						if (AssetInspection != null)
 						{
 							// An inspection type key of 1 or less is treated as not set; the

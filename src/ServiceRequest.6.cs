@@ -148,7 +148,7 @@ namespace Welririx.CRM
                             }
                             else
                             {
-                                oAssociatedItems.oResOneoffCharge += new Result(this, 9390010, ResultSeverity.Error, Welririx.Core.Localization.GetString((int)MessageIDs.MID_NULL_COMPONENTS, Welririx.Billing.MessageScope.OneOffCharge, null, "OOCServiceRequest", "Update()"));
+                                oAssociatedItems.oResOneoffCharge += new Result(this, 9390010, ResultSeverity.Error, Welririx.Core.Localization.GetString(MessageIDs.MID_NULL_COMPONENTS, Welririx.Billing.MessageScope.OneOffCharge, null, "OOCServiceRequest", "Update()"));
                             }
                             break;
 
@@ -581,7 +581,7 @@ namespace Welririx.CRM
 
             // The stored copy is loaded as a baseline. Assignment logging, mode bits, association
             // checks and the resolved transition all compare against it.
-            IServiceRequest oOriginalServiceRequest = (IServiceRequest)ServerApplication.NewComponent("Welririx.CRM.ServiceRequest", (IComponent)null, UserInfo);
+            IServiceRequest oOriginalServiceRequest = (IServiceRequest)ServerApplication.NewComponent("Welririx.CRM.ServiceRequest", null, UserInfo);
             if (oResult.IsSuccess && oOriginalServiceRequest != null)
             {
                 oOriginalServiceRequest.ServiceRequestNumber = ServiceRequestNumber;
@@ -780,7 +780,7 @@ namespace Welririx.CRM
                 {
                     if (oCall.CustomerCallKey == objCustCall.CustomerCallKey)
                     {
-                        oResult = oCall.CopyFrom((IComponent)objCustCall);
+                        oResult = oCall.CopyFrom(objCustCall);
                         bNewItem = false;
                         break;
                     }
@@ -788,7 +788,7 @@ namespace Welririx.CRM
             }
             // add a copy to the customer call collection
             if (bNewItem)
-                oResult = CustomerCalls.Add((IComponent)objCustCall);
+                oResult = CustomerCalls.Add(objCustCall);
 
             if (oResult.IsSuccess)
             {

@@ -83,7 +83,7 @@ namespace Welririx.CRM
                 IComponent component;
                 Welririx.Core.Result result = GetChild("Welririx.CRM.ExtraItemInspectionCostCollection", "ExtraItemInspectionCosts", out component);
                 if (result[0].Code == 30)
-                    ((Welririx.CRM.IExtraItemInspectionCostCollectionBase)(((Welririx.CRM.IExtraItemInspectionCostCollection)(component)))).ServiceRequest = _serviceRequestBaseData.SERVNO;
+                    ((Welririx.CRM.IExtraItemInspectionCostCollection)(component)).ServiceRequest = _serviceRequestBaseData.SERVNO;
                 return (Welririx.CRM.IExtraItemInspectionCostCollection)component;
             }
         }
@@ -97,7 +97,7 @@ namespace Welririx.CRM
                 IComponent component;
                 Welririx.Core.Result result = GetChild("Welririx.CRM.FleetEquipmentInspectionCostCollection", "FleetEquipmentInspectionCosts", out component);
                 if (result[0].Code == 30)
-                    ((Welririx.CRM.IFleetEquipmentInspectionCostCollectionBase)(((Welririx.CRM.IFleetEquipmentInspectionCostCollection)(component)))).ServiceRequest = _serviceRequestBaseData.SERVNO;
+                    ((Welririx.CRM.IFleetEquipmentInspectionCostCollection)(component)).ServiceRequest = _serviceRequestBaseData.SERVNO;
                 return (Welririx.CRM.IFleetEquipmentInspectionCostCollection)component;
             }
         }
@@ -322,10 +322,10 @@ namespace Welririx.CRM
                 // back into IMPACT and raises a change notice. This keeps the stored key and the
                 // cached object in step.
                 if (result[0].Code == 30)
-                    ((IServiceRequestImpactBase)(((Welririx.CRM.IServiceRequestImpact)(component)))).ServiceRequestImpactKey = _serviceRequestBaseData.IMPACT;
+                    ((Welririx.CRM.IServiceRequestImpact)(component)).ServiceRequestImpactKey = _serviceRequestBaseData.IMPACT;
                 else if (component != null)
                 {
-                    _serviceRequestBaseData.IMPACT = ((IServiceRequestImpactBase)(((Welririx.CRM.IServiceRequestImpact)(component)))).ServiceRequestImpactKey;
+                    _serviceRequestBaseData.IMPACT = ((Welririx.CRM.IServiceRequestImpact)(component)).ServiceRequestImpactKey;
                     // This notice can fire from a getter, so reading Impact may report a change to
                     // IMPACT.
                     InternalOnPropertyChanged("IMPACT", _serviceRequestBaseData.IMPACT);
@@ -339,7 +339,7 @@ namespace Welririx.CRM
                 // The dirty test compares a null value against the integer null default, not
                 // against the 1 that the branch below stores. A value with key 0 is compared by
                 // its key.
-                if ((value == null && _serviceRequestBaseData.IMPACT != NullDefault.IntDefault) || (value != null && _serviceRequestBaseData.IMPACT != ((IServiceRequestImpactBase)(value)).ServiceRequestImpactKey))
+                if ((value == null && _serviceRequestBaseData.IMPACT != NullDefault.IntDefault) || (value != null && _serviceRequestBaseData.IMPACT != value.ServiceRequestImpactKey))
                 {
                     _serviceRequestBaseData.SetDirty("IMPACT");
                     propertyHasChanged = true;
@@ -347,7 +347,7 @@ namespace Welririx.CRM
 
                 // A null value and a value whose key is 0 are handled the same way: the cached
                 // child is dropped and the key falls back to 1.
-                if (value == null || ((IServiceRequestImpactBase)(value)).ServiceRequestImpactKey == 0)
+                if (value == null || value.ServiceRequestImpactKey == 0)
                 {
                     RemoveChild("Welririx.CRM.ServiceRequestImpact", "Impact");
                     _serviceRequestBaseData.IMPACT = 1;
@@ -355,7 +355,7 @@ namespace Welririx.CRM
                 else
                 {
                     SetChild("Welririx.CRM.ServiceRequestImpact", "Impact", value);
-                    _serviceRequestBaseData.IMPACT = ((IServiceRequestImpactBase)(value)).ServiceRequestImpactKey;
+                    _serviceRequestBaseData.IMPACT = value.ServiceRequestImpactKey;
                 }
                 // Both branches leave IMPACT marked not null, so the column always holds a key
                 // after a set.
@@ -522,10 +522,10 @@ namespace Welririx.CRM
                 // the component's EmployeeID. Any other result with a component copies the
                 // component's EmployeeID back into INSPECTR and raises a change notice.
                 if (result[0].Code == 30)
-                    ((IEmployeeBase)(((Welririx.Resources.IEmployee)(component)))).EmployeeID = _serviceRequestBaseData.INSPECTR;
+                    ((Welririx.Resources.IEmployee)(component)).EmployeeID = _serviceRequestBaseData.INSPECTR;
                 else if (component != null)
                 {
-                    _serviceRequestBaseData.INSPECTR = ((IEmployeeBase)(((Welririx.Resources.IEmployee)(component)))).EmployeeID;
+                    _serviceRequestBaseData.INSPECTR = ((Welririx.Resources.IEmployee)(component)).EmployeeID;
                     // This notice can fire from a getter, so reading Inspector may report a change
                     // to INSPECTR.
                     InternalOnPropertyChanged("INSPECTR", _serviceRequestBaseData.INSPECTR);
@@ -538,7 +538,7 @@ namespace Welririx.CRM
                 Boolean propertyHasChanged = false;
                 // The dirty test compares a null value against the string null default. A non-null
                 // value is compared by its EmployeeID.
-                if ((value == null && _serviceRequestBaseData.INSPECTR != NullDefault.StringDefault) || (value != null && _serviceRequestBaseData.INSPECTR != ((IEmployeeBase)(value)).EmployeeID))
+                if ((value == null && _serviceRequestBaseData.INSPECTR != NullDefault.StringDefault) || (value != null && _serviceRequestBaseData.INSPECTR != value.EmployeeID))
                 {
                     _serviceRequestBaseData.SetDirty("INSPECTR");
                     propertyHasChanged = true;
@@ -546,7 +546,7 @@ namespace Welririx.CRM
 
                 // A null value and an employee whose ID is "" both clear the cached child and
                 // store a single space.
-                if (value == null || ((IEmployeeBase)(value)).EmployeeID == "")
+                if (value == null || value.EmployeeID == "")
                 {
                     RemoveChild("Welririx.Resources.Employee", "Inspector");
                     _serviceRequestBaseData.INSPECTR = " ";
@@ -554,7 +554,7 @@ namespace Welririx.CRM
                 else
                 {
                     SetChild("Welririx.Resources.Employee", "Inspector", value);
-                    _serviceRequestBaseData.INSPECTR = ((IEmployeeBase)(value)).EmployeeID;
+                    _serviceRequestBaseData.INSPECTR = value.EmployeeID;
                 }
                 // Both branches leave INSPECTR marked not null after a set.
                 _serviceRequestBaseData.SetNotNull("INSPECTR");
@@ -706,7 +706,7 @@ namespace Welririx.CRM
                 IComponent component;
                 Welririx.Core.Result result = GetChild("Welririx.CRM.LaborInspectionCostCollection", "LaborInspectionCosts", out component);
                 if (result[0].Code == 30)
-                    ((ILaborInspectionCostCollectionBase)(((ILaborInspectionCostCollection)(component)))).ServiceRequest = _serviceRequestBaseData.SERVNO;
+                    ((ILaborInspectionCostCollection)(component)).ServiceRequest = _serviceRequestBaseData.SERVNO;
                 return (ILaborInspectionCostCollection)component;
             }
         }
@@ -869,10 +869,10 @@ namespace Welririx.CRM
                 // request's ServiceRequestNumber. Any other result with a component copies that
                 // number back into SERVLINK and raises a change notice.
                 if (result[0].Code == 30)
-                    ((IServiceRequestBase)(((Welririx.CRM.IServiceRequest)(component)))).ServiceRequestNumber = _serviceRequestBaseData.SERVLINK;
+                    ((Welririx.CRM.IServiceRequest)(component)).ServiceRequestNumber = _serviceRequestBaseData.SERVLINK;
                 else if (component != null)
                 {
-                    _serviceRequestBaseData.SERVLINK = ((IServiceRequestBase)(((Welririx.CRM.IServiceRequest)(component)))).ServiceRequestNumber;
+                    _serviceRequestBaseData.SERVLINK = ((Welririx.CRM.IServiceRequest)(component)).ServiceRequestNumber;
                     // Reading LinkedServiceRequest may therefore raise a change notice for
                     // SERVLINK.
                     InternalOnPropertyChanged("SERVLINK", _serviceRequestBaseData.SERVLINK);
@@ -883,14 +883,14 @@ namespace Welririx.CRM
                 if (CanAutoLoad("SERVLINK"))
                     LoadByKey();
                 Boolean propertyHasChanged = false;
-                if ((value == null && _serviceRequestBaseData.SERVLINK != NullDefault.IntDefault) || (value != null && _serviceRequestBaseData.SERVLINK != ((IServiceRequestBase)(value)).ServiceRequestNumber))
+                if ((value == null && _serviceRequestBaseData.SERVLINK != NullDefault.IntDefault) || (value != null && _serviceRequestBaseData.SERVLINK != value.ServiceRequestNumber))
                 {
                     _serviceRequestBaseData.SetDirty("SERVLINK");
                     propertyHasChanged = true;
                 }
 
                 // A null value and a request numbered 0 both drop the cached child and store 1.
-                if (value == null || ((IServiceRequestBase)(value)).ServiceRequestNumber == 0)
+                if (value == null || value.ServiceRequestNumber == 0)
                 {
                     RemoveChild("Welririx.CRM.ServiceRequest", "LinkedServiceRequest");
                     _serviceRequestBaseData.SERVLINK = 1;
@@ -898,7 +898,7 @@ namespace Welririx.CRM
                 else
                 {
                     SetChild("Welririx.CRM.ServiceRequest", "LinkedServiceRequest", value);
-                    _serviceRequestBaseData.SERVLINK = ((IServiceRequestBase)(value)).ServiceRequestNumber;
+                    _serviceRequestBaseData.SERVLINK = value.ServiceRequestNumber;
                 }
                 // Both branches leave SERVLINK marked not null after a set.
                 _serviceRequestBaseData.SetNotNull("SERVLINK");
@@ -919,7 +919,7 @@ namespace Welririx.CRM
                 IComponent component;
                 Welririx.Core.Result result = GetChild("Welririx.CRM.ServiceRequestCollection", "LinkedServiceRequests", out component);
                 if (result[0].Code == 30)
-                    ((IServiceRequestCollectionBase)(((IServiceRequestCollection)(component)))).LinkedServiceRequest = _serviceRequestBaseData.SERVNO;
+                    ((IServiceRequestCollection)(component)).LinkedServiceRequest = _serviceRequestBaseData.SERVNO;
                 return (IServiceRequestCollection)component;
             }
         }
@@ -974,7 +974,7 @@ namespace Welririx.CRM
                 IComponent component;
                 Welririx.Core.Result result = GetChild("Welririx.CRM.ServiceRequestLogCollection", "Logs", out component);
                 if (result[0].Code == 30)
-                    ((IServiceRequestLogCollectionBase)(((IServiceRequestLogCollection)(component)))).ServiceRequest = _serviceRequestBaseData.SERVNO;
+                    ((IServiceRequestLogCollection)(component)).ServiceRequest = _serviceRequestBaseData.SERVNO;
                 return (IServiceRequestLogCollection)component;
             }
         }

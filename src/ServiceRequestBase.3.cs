@@ -130,7 +130,7 @@ namespace Welririx.CRM
 				Result result = GetChild("Welririx.CRM.ServiceRequestInspectionAttachmentsCollection", 
 					"ServiceRequestAttachments", out temp);
 				// if the object was new we need to set the foreign key
-				if (result[0].Code == (long)ResultCode.NewChildComponent)
+				if (result[0].Code == ResultCode.NewChildComponent)
 				{
 					((IServiceRequestInspectionAttachmentsCollectionBase)temp).ServiceRequest = _serviceRequestBaseData.SERVNO;
 				}
@@ -149,7 +149,7 @@ namespace Welririx.CRM
 				Result result = GetChild("Welririx.CRM.ServiceRequestInspectionCollection", 
 					"ServiceRequestInspections", out temp);
 				// if the object was new we need to set the foreign key
-				if (result[0].Code == (long)ResultCode.NewChildComponent)
+				if (result[0].Code == ResultCode.NewChildComponent)
 				{
 					((IServiceRequestInspectionCollectionBase)temp).ServiceRequest = _serviceRequestBaseData.SERVNO;
 				}
@@ -221,7 +221,7 @@ namespace Welririx.CRM
 				Result result = GetChild("Welririx.CRM.IncidentServiceRequestCollection", 
 					"ServiceRequestsInc", out temp);
 				// if the object was new we need to set the foreign key
-				if (result[0].Code == (long)ResultCode.NewChildComponent)
+				if (result[0].Code == ResultCode.NewChildComponent)
 				{
 					((IIncidentServiceRequestCollectionBase)temp).ServiceRequest = _serviceRequestBaseData.SERVNO;
 				}
@@ -238,7 +238,7 @@ namespace Welririx.CRM
 				Result result = GetChild("Welririx.CDR.ApplicationServiceRequestCollection", 
 					"ServReqApplications", out temp);
 				// if the object was new we need to set the foreign key
-				if (result[0].Code == (long)ResultCode.NewChildComponent)
+				if (result[0].Code == ResultCode.NewChildComponent)
 				{
 					((IApplicationServiceRequestCollectionBase)temp).ServiceRequest = _serviceRequestBaseData.SERVNO;
 				}
@@ -255,7 +255,7 @@ namespace Welririx.CRM
 				Result result = GetChild("Welririx.CRM.ServiceRequestAttachmentsCollection", 
 					"ServReqAttachments", out temp);
 				// if the object was new we need to set the foreign key
-				if (result[0].Code == (long)ResultCode.NewChildComponent)
+				if (result[0].Code == ResultCode.NewChildComponent)
 				{
 					((IServiceRequestAttachmentsCollectionBase)temp).ServiceRequest = _serviceRequestBaseData.SERVNO;
 				}
@@ -289,7 +289,7 @@ namespace Welririx.CRM
 
 				// A newly created child takes its key from SEVERITY. A found child instead writes
 				// its key back into SEVERITY and raises a property change, even from a getter.
-				if (result[0].Code == (long)Welririx.Core.ResultCode.NewChildComponent)
+				if (result[0].Code == Welririx.Core.ResultCode.NewChildComponent)
 				{
 					((IServiceRequestSeverityBase)temp).ServiceRequestSeverityKey = _serviceRequestBaseData.SEVERITY;
 				}
@@ -321,7 +321,7 @@ namespace Welririx.CRM
 
 				// Null and key 0 are both treated as no severity. The child is removed and 1 is
 				// stored instead, so SEVERITY is never left null after a set.
-				if (value == null || value.ServiceRequestSeverityKey == (int)0)
+				if (value == null || value.ServiceRequestSeverityKey == 0)
 				{
 					RemoveChild("Welririx.CRM.ServiceRequestSeverity", "Severity");
 					_serviceRequestBaseData.SEVERITY = 1;
@@ -364,7 +364,7 @@ namespace Welririx.CRM
 				
 				result = GetChild("Welririx.CRM.CRMServiceRequestSource", "Source", ref temp, true);
 
-				if (result[0].Code == (long)Welririx.Core.ResultCode.NewChildComponent)
+				if (result[0].Code == Welririx.Core.ResultCode.NewChildComponent)
 				{
 					((IComponentCode)temp).Code = _serviceRequestBaseData.SRC;
 				}
@@ -523,7 +523,7 @@ namespace Welririx.CRM
 				
 				result = GetChild("Welririx.CRM.CRMSubArea", "SubArea", ref temp, true);
 
-				if (result[0].Code == (long)Welririx.Core.ResultCode.NewChildComponent)
+				if (result[0].Code == Welririx.Core.ResultCode.NewChildComponent)
 				{
 					((IComponentCode)temp).Code = _serviceRequestBaseData.SUBAREA;
 				}
@@ -595,7 +595,7 @@ namespace Welririx.CRM
 				
 				result = GetChild("Welririx.Resources.Employee", "TakenBy", ref temp, true);
 
-				if (result[0].Code == (long)Welririx.Core.ResultCode.NewChildComponent)
+				if (result[0].Code == Welririx.Core.ResultCode.NewChildComponent)
 				{
 					((IEmployeeBase)temp).EmployeeID = _serviceRequestBaseData.TAKENBY;
 				}
@@ -652,7 +652,7 @@ namespace Welririx.CRM
 				Result result = GetChild("Welririx.CRM.ToolInspectionCostCollection", 
 					"ToolInspectionCosts", out temp);
 				// if the object was new we need to set the foreign key
-				if (result[0].Code == (long)ResultCode.NewChildComponent)
+				if (result[0].Code == ResultCode.NewChildComponent)
 				{
 					((IToolInspectionCostCollectionBase)temp).ServiceRequest = _serviceRequestBaseData.SERVNO;
 				}
@@ -669,7 +669,7 @@ namespace Welririx.CRM
 				Result result = GetChild("Welririx.CRM.VehicleInspectionCostCollection", 
 					"VehicleInspectionCosts", out temp);
 				// if the object was new we need to set the foreign key
-				if (result[0].Code == (long)ResultCode.NewChildComponent)
+				if (result[0].Code == ResultCode.NewChildComponent)
 				{
 					((IVehicleInspectionCostCollectionBase)temp).ServiceRequest = _serviceRequestBaseData.SERVNO;
 				}

@@ -118,12 +118,12 @@ namespace Welririx.CRM {
 
 				if(result[0].Code == Welririx.Core.ResultCode.NewChildComponent)   // New record
 				{
-				    ((Welririx.Billing.IAccountBase)((Welririx.Billing.IAccount) rf)).AccountKey = _serviceRequestBaseData.ACCTKEY;
+				    ((Welririx.Billing.IAccount) rf).AccountKey = _serviceRequestBaseData.ACCTKEY;
 				}
 				else if (rf != null)
 				{
 				    // Fix for 15736: ACCTKEY was not being set if the Account was lazy loaded
-				    _serviceRequestBaseData.ACCTKEY =  ((Welririx.Billing.IAccountBase)((Welririx.Billing.IAccount) rf)).AccountKey;
+				    _serviceRequestBaseData.ACCTKEY =  ((Welririx.Billing.IAccount) rf).AccountKey;
 				    InternalOnPropertyChanged("ACCTKEY", _serviceRequestBaseData.ACCTKEY);
 				}
 				
@@ -141,7 +141,7 @@ namespace Welririx.CRM {
                 
                                 //If the values different, set the value and mark column "~"  
                                 if ((value == null && _serviceRequestBaseData.ACCTKEY != NullDefault.IntDefault) ||
-                                    (value != null && _serviceRequestBaseData.ACCTKEY != ((Welririx.Billing.IAccountBase)value).AccountKey))
+                                    (value != null && _serviceRequestBaseData.ACCTKEY != value.AccountKey))
                                 {
                                     _serviceRequestBaseData.SetDirty("ACCTKEY");
                                     isDirty = true;
@@ -149,7 +149,7 @@ namespace Welririx.CRM {
                                 
                                 // If the value foreign key parent is set, update the ACCTKEY references;
                                 // otherwise, remove the Account Key reference.
-                                if (value == null || ((Welririx.Billing.IAccountBase)value).AccountKey == 0)
+                                if (value == null || value.AccountKey == 0)
                                 {
                                   RemoveChild("Welririx.Billing.Account", "Account");
                                   // Set the foreign key to the default value
@@ -158,7 +158,7 @@ namespace Welririx.CRM {
                                 else
                                 {
                                   SetChild("Welririx.Billing.Account", "Account", value);
-                                  _serviceRequestBaseData.ACCTKEY = ((Welririx.Billing.IAccountBase)value).AccountKey;
+                                  _serviceRequestBaseData.ACCTKEY = value.AccountKey;
                                 }
         
                                 _serviceRequestBaseData.SetNotNull("ACCTKEY");
@@ -288,12 +288,12 @@ namespace Welririx.CRM {
 
 				if(result[0].Code == Welririx.Core.ResultCode.NewChildComponent)   // New record
 				{
-				    ((Welririx.CDR.IApplicationBase)((Welririx.CDR.IApplication) rf)).ApplicationKey = _serviceRequestBaseData.APKEY;
+				    ((Welririx.CDR.IApplication) rf).ApplicationKey = _serviceRequestBaseData.APKEY;
 				}
 				else if (rf != null)
 				{
 				    // Fix for 15736: APKEY was not being set if the Application was lazy loaded
-				    _serviceRequestBaseData.APKEY =  ((Welririx.CDR.IApplicationBase)((Welririx.CDR.IApplication) rf)).ApplicationKey;
+				    _serviceRequestBaseData.APKEY =  ((Welririx.CDR.IApplication) rf).ApplicationKey;
 				    InternalOnPropertyChanged("APKEY", _serviceRequestBaseData.APKEY);
 				}
 				
@@ -311,7 +311,7 @@ namespace Welririx.CRM {
                 
                                 //If the values different, set the value and mark column "~"  
                                 if ((value == null && _serviceRequestBaseData.APKEY != NullDefault.IntDefault) ||
-                                    (value != null && _serviceRequestBaseData.APKEY != ((Welririx.CDR.IApplicationBase)value).ApplicationKey))
+                                    (value != null && _serviceRequestBaseData.APKEY != value.ApplicationKey))
                                 {
                                     _serviceRequestBaseData.SetDirty("APKEY");
                                     isDirty = true;
@@ -319,7 +319,7 @@ namespace Welririx.CRM {
                                 
                                 // If the value foreign key parent is set, update the APKEY references;
                                 // otherwise, remove the Application Key reference.
-                                if (value == null || ((Welririx.CDR.IApplicationBase)value).ApplicationKey == 0)
+                                if (value == null || value.ApplicationKey == 0)
                                 {
                                   RemoveChild("Welririx.CDR.Application", "Application");
                                   // Set the foreign key to the default value
@@ -328,7 +328,7 @@ namespace Welririx.CRM {
                                 else
                                 {
                                   SetChild("Welririx.CDR.Application", "Application", value);
-                                  _serviceRequestBaseData.APKEY = ((Welririx.CDR.IApplicationBase)value).ApplicationKey;
+                                  _serviceRequestBaseData.APKEY = value.ApplicationKey;
                                 }
         
                                 _serviceRequestBaseData.SetNotNull("APKEY");
@@ -373,12 +373,12 @@ namespace Welririx.CRM {
 
 				if(result[0].Code == Welririx.Core.ResultCode.NewChildComponent)   // New record
 				{
-				    ((Welririx.Core.Business.IComponentCode)((Welririx.CRM.ICRMArea) rf)).Code = _serviceRequestBaseData.AREA;
+				    ((Welririx.CRM.ICRMArea) rf).Code = _serviceRequestBaseData.AREA;
 				}
 				else if (rf != null)
 				{
 				    // Fix for 15736: AREA was not being set if the Area was lazy loaded
-				    _serviceRequestBaseData.AREA =  ((Welririx.Core.Business.IComponentCode)((Welririx.CRM.ICRMArea) rf)).Code;
+				    _serviceRequestBaseData.AREA =  ((Welririx.CRM.ICRMArea) rf).Code;
 				    InternalOnPropertyChanged("AREA", _serviceRequestBaseData.AREA);
 				}
 				
@@ -396,7 +396,7 @@ namespace Welririx.CRM {
                 
                                 //If the values different, set the value and mark column "~"  
                                 if ((value == null && _serviceRequestBaseData.AREA != NullDefault.StringDefault) ||
-                                    (value != null && _serviceRequestBaseData.AREA != ((Welririx.Core.Business.IComponentCode)value).Code))
+                                    (value != null && _serviceRequestBaseData.AREA != value.Code))
                                 {
                                     _serviceRequestBaseData.SetDirty("AREA");
                                     isDirty = true;
@@ -404,7 +404,7 @@ namespace Welririx.CRM {
                                 
                                 // If the value foreign key parent is set, update the AREA references;
                                 // otherwise, remove the Area Key reference.
-                                if (value == null || ((Welririx.Core.Business.IComponentCode)value).Code == "")
+                                if (value == null || value.Code == "")
                                 {
                                   RemoveChild("Welririx.CRM.CRMArea", "Area");
                                   // Set the foreign key to the default value
@@ -413,7 +413,7 @@ namespace Welririx.CRM {
                                 else
                                 {
                                   SetChild("Welririx.CRM.CRMArea", "Area", value);
-                                  _serviceRequestBaseData.AREA = ((Welririx.Core.Business.IComponentCode)value).Code;
+                                  _serviceRequestBaseData.AREA = value.Code;
                                 }
         
                                 _serviceRequestBaseData.SetNotNull("AREA");
@@ -458,12 +458,12 @@ namespace Welririx.CRM {
 
 				if(result[0].Code == Welririx.Core.ResultCode.NewChildComponent)   // New record
 				{
-				    ((Welririx.AssetManagement.IAssetBase)((Welririx.AssetManagement.IAsset) rf)).AssetKey = _serviceRequestBaseData.COMPKEY;
+				    ((Welririx.AssetManagement.IAsset) rf).AssetKey = _serviceRequestBaseData.COMPKEY;
 				}
 				else if (rf != null)
 				{
 				    // Fix for 15736: COMPKEY was not being set if the Asset was lazy loaded
-				    _serviceRequestBaseData.COMPKEY =  ((Welririx.AssetManagement.IAssetBase)((Welririx.AssetManagement.IAsset) rf)).AssetKey;
+				    _serviceRequestBaseData.COMPKEY =  ((Welririx.AssetManagement.IAsset) rf).AssetKey;
 				    InternalOnPropertyChanged("COMPKEY", _serviceRequestBaseData.COMPKEY);
 				}
 				
@@ -481,7 +481,7 @@ namespace Welririx.CRM {
                 
                                 //If the values different, set the value and mark column "~"  
                                 if ((value == null && _serviceRequestBaseData.COMPKEY != NullDefault.IntDefault) ||
-                                    (value != null && _serviceRequestBaseData.COMPKEY != ((Welririx.AssetManagement.IAssetBase)value).AssetKey))
+                                    (value != null && _serviceRequestBaseData.COMPKEY != value.AssetKey))
                                 {
                                     _serviceRequestBaseData.SetDirty("COMPKEY");
                                     isDirty = true;
@@ -489,7 +489,7 @@ namespace Welririx.CRM {
                                 
                                 // If the value foreign key parent is set, update the COMPKEY references;
                                 // otherwise, remove the Asset Key reference.
-                                if (value == null || ((Welririx.AssetManagement.IAssetBase)value).AssetKey == 0)
+                                if (value == null || value.AssetKey == 0)
                                 {
                                   RemoveChild("Welririx.AssetManagement.Asset", "Asset");
                                   // Set the foreign key to the default value
@@ -498,7 +498,7 @@ namespace Welririx.CRM {
                                 else
                                 {
                                   SetChild("Welririx.AssetManagement.Asset", "Asset", value);
-                                  _serviceRequestBaseData.COMPKEY = ((Welririx.AssetManagement.IAssetBase)value).AssetKey;
+                                  _serviceRequestBaseData.COMPKEY = value.AssetKey;
                                 }
         
                                 _serviceRequestBaseData.SetNotNull("COMPKEY");
@@ -528,7 +528,7 @@ namespace Welririx.CRM {
 				
 				if(result[0].Code == Welririx.Core.ResultCode.NewChildComponent)   // New record
 				{
-				    ((Welririx.AssetManagement.IAssetInspectionServiceRequestCollectionBase)((Welririx.AssetManagement.IAssetInspectionServiceRequestCollection) rf)).ServiceRequest = _serviceRequestBaseData.SERVNO;
+				    ((Welririx.AssetManagement.IAssetInspectionServiceRequestCollection) rf).ServiceRequest = _serviceRequestBaseData.SERVNO;
 				}
 				
 				return (Welririx.AssetManagement.IAssetInspectionServiceRequestCollection) rf;
@@ -564,12 +564,12 @@ namespace Welririx.CRM {
 
 				if(result[0].Code == Welririx.Core.ResultCode.NewChildComponent)   // New record
 				{
-				    ((Welririx.Resources.IBudgetNumberBase)((Welririx.Resources.IBudgetNumber) rf)).BudgetNumberKey = _serviceRequestBaseData.BUDGETKEY;
+				    ((Welririx.Resources.IBudgetNumber) rf).BudgetNumberKey = _serviceRequestBaseData.BUDGETKEY;
 				}
 				else if (rf != null)
 				{
 				    // Fix for 15736: BUDGETKEY was not being set if the Budget was lazy loaded
-				    _serviceRequestBaseData.BUDGETKEY =  ((Welririx.Resources.IBudgetNumberBase)((Welririx.Resources.IBudgetNumber) rf)).BudgetNumberKey;
+				    _serviceRequestBaseData.BUDGETKEY =  ((Welririx.Resources.IBudgetNumber) rf).BudgetNumberKey;
 				    InternalOnPropertyChanged("BUDGETKEY", _serviceRequestBaseData.BUDGETKEY);
 				}
 				
@@ -587,7 +587,7 @@ namespace Welririx.CRM {
                 
                                 //If the values different, set the value and mark column "~"  
                                 if ((value == null && _serviceRequestBaseData.BUDGETKEY != NullDefault.IntDefault) ||
-                                    (value != null && _serviceRequestBaseData.BUDGETKEY != ((Welririx.Resources.IBudgetNumberBase)value).BudgetNumberKey))
+                                    (value != null && _serviceRequestBaseData.BUDGETKEY != value.BudgetNumberKey))
                                 {
                                     _serviceRequestBaseData.SetDirty("BUDGETKEY");
                                     isDirty = true;
@@ -595,7 +595,7 @@ namespace Welririx.CRM {
                                 
                                 // If the value foreign key parent is set, update the BUDGETKEY references;
                                 // otherwise, remove the Budget Key reference.
-                                if (value == null || ((Welririx.Resources.IBudgetNumberBase)value).BudgetNumberKey == 0)
+                                if (value == null || value.BudgetNumberKey == 0)
                                 {
                                   RemoveChild("Welririx.Resources.BudgetNumber", "Budget");
                                   // Set the foreign key to the default value
@@ -604,7 +604,7 @@ namespace Welririx.CRM {
                                 else
                                 {
                                   SetChild("Welririx.Resources.BudgetNumber", "Budget", value);
-                                  _serviceRequestBaseData.BUDGETKEY = ((Welririx.Resources.IBudgetNumberBase)value).BudgetNumberKey;
+                                  _serviceRequestBaseData.BUDGETKEY = value.BudgetNumberKey;
                                 }
         
                                 _serviceRequestBaseData.SetNotNull("BUDGETKEY");
@@ -649,12 +649,12 @@ namespace Welririx.CRM {
 
 				if(result[0].Code == Welririx.Core.ResultCode.NewChildComponent)   // New record
 				{
-				    ((Welririx.Core.Business.IComponentCode)((Welririx.CRM.ICRMBudgetNumber) rf)).Code = _serviceRequestBaseData.BGTNO;
+				    ((Welririx.CRM.ICRMBudgetNumber) rf).Code = _serviceRequestBaseData.BGTNO;
 				}
 				else if (rf != null)
 				{
 				    // Fix for 15736: BGTNO was not being set if the BudgetNumber was lazy loaded
-				    _serviceRequestBaseData.BGTNO =  ((Welririx.Core.Business.IComponentCode)((Welririx.CRM.ICRMBudgetNumber) rf)).Code;
+				    _serviceRequestBaseData.BGTNO =  ((Welririx.CRM.ICRMBudgetNumber) rf).Code;
 				    InternalOnPropertyChanged("BGTNO", _serviceRequestBaseData.BGTNO);
 				}
 				
@@ -672,7 +672,7 @@ namespace Welririx.CRM {
                 
                                 //If the values different, set the value and mark column "~"  
                                 if ((value == null && _serviceRequestBaseData.BGTNO != NullDefault.StringDefault) ||
-                                    (value != null && _serviceRequestBaseData.BGTNO != ((Welririx.Core.Business.IComponentCode)value).Code))
+                                    (value != null && _serviceRequestBaseData.BGTNO != value.Code))
                                 {
                                     _serviceRequestBaseData.SetDirty("BGTNO");
                                     isDirty = true;
@@ -680,7 +680,7 @@ namespace Welririx.CRM {
                                 
                                 // If the value foreign key parent is set, update the BGTNO references;
                                 // otherwise, remove the BudgetNumber Key reference.
-                                if (value == null || ((Welririx.Core.Business.IComponentCode)value).Code == "")
+                                if (value == null || value.Code == "")
                                 {
                                   RemoveChild("Welririx.CRM.CRMBudgetNumber", "BudgetNumber");
                                   // Set the foreign key to the default value
@@ -689,7 +689,7 @@ namespace Welririx.CRM {
                                 else
                                 {
                                   SetChild("Welririx.CRM.CRMBudgetNumber", "BudgetNumber", value);
-                                  _serviceRequestBaseData.BGTNO = ((Welririx.Core.Business.IComponentCode)value).Code;
+                                  _serviceRequestBaseData.BGTNO = value.Code;
                                 }
         
                                 _serviceRequestBaseData.SetNotNull("BGTNO");
@@ -734,12 +734,12 @@ namespace Welririx.CRM {
 
 				if(result[0].Code == Welririx.Core.ResultCode.NewChildComponent)   // New record
 				{
-				    ((Welririx.AssetManagement.Building.IBuildingFloorBase)((Welririx.AssetManagement.Building.IBuildingFloor) rf)).FloorDetailKey = _serviceRequestBaseData.BLDGFLOOR;
+				    ((Welririx.AssetManagement.Building.IBuildingFloor) rf).FloorDetailKey = _serviceRequestBaseData.BLDGFLOOR;
 				}
 				else if (rf != null)
 				{
 				    // Fix for 15736: BLDGFLOOR was not being set if the BuildingFloor was lazy loaded
-				    _serviceRequestBaseData.BLDGFLOOR =  ((Welririx.AssetManagement.Building.IBuildingFloorBase)((Welririx.AssetManagement.Building.IBuildingFloor) rf)).FloorDetailKey;
+				    _serviceRequestBaseData.BLDGFLOOR =  ((Welririx.AssetManagement.Building.IBuildingFloor) rf).FloorDetailKey;
 				    InternalOnPropertyChanged("BLDGFLOOR", _serviceRequestBaseData.BLDGFLOOR);
 				}
 				
@@ -757,7 +757,7 @@ namespace Welririx.CRM {
                 
                                 //If the values different, set the value and mark column "~"  
                                 if ((value == null && _serviceRequestBaseData.BLDGFLOOR != NullDefault.IntDefault) ||
-                                    (value != null && _serviceRequestBaseData.BLDGFLOOR != ((Welririx.AssetManagement.Building.IBuildingFloorBase)value).FloorDetailKey))
+                                    (value != null && _serviceRequestBaseData.BLDGFLOOR != value.FloorDetailKey))
                                 {
                                     _serviceRequestBaseData.SetDirty("BLDGFLOOR");
                                     isDirty = true;
@@ -765,7 +765,7 @@ namespace Welririx.CRM {
                                 
                                 // If the value foreign key parent is set, update the BLDGFLOOR references;
                                 // otherwise, remove the BuildingFloor Key reference.
-                                if (value == null || ((Welririx.AssetManagement.Building.IBuildingFloorBase)value).FloorDetailKey == 0)
+                                if (value == null || value.FloorDetailKey == 0)
                                 {
                                   RemoveChild("Welririx.AssetManagement.Building.BuildingFloor", "BuildingFloor");
                                   // Set the foreign key to the default value
@@ -774,7 +774,7 @@ namespace Welririx.CRM {
                                 else
                                 {
                                   SetChild("Welririx.AssetManagement.Building.BuildingFloor", "BuildingFloor", value);
-                                  _serviceRequestBaseData.BLDGFLOOR = ((Welririx.AssetManagement.Building.IBuildingFloorBase)value).FloorDetailKey;
+                                  _serviceRequestBaseData.BLDGFLOOR = value.FloorDetailKey;
                                 }
         
                                 _serviceRequestBaseData.SetNotNull("BLDGFLOOR");
@@ -819,12 +819,12 @@ namespace Welririx.CRM {
 
 				if(result[0].Code == Welririx.Core.ResultCode.NewChildComponent)   // New record
 				{
-				    ((Welririx.AssetManagement.Building.IBuildingRoomBase)((Welririx.AssetManagement.Building.IBuildingRoom) rf)).RoomDetailKey = _serviceRequestBaseData.BLDGROOM;
+				    ((Welririx.AssetManagement.Building.IBuildingRoom) rf).RoomDetailKey = _serviceRequestBaseData.BLDGROOM;
 				}
 				else if (rf != null)
 				{
 				    // Fix for 15736: BLDGROOM was not being set if the BuildingRoom was lazy loaded
-				    _serviceRequestBaseData.BLDGROOM =  ((Welririx.AssetManagement.Building.IBuildingRoomBase)((Welririx.AssetManagement.Building.IBuildingRoom) rf)).RoomDetailKey;
+				    _serviceRequestBaseData.BLDGROOM =  ((Welririx.AssetManagement.Building.IBuildingRoom) rf).RoomDetailKey;
 				    InternalOnPropertyChanged("BLDGROOM", _serviceRequestBaseData.BLDGROOM);
 				}
 				
@@ -842,7 +842,7 @@ namespace Welririx.CRM {
                 
                                 //If the values different, set the value and mark column "~"  
                                 if ((value == null && _serviceRequestBaseData.BLDGROOM != NullDefault.IntDefault) ||
-                                    (value != null && _serviceRequestBaseData.BLDGROOM != ((Welririx.AssetManagement.Building.IBuildingRoomBase)value).RoomDetailKey))
+                                    (value != null && _serviceRequestBaseData.BLDGROOM != value.RoomDetailKey))
                                 {
                                     _serviceRequestBaseData.SetDirty("BLDGROOM");
                                     isDirty = true;
@@ -850,7 +850,7 @@ namespace Welririx.CRM {
                                 
                                 // If the value foreign key parent is set, update the BLDGROOM references;
                                 // otherwise, remove the BuildingRoom Key reference.
-                                if (value == null || ((Welririx.AssetManagement.Building.IBuildingRoomBase)value).RoomDetailKey == 0)
+                                if (value == null || value.RoomDetailKey == 0)
                                 {
                                   RemoveChild("Welririx.AssetManagement.Building.BuildingRoom", "BuildingRoom");
                                   // Set the foreign key to the default value
@@ -859,7 +859,7 @@ namespace Welririx.CRM {
                                 else
                                 {
                                   SetChild("Welririx.AssetManagement.Building.BuildingRoom", "BuildingRoom", value);
-                                  _serviceRequestBaseData.BLDGROOM = ((Welririx.AssetManagement.Building.IBuildingRoomBase)value).RoomDetailKey;
+                                  _serviceRequestBaseData.BLDGROOM = value.RoomDetailKey;
                                 }
         
                                 _serviceRequestBaseData.SetNotNull("BLDGROOM");
@@ -991,7 +991,7 @@ namespace Welririx.CRM {
 				
 				if(result[0].Code == Welririx.Core.ResultCode.NewChildComponent)   // New record
 				{
-				    ((Welririx.CRM.IContractorInspectionCostCollectionBase)((Welririx.CRM.IContractorInspectionCostCollection) rf)).ServiceRequest = _serviceRequestBaseData.SERVNO;
+				    ((Welririx.CRM.IContractorInspectionCostCollection) rf).ServiceRequest = _serviceRequestBaseData.SERVNO;
 				}
 				
 				return (Welririx.CRM.IContractorInspectionCostCollection) rf;
@@ -1012,7 +1012,7 @@ namespace Welririx.CRM {
 				
 				if(result[0].Code == Welririx.Core.ResultCode.NewChildComponent)   // New record
 				{
-				    ((Welririx.CRM.ICustomerCallCollectionBase)((Welririx.CRM.ICustomerCallCollection) rf)).ServiceRequest = _serviceRequestBaseData.SERVNO;
+				    ((Welririx.CRM.ICustomerCallCollection) rf).ServiceRequest = _serviceRequestBaseData.SERVNO;
 				}
 				
 				return (Welririx.CRM.ICustomerCallCollection) rf;
@@ -1099,12 +1099,12 @@ namespace Welririx.CRM {
 
 				if(result[0].Code == Welririx.Core.ResultCode.NewChildComponent)   // New record
 				{
-				    ((Welririx.Core.Business.IComponentCode)((Welririx.CRM.ICRMDistrict) rf)).Code = _serviceRequestBaseData.DISTRICT;
+				    ((Welririx.CRM.ICRMDistrict) rf).Code = _serviceRequestBaseData.DISTRICT;
 				}
 				else if (rf != null)
 				{
 				    // Fix for 15736: DISTRICT was not being set if the District was lazy loaded
-				    _serviceRequestBaseData.DISTRICT =  ((Welririx.Core.Business.IComponentCode)((Welririx.CRM.ICRMDistrict) rf)).Code;
+				    _serviceRequestBaseData.DISTRICT =  ((Welririx.CRM.ICRMDistrict) rf).Code;
 				    InternalOnPropertyChanged("DISTRICT", _serviceRequestBaseData.DISTRICT);
 				}
 				
@@ -1122,7 +1122,7 @@ namespace Welririx.CRM {
                 
                                 //If the values different, set the value and mark column "~"  
                                 if ((value == null && _serviceRequestBaseData.DISTRICT != NullDefault.StringDefault) ||
-                                    (value != null && _serviceRequestBaseData.DISTRICT != ((Welririx.Core.Business.IComponentCode)value).Code))
+                                    (value != null && _serviceRequestBaseData.DISTRICT != value.Code))
                                 {
                                     _serviceRequestBaseData.SetDirty("DISTRICT");
                                     isDirty = true;
@@ -1130,7 +1130,7 @@ namespace Welririx.CRM {
                                 
                                 // If the value foreign key parent is set, update the DISTRICT references;
                                 // otherwise, remove the District Key reference.
-                                if (value == null || ((Welririx.Core.Business.IComponentCode)value).Code == "")
+                                if (value == null || value.Code == "")
                                 {
                                   RemoveChild("Welririx.CRM.CRMDistrict", "District");
                                   // Set the foreign key to the default value
@@ -1139,7 +1139,7 @@ namespace Welririx.CRM {
                                 else
                                 {
                                   SetChild("Welririx.CRM.CRMDistrict", "District", value);
-                                  _serviceRequestBaseData.DISTRICT = ((Welririx.Core.Business.IComponentCode)value).Code;
+                                  _serviceRequestBaseData.DISTRICT = value.Code;
                                 }
         
                                 _serviceRequestBaseData.SetNotNull("DISTRICT");

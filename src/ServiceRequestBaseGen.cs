@@ -272,7 +272,7 @@ namespace Welririx.CRM
 					(_serviceRequestBaseData.MOBILEEMP != NullDefault.StringDefault) ||
 					(value != null && 
 					(_serviceRequestBaseData.MOBILEEMP != 
-					((IEmployeeBase)value).EmployeeID)))
+					value.EmployeeID)))
 				{
 					_serviceRequestBaseData.SetDirty("MOBILEEMP");
 					
@@ -282,7 +282,7 @@ namespace Welririx.CRM
 				// Both null and an empty EmployeeID clear the link; the field then holds a single
 				// space and is still marked not-null below, so this setter never leaves the column
 				// null.
-				if (value == null || ((IEmployeeBase)value).EmployeeID == "")
+				if (value == null || value.EmployeeID == "")
 				{
 					RemoveChild("Welririx.Resources.Employee",
 						"MobileEmployee");
@@ -294,10 +294,10 @@ namespace Welririx.CRM
 				{
 					SetChild("Welririx.Resources.Employee",
 						"MobileEmployee", 
-						(IComponent) value);
+						value);
 
 					_serviceRequestBaseData.MOBILEEMP = 
-						((IEmployeeBase)value).EmployeeID;
+						value.EmployeeID;
 				}
 
 				_serviceRequestBaseData.SetNotNull("MOBILEEMP");
@@ -492,7 +492,7 @@ namespace Welririx.CRM
 					(_serviceRequestBaseData.PRCLKEY != NullDefault.IntDefault) ||
 					(value != null && 
 					(_serviceRequestBaseData.PRCLKEY != 
-					((IParcelBase)value).ParcelKey)))
+					value.ParcelKey)))
 				{
 					_serviceRequestBaseData.SetDirty("PRCLKEY");
 					
@@ -501,7 +501,7 @@ namespace Welririx.CRM
 
 				// A null parcel or a ParcelKey of 0 clears the link and stores 1 rather than a
 				// null key.
-				if (value == null || ((IParcelBase)value).ParcelKey == 0)
+				if (value == null || value.ParcelKey == 0)
 				{
 					RemoveChild("Welririx.Property.Parcel",
 						"Parcel");
@@ -512,10 +512,10 @@ namespace Welririx.CRM
 				{
 					SetChild("Welririx.Property.Parcel",
 						"Parcel", 
-						(IComponent) value);
+						value);
 
 					_serviceRequestBaseData.PRCLKEY = 
-						((IParcelBase)value).ParcelKey;
+						value.ParcelKey;
 				}
 
 				// Set in both branches, so after any assignment the key is treated as present.
@@ -609,7 +609,7 @@ namespace Welririx.CRM
 					(_serviceRequestBaseData.PRI != NullDefault.StringDefault) ||
 					(value != null && 
 					(_serviceRequestBaseData.PRI != 
-					((IComponentCode)value).Code)))
+					value.Code)))
 				{
 					_serviceRequestBaseData.SetDirty("PRI");
 					
@@ -617,7 +617,7 @@ namespace Welririx.CRM
 				}
 
 				// An empty Code counts as clearing, the same as null.
-				if (value == null || ((IComponentCode)value).Code == "")
+				if (value == null || value.Code == "")
 				{
 					RemoveChild("Welririx.CRM.CRMPriority",
 						"Priority");
@@ -629,10 +629,10 @@ namespace Welririx.CRM
 				{
 					SetChild("Welririx.CRM.CRMPriority",
 						"Priority", 
-						(IComponent) value);
+						value);
 
 					_serviceRequestBaseData.PRI = 
-						((IComponentCode)value).Code;
+						value.Code;
 				}
 
 				_serviceRequestBaseData.SetNotNull("PRI");
@@ -702,7 +702,7 @@ namespace Welririx.CRM
 					(_serviceRequestBaseData.PROJ != NullDefault.StringDefault) ||
 					(value != null && 
 					(_serviceRequestBaseData.PROJ != 
-					((IComponentCode)value).Code)))
+					value.Code)))
 				{
 					_serviceRequestBaseData.SetDirty("PROJ");
 					
@@ -710,7 +710,7 @@ namespace Welririx.CRM
 				}
 
 				// An empty Code clears the link and stores a single space.
-				if (value == null || ((IComponentCode)value).Code == "")
+				if (value == null || value.Code == "")
 				{
 					RemoveChild("Welririx.CRM.CRMProject",
 						"Project");
@@ -722,10 +722,10 @@ namespace Welririx.CRM
 				{
 					SetChild("Welririx.CRM.CRMProject",
 						"Project", 
-						(IComponent) value);
+						value);
 
 					_serviceRequestBaseData.PROJ = 
-						((IComponentCode)value).Code;
+						value.Code;
 				}
 
 				_serviceRequestBaseData.SetNotNull("PROJ");
@@ -795,7 +795,7 @@ namespace Welririx.CRM
 					(_serviceRequestBaseData.PROPKEY != NullDefault.IntDefault) ||
 					(value != null && 
 					(_serviceRequestBaseData.PROPKEY != 
-					((IPropertyInformationBase)value).PropertyKey)))
+					value.PropertyKey)))
 				{
 					_serviceRequestBaseData.SetDirty("PROPKEY");
 					
@@ -803,7 +803,7 @@ namespace Welririx.CRM
 				}
 
 				// A PropertyKey of 0 is treated like null: the link is removed and 1 is stored.
-				if (value == null || ((IPropertyInformationBase)value).PropertyKey == 0)
+				if (value == null || value.PropertyKey == 0)
 				{
 					RemoveChild("Welririx.Property.PropertyInformation",
 						"PropertyKey");
@@ -814,10 +814,10 @@ namespace Welririx.CRM
 				{
 					SetChild("Welririx.Property.PropertyInformation",
 						"PropertyKey", 
-						(IComponent) value);
+						value);
 
 					_serviceRequestBaseData.PROPKEY = 
-						((IPropertyInformationBase)value).PropertyKey;
+						value.PropertyKey;
 				}
 
 				_serviceRequestBaseData.SetNotNull("PROPKEY");
@@ -957,7 +957,7 @@ namespace Welririx.CRM
 					(_serviceRequestBaseData.PROB != NullDefault.IntDefault) ||
 					(value != null && 
 					(_serviceRequestBaseData.PROB != 
-					((IServiceRequestTypeBase)value).RequestTypeKey)))
+					value.RequestTypeKey)))
 				{
 					_serviceRequestBaseData.SetDirty("PROB");
 					
@@ -965,7 +965,7 @@ namespace Welririx.CRM
 				}
 
 				// A RequestTypeKey of 0 clears the link; the stored key becomes 1, not null.
-				if (value == null || ((IServiceRequestTypeBase)value).RequestTypeKey == 0)
+				if (value == null || value.RequestTypeKey == 0)
 				{
 					RemoveChild("Welririx.CRM.ServiceRequestType",
 						"RequestType");
@@ -976,10 +976,10 @@ namespace Welririx.CRM
 				{
 					SetChild("Welririx.CRM.ServiceRequestType",
 						"RequestType", 
-						(IComponent) value);
+						value);
 
 					_serviceRequestBaseData.PROB = 
-						((IServiceRequestTypeBase)value).RequestTypeKey;
+						value.RequestTypeKey;
 				}
 
 				_serviceRequestBaseData.SetNotNull("PROB");
@@ -1048,7 +1048,7 @@ namespace Welririx.CRM
 					(_serviceRequestBaseData.RESCODE != NullDefault.StringDefault) ||
 					(value != null && 
 					(_serviceRequestBaseData.RESCODE != 
-					((IComponentCode)value).Code)))
+					value.Code)))
 				{
 					_serviceRequestBaseData.SetDirty("RESCODE");
 					
@@ -1056,7 +1056,7 @@ namespace Welririx.CRM
 				}
 
 				// An empty Code clears the link and stores a single space.
-				if (value == null || ((IComponentCode)value).Code == "")
+				if (value == null || value.Code == "")
 				{
 					RemoveChild("Welririx.CRM.CRMResolution",
 						"Resolution");
@@ -1068,10 +1068,10 @@ namespace Welririx.CRM
 				{
 					SetChild("Welririx.CRM.CRMResolution",
 						"Resolution", 
-						(IComponent) value);
+						value);
 
 					_serviceRequestBaseData.RESCODE = 
-						((IComponentCode)value).Code;
+						value.Code;
 				}
 
 				_serviceRequestBaseData.SetNotNull("RESCODE");
@@ -1236,7 +1236,7 @@ namespace Welririx.CRM
 					(_serviceRequestBaseData.RESP != NullDefault.StringDefault) ||
 					(value != null && 
 					(_serviceRequestBaseData.RESP != 
-					((IComponentCode)value).Code)))
+					value.Code)))
 				{
 					_serviceRequestBaseData.SetDirty("RESP");
 					
@@ -1244,7 +1244,7 @@ namespace Welririx.CRM
 				}
 
 				// An empty Code clears the link and stores a single space.
-				if (value == null || ((IComponentCode)value).Code == "")
+				if (value == null || value.Code == "")
 				{
 					RemoveChild("Welririx.CRM.CRMResponsibility",
 						"Responsibility");
@@ -1256,10 +1256,10 @@ namespace Welririx.CRM
 				{
 					SetChild("Welririx.CRM.CRMResponsibility",
 						"Responsibility", 
-						(IComponent) value);
+						value);
 
 					_serviceRequestBaseData.RESP = 
-						((IComponentCode)value).Code;
+						value.Code;
 				}
 
 				_serviceRequestBaseData.SetNotNull("RESP");

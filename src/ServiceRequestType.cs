@@ -454,7 +454,7 @@ namespace Welririx.CRM
 		{
 			// The day name is compared as text against the English names, so this relies on the
 			// enum member names of DayOfWeek.
-			String dayOfWeek = ((object)oInputDateTime.DayOfWeek).ToString();
+			String dayOfWeek = oInputDateTime.DayOfWeek.ToString();
 
 			if (dayOfWeek.CompareTo("Saturday") == 0 || dayOfWeek.CompareTo("Sunday") == 0)
 				return true;

@@ -157,14 +157,14 @@ namespace Welririx.CRM
 				Boolean changed = false;
 				// A null value always marks PRI dirty and raises the event, even if PRI already
 				// holds the blank " ".
-				if ((value == null || ((IComponentCode)value).Code != _serviceRequestTypeBaseData.PRI))
+				if ((value == null || value.Code != _serviceRequestTypeBaseData.PRI))
 				{
 					_serviceRequestTypeBaseData.SetDirty("PRI");
 					changed = true;
 				}
 				// A null value or an empty code removes the child and stores a single space. Both
 				// branches then mark PRI not-null, so this setter never leaves the column null.
-				if (value == null || ((IComponentCode)value).Code == "")
+				if (value == null || value.Code == "")
 				{
 					RemoveChild("Welririx.CRM.CRMPriority", "Priority");
 					_serviceRequestTypeBaseData.PRI = " ";
@@ -172,7 +172,7 @@ namespace Welririx.CRM
 				else
 				{
 					SetChild("Welririx.CRM.CRMPriority", "Priority", value);
-					_serviceRequestTypeBaseData.PRI = (((IComponentCode)value).Code);
+					_serviceRequestTypeBaseData.PRI = value.Code;
 				}
 				_serviceRequestTypeBaseData.SetNotNull("PRI");
 				if (changed)
@@ -223,14 +223,14 @@ namespace Welririx.CRM
 					LoadByKey();
 				}
 				Boolean changed = false;
-				if ((value == null || ((IComponentCode)value).Code != _serviceRequestTypeBaseData.PROJECT))
+				if ((value == null || value.Code != _serviceRequestTypeBaseData.PROJECT))
 				{
 					_serviceRequestTypeBaseData.SetDirty("PROJECT");
 					changed = true;
 				}
 				// A null project or an empty code drops the child and stores a single space rather
 				// than null.
-				if (value == null || ((IComponentCode)value).Code == "")
+				if (value == null || value.Code == "")
 				{
 					RemoveChild("Welririx.CRM.CRMProject", "Project");
 					_serviceRequestTypeBaseData.PROJECT = " ";
@@ -238,7 +238,7 @@ namespace Welririx.CRM
 				else
 				{
 					SetChild("Welririx.CRM.CRMProject", "Project", value);
-					_serviceRequestTypeBaseData.PROJECT = (((IComponentCode)value).Code);
+					_serviceRequestTypeBaseData.PROJECT = value.Code;
 				}
 				_serviceRequestTypeBaseData.SetNotNull("PROJECT");
 				if (changed)
@@ -383,14 +383,14 @@ namespace Welririx.CRM
 					LoadByKey();
 				}
 				Boolean changed = false;
-				if ((value == null || ((IComponentCode)value).Code != _serviceRequestTypeBaseData.PROBGRP))
+				if ((value == null || value.Code != _serviceRequestTypeBaseData.PROBGRP))
 				{
 					_serviceRequestTypeBaseData.SetDirty("PROBGRP");
 					changed = true;
 				}
 				// A null group or an empty code removes the child and stores " "; PROBGRP is then
 				// always marked not-null.
-				if (value == null || ((IComponentCode)value).Code == "")
+				if (value == null || value.Code == "")
 				{
 					RemoveChild("Welririx.CRM.CRMRequestTypeGroup", "RequestTypeGroup");
 					_serviceRequestTypeBaseData.PROBGRP = " ";
@@ -398,7 +398,7 @@ namespace Welririx.CRM
 				else
 				{
 					SetChild("Welririx.CRM.CRMRequestTypeGroup", "RequestTypeGroup", value);
-					_serviceRequestTypeBaseData.PROBGRP = (((IComponentCode)value).Code);
+					_serviceRequestTypeBaseData.PROBGRP = value.Code;
 				}
 				_serviceRequestTypeBaseData.SetNotNull("PROBGRP");
 				if (changed)
@@ -584,14 +584,14 @@ namespace Welririx.CRM
 					LoadByKey();
 				}
 				Boolean changed = false;
-				if ((value == null || ((IResourcePoolTypeBase)value).ResourcePoolKey != _serviceRequestTypeBaseData.POOLKEY))
+				if ((value == null || value.ResourcePoolKey != _serviceRequestTypeBaseData.POOLKEY))
 				{
 					_serviceRequestTypeBaseData.SetDirty("POOLKEY");
 					changed = true;
 				}
 				// A null pool or a key of 0 both count as "no pool": the child is removed and
 				// POOLKEY is set to 1. For example, assigning a pool with key 0 stores 1, not 0.
-				if (value == null || ((IResourcePoolTypeBase)value).ResourcePoolKey == 0)
+				if (value == null || value.ResourcePoolKey == 0)
 				{
 					RemoveChild("Welririx.Resources.ResourcePoolType", "ResourcePool");
 					_serviceRequestTypeBaseData.POOLKEY = 1;
@@ -599,7 +599,7 @@ namespace Welririx.CRM
 				else
 				{
 					SetChild("Welririx.Resources.ResourcePoolType", "ResourcePool", value);
-					_serviceRequestTypeBaseData.POOLKEY = (((IResourcePoolTypeBase)value).ResourcePoolKey);
+					_serviceRequestTypeBaseData.POOLKEY = value.ResourcePoolKey;
 				}
 				_serviceRequestTypeBaseData.SetNotNull("POOLKEY");
 				if (changed)
@@ -649,14 +649,14 @@ namespace Welririx.CRM
 					LoadByKey();
 				}
 				Boolean changed = false;
-				if ((value == null || ((IComponentCode)value).Code != _serviceRequestTypeBaseData.RESP))
+				if ((value == null || value.Code != _serviceRequestTypeBaseData.RESP))
 				{
 					_serviceRequestTypeBaseData.SetDirty("RESP");
 					changed = true;
 				}
 				// A null responsibility or an empty code removes the child and stores " "; RESP is
 				// then always marked not-null.
-				if (value == null || ((IComponentCode)value).Code == "")
+				if (value == null || value.Code == "")
 				{
 					RemoveChild("Welririx.CRM.CRMResponsibility", "Responsibility");
 					_serviceRequestTypeBaseData.RESP = " ";
@@ -664,7 +664,7 @@ namespace Welririx.CRM
 				else
 				{
 					SetChild("Welririx.CRM.CRMResponsibility", "Responsibility", value);
-					_serviceRequestTypeBaseData.RESP = (((IComponentCode)value).Code);
+					_serviceRequestTypeBaseData.RESP = value.Code;
 				}
 				_serviceRequestTypeBaseData.SetNotNull("RESP");
 				if (changed)
@@ -898,7 +898,7 @@ namespace Welririx.CRM
 				componentCreationResult = GetChild("Welririx.CRM.ServiceRequestImpactCollection", "ServiceRequestImpacts", out component);
 				if (componentCreationResult[0].Code == 30)
 				{
-					((IServiceRequestImpactCollectionBase)component).ServiceRequestType = (int)_serviceRequestTypeBaseData.PROBKEY;
+					((IServiceRequestImpactCollectionBase)component).ServiceRequestType = _serviceRequestTypeBaseData.PROBKEY;
 				}
 				return (IServiceRequestImpactCollection)component;
 			}
@@ -916,7 +916,7 @@ namespace Welririx.CRM
 				componentCreationResult = GetChild("Welririx.CRM.ServiceRequestSeverityCollection", "ServiceRequestSeverities", out component);
 				if (componentCreationResult[0].Code == 30)
 				{
-					((IServiceRequestSeverityCollectionBase)component).ServiceRequestType = (int)_serviceRequestTypeBaseData.PROBKEY;
+					((IServiceRequestSeverityCollectionBase)component).ServiceRequestType = _serviceRequestTypeBaseData.PROBKEY;
 				}
 				return (IServiceRequestSeverityCollection)component;
 			}
@@ -934,7 +934,7 @@ namespace Welririx.CRM
 				componentCreationResult = GetChild("Welririx.CRM.ServiceRequestTypeDetailPageCollection", "ServiceRequestType", out component);
 				if (componentCreationResult[0].Code == 30)
 				{
-					((IServiceRequestTypeDetailPageCollectionBase)component).ServiceRequestType = (int)_serviceRequestTypeBaseData.PROBKEY;
+					((IServiceRequestTypeDetailPageCollectionBase)component).ServiceRequestType = _serviceRequestTypeBaseData.PROBKEY;
 				}
 				return (IServiceRequestTypeDetailPageCollection)component;
 			}
@@ -952,7 +952,7 @@ namespace Welririx.CRM
 				componentCreationResult = GetChild("Welririx.CRM.ServiceRequestTypeMailingListCollection", "ServiceRequestTypeMailingLists", out component);
 				if (componentCreationResult[0].Code == 30)
 				{
-					((IServiceRequestTypeMailingListCollectionBase)component).ServiceRequestType = (int)_serviceRequestTypeBaseData.PROBKEY;
+					((IServiceRequestTypeMailingListCollectionBase)component).ServiceRequestType = _serviceRequestTypeBaseData.PROBKEY;
 				}
 				return (IServiceRequestTypeMailingListCollection)component;
 			}

@@ -61,14 +61,14 @@ namespace Welririx.CRM
 				// Dirty is judged against the stored value before it is overwritten. Clearing
 				// counts as a change when the stored code differs from the null default, even
 				// though the stored value becomes a space rather than the null default.
-				if (value == null && _serviceRequestTypeBaseData.STDRES != NullDefault.StringDefault || value != null && _serviceRequestTypeBaseData.STDRES != ((ICRMResolution)value).Code)
+				if (value == null && _serviceRequestTypeBaseData.STDRES != NullDefault.StringDefault || value != null && _serviceRequestTypeBaseData.STDRES != value.Code)
 				{
 					_serviceRequestTypeBaseData.SetDirty("STDRES");
 					dirty = true;
 				}
 				// A null value or one with an empty code detaches the child and stores a single
 				// space, the same placeholder the getter writes.
-				if (value == null || ((ICRMResolution)value).Code == "")
+				if (value == null || value.Code == "")
 				{
 					RemoveChild("Welririx.CRM.CRMResolution", "StandardResolutionCode");
 					_serviceRequestTypeBaseData.STDRES = " ";
@@ -76,7 +76,7 @@ namespace Welririx.CRM
 				else
 				{
 					SetChild("Welririx.CRM.CRMResolution", "StandardResolutionCode", value);
-					_serviceRequestTypeBaseData.STDRES = ((ICRMResolution)value).Code;
+					_serviceRequestTypeBaseData.STDRES = value.Code;
 				}
 				// The column is marked not null on both paths, so clearing never produces a
 				// database null.
@@ -124,14 +124,14 @@ namespace Welririx.CRM
 				if (this.CanAutoLoad("STANDARDWORKORDERKEY"))
 					this.LoadByKey();
 				bool dirty = false;
-				if (value == null && _serviceRequestTypeBaseData.STANDARDWORKORDERKEY != NullDefault.IntDefault || value != null && _serviceRequestTypeBaseData.STANDARDWORKORDERKEY != ((Welririx.WorkManagement.IStandardWorkOrder)value).StandardWorkOrderKey)
+				if (value == null && _serviceRequestTypeBaseData.STANDARDWORKORDERKEY != NullDefault.IntDefault || value != null && _serviceRequestTypeBaseData.STANDARDWORKORDERKEY != value.StandardWorkOrderKey)
 				{
 					_serviceRequestTypeBaseData.SetDirty("STANDARDWORKORDERKEY");
 					dirty = true;
 				}
 				// Clearing applies to both null and key 0, and stores 1 rather than a null
 				// default, matching the getter's placeholder.
-				if (value == null || ((Welririx.WorkManagement.IStandardWorkOrder)value).StandardWorkOrderKey == 0)
+				if (value == null || value.StandardWorkOrderKey == 0)
 				{
 					RemoveChild("Welririx.WorkManagement.StandardWorkOrder", "StandardWorkOrder");
 					_serviceRequestTypeBaseData.STANDARDWORKORDERKEY = 1;
@@ -139,7 +139,7 @@ namespace Welririx.CRM
 				else
 				{
 					SetChild("Welririx.WorkManagement.StandardWorkOrder", "StandardWorkOrder", value);
-					_serviceRequestTypeBaseData.STANDARDWORKORDERKEY = ((Welririx.WorkManagement.IStandardWorkOrder)value).StandardWorkOrderKey;
+					_serviceRequestTypeBaseData.STANDARDWORKORDERKEY = value.StandardWorkOrderKey;
 				}
 				_serviceRequestTypeBaseData.SetNotNull("STANDARDWORKORDERKEY");
 				if (dirty)
@@ -527,13 +527,13 @@ namespace Welririx.CRM
 				if (this.CanAutoLoad("WOACTIVITY"))
 					this.LoadByKey();
 				bool dirty = false;
-				if (value == null && _serviceRequestTypeBaseData.WOACTIVITY != NullDefault.IntDefault || value != null && _serviceRequestTypeBaseData.WOACTIVITY != ((Welririx.WorkManagement.IActivityDefinition)value).ActivityDefinitionKey)
+				if (value == null && _serviceRequestTypeBaseData.WOACTIVITY != NullDefault.IntDefault || value != null && _serviceRequestTypeBaseData.WOACTIVITY != value.ActivityDefinitionKey)
 				{
 					_serviceRequestTypeBaseData.SetDirty("WOACTIVITY");
 					dirty = true;
 				}
 				// Null or key 0 detaches the activity child and stores placeholder key 1.
-				if (value == null || ((Welririx.WorkManagement.IActivityDefinition)value).ActivityDefinitionKey == 0)
+				if (value == null || value.ActivityDefinitionKey == 0)
 				{
 					RemoveChild("Welririx.WorkManagement.ActivityDefinition", "WOActivity");
 					_serviceRequestTypeBaseData.WOACTIVITY = 1;
@@ -541,7 +541,7 @@ namespace Welririx.CRM
 				else
 				{
 					SetChild("Welririx.WorkManagement.ActivityDefinition", "WOActivity", value);
-					_serviceRequestTypeBaseData.WOACTIVITY = ((Welririx.WorkManagement.IActivityDefinition)value).ActivityDefinitionKey;
+					_serviceRequestTypeBaseData.WOACTIVITY = value.ActivityDefinitionKey;
 				}
 				_serviceRequestTypeBaseData.SetNotNull("WOACTIVITY");
 				if (dirty)
@@ -587,13 +587,13 @@ namespace Welririx.CRM
 				if (this.CanAutoLoad("WORES"))
 					this.LoadByKey();
 				bool dirty = false;
-				if (value == null && _serviceRequestTypeBaseData.WORES != NullDefault.StringDefault || value != null && _serviceRequestTypeBaseData.WORES != ((ICRMResolution)value).Code)
+				if (value == null && _serviceRequestTypeBaseData.WORES != NullDefault.StringDefault || value != null && _serviceRequestTypeBaseData.WORES != value.Code)
 				{
 					_serviceRequestTypeBaseData.SetDirty("WORES");
 					dirty = true;
 				}
 				// Null or an empty code detaches the child and stores a single space.
-				if (value == null || ((ICRMResolution)value).Code == "")
+				if (value == null || value.Code == "")
 				{
 					RemoveChild("Welririx.CRM.CRMResolution", "WOResolutionCode");
 					_serviceRequestTypeBaseData.WORES = " ";
@@ -601,7 +601,7 @@ namespace Welririx.CRM
 				else
 				{
 					SetChild("Welririx.CRM.CRMResolution", "WOResolutionCode", value);
-					_serviceRequestTypeBaseData.WORES = ((ICRMResolution)value).Code;
+					_serviceRequestTypeBaseData.WORES = value.Code;
 				}
 				_serviceRequestTypeBaseData.SetNotNull("WORES");
 				if (dirty)

@@ -42,14 +42,14 @@ public abstract partial class ServiceRequestTypeBase : Component, Welririx.CRM.I
 
 		if ( AssetType != null )
 		{
-			parentResult = ((Welririx.Core.Business.IComponent)AssetType).CheckInDatabase();
+			parentResult = AssetType.CheckInDatabase();
 
 			if (parentResult.IsSuccess == false)
 			{
 				childResult = childResult.Add(new Welririx.Core.Result(2284019, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord","AssetType")));
 				childResult = childResult.Add(parentResult);
 			}
-			else if (IsDirty("ASSETTYPE") == true && ((Welririx.Core.Business.IComponent)AssetType).IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)AssetType).IsLoaded == true)
+			else if (IsDirty("ASSETTYPE") == true && AssetType.IsEffective == false && AssetType.IsLoaded == true)
 			{
 				childResult = childResult.Add(new Welririx.Core.Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective","AssetType")));
 			}
@@ -61,14 +61,14 @@ public abstract partial class ServiceRequestTypeBase : Component, Welririx.CRM.I
 
 		if ( CaseResolutionCode != null )
 		{
-			parentResult = ((Welririx.Core.Business.IComponent)CaseResolutionCode).CheckInDatabase();
+			parentResult = CaseResolutionCode.CheckInDatabase();
 
 			if (parentResult.IsSuccess == false)
 			{
 				childResult = childResult.Add(new Welririx.Core.Result(2284000, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord","CaseResolutionCode")));
 				childResult = childResult.Add(parentResult);
 			}
-			else if (IsDirty("CASERES") == true && ((Welririx.Core.Business.IComponent)CaseResolutionCode).IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)CaseResolutionCode).IsLoaded == true)
+			else if (IsDirty("CASERES") == true && CaseResolutionCode.IsEffective == false && CaseResolutionCode.IsLoaded == true)
 			{
 				childResult = childResult.Add(new Welririx.Core.Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective","CaseResolutionCode")));
 			}
@@ -80,14 +80,14 @@ public abstract partial class ServiceRequestTypeBase : Component, Welririx.CRM.I
 
 		if ( CaseType != null )
 		{
-			parentResult = ((Welririx.Core.Business.IComponent)CaseType).CheckInDatabase();
+			parentResult = CaseType.CheckInDatabase();
 
 			if (parentResult.IsSuccess == false)
 			{
 				childResult = childResult.Add(new Welririx.Core.Result(2284001, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord","CaseType")));
 				childResult = childResult.Add(parentResult);
 			}
-			else if (IsDirty("CASETYPE") == true && ((Welririx.Core.Business.IComponent)CaseType).IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)CaseType).IsLoaded == true)
+			else if (IsDirty("CASETYPE") == true && CaseType.IsEffective == false && CaseType.IsLoaded == true)
 			{
 				childResult = childResult.Add(new Welririx.Core.Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective","CaseType")));
 			}
@@ -99,14 +99,14 @@ public abstract partial class ServiceRequestTypeBase : Component, Welririx.CRM.I
 
 		if ( Category != null )
 		{
-			parentResult = ((Welririx.Core.Business.IComponent)Category).CheckInDatabase();
+			parentResult = Category.CheckInDatabase();
 
 			if (parentResult.IsSuccess == false)
 			{
 				childResult = childResult.Add(new Welririx.Core.Result(2284002, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord","Category")));
 				childResult = childResult.Add(parentResult);
 			}
-			else if (IsDirty("CATEGORY") == true && ((Welririx.Core.Business.IComponent)Category).IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)Category).IsLoaded == true)
+			else if (IsDirty("CATEGORY") == true && Category.IsEffective == false && Category.IsLoaded == true)
 			{
 				childResult = childResult.Add(new Welririx.Core.Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective","Category")));
 			}
@@ -118,14 +118,14 @@ public abstract partial class ServiceRequestTypeBase : Component, Welririx.CRM.I
 
 		if ( CorrespondenceProcessSetup != null )
 		{
-			parentResult = ((Welririx.Core.Business.IComponent)CorrespondenceProcessSetup).CheckInDatabase();
+			parentResult = CorrespondenceProcessSetup.CheckInDatabase();
 
 			if (parentResult.IsSuccess == false)
 			{
 				childResult = childResult.Add(new Welririx.Core.Result(2284995, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord","CorrespondenceProcessSetup")));
 				childResult = childResult.Add(parentResult);
 			}
-			else if (IsDirty("CORRPROCESSSETUP") == true && ((Welririx.Core.Business.IComponent)CorrespondenceProcessSetup).IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)CorrespondenceProcessSetup).IsLoaded == true)
+			else if (IsDirty("CORRPROCESSSETUP") == true && CorrespondenceProcessSetup.IsEffective == false && CorrespondenceProcessSetup.IsLoaded == true)
 			{
 				childResult = childResult.Add(new Welririx.Core.Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective","CorrespondenceProcessSetup")));
 			}
@@ -137,14 +137,14 @@ public abstract partial class ServiceRequestTypeBase : Component, Welririx.CRM.I
 
 		if ( InspectorType != null )
 		{
-			parentResult = ((Welririx.Core.Business.IComponent)InspectorType).CheckInDatabase();
+			parentResult = InspectorType.CheckInDatabase();
 
 			if (parentResult.IsSuccess == false)
 			{
 				childResult = childResult.Add(new Welririx.Core.Result(2284003, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord","InspectorType")));
 				childResult = childResult.Add(parentResult);
 			}
-			else if (IsDirty("INSPCTRTY") == true && ((Welririx.Core.Business.IComponent)InspectorType).IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)InspectorType).IsLoaded == true)
+			else if (IsDirty("INSPCTRTY") == true && InspectorType.IsEffective == false && InspectorType.IsLoaded == true)
 			{
 				childResult = childResult.Add(new Welririx.Core.Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective","InspectorType")));
 			}
@@ -156,14 +156,14 @@ public abstract partial class ServiceRequestTypeBase : Component, Welririx.CRM.I
 
 		if ( InspResolutionCode != null )
 		{
-			parentResult = ((Welririx.Core.Business.IComponent)InspResolutionCode).CheckInDatabase();
+			parentResult = InspResolutionCode.CheckInDatabase();
 
 			if (parentResult.IsSuccess == false)
 			{
 				childResult = childResult.Add(new Welririx.Core.Result(2284004, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord","InspResolutionCode")));
 				childResult = childResult.Add(parentResult);
 			}
-			else if (IsDirty("INSPRES") == true && ((Welririx.Core.Business.IComponent)InspResolutionCode).IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)InspResolutionCode).IsLoaded == true)
+			else if (IsDirty("INSPRES") == true && InspResolutionCode.IsEffective == false && InspResolutionCode.IsLoaded == true)
 			{
 				childResult = childResult.Add(new Welririx.Core.Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective","InspResolutionCode")));
 			}
@@ -175,14 +175,14 @@ public abstract partial class ServiceRequestTypeBase : Component, Welririx.CRM.I
 
 		if ( MeterResolutionCode != null )
 		{
-			parentResult = ((Welririx.Core.Business.IComponent)MeterResolutionCode).CheckInDatabase();
+			parentResult = MeterResolutionCode.CheckInDatabase();
 
 			if (parentResult.IsSuccess == false)
 			{
 				childResult = childResult.Add(new Welririx.Core.Result(2284005, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord","MeterResolutionCode")));
 				childResult = childResult.Add(parentResult);
 			}
-			else if (IsDirty("METERRESCODE") == true && ((Welririx.Core.Business.IComponent)MeterResolutionCode).IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)MeterResolutionCode).IsLoaded == true)
+			else if (IsDirty("METERRESCODE") == true && MeterResolutionCode.IsEffective == false && MeterResolutionCode.IsLoaded == true)
 			{
 				childResult = childResult.Add(new Welririx.Core.Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective","MeterResolutionCode")));
 			}
@@ -194,14 +194,14 @@ public abstract partial class ServiceRequestTypeBase : Component, Welririx.CRM.I
 
 		if ( MeterServiceStatus != null )
 		{
-			parentResult = ((Welririx.Core.Business.IComponent)MeterServiceStatus).CheckInDatabase();
+			parentResult = MeterServiceStatus.CheckInDatabase();
 
 			if (parentResult.IsSuccess == false)
 			{
 				childResult = childResult.Add(new Welririx.Core.Result(2284006, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord","MeterServiceStatus")));
 				childResult = childResult.Add(parentResult);
 			}
-			else if (IsDirty("METERSERVSTAT") == true && ((Welririx.Core.Business.IComponent)MeterServiceStatus).IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)MeterServiceStatus).IsLoaded == true)
+			else if (IsDirty("METERSERVSTAT") == true && MeterServiceStatus.IsEffective == false && MeterServiceStatus.IsLoaded == true)
 			{
 				childResult = childResult.Add(new Welririx.Core.Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective","MeterServiceStatus")));
 			}
@@ -213,14 +213,14 @@ public abstract partial class ServiceRequestTypeBase : Component, Welririx.CRM.I
 
 		if ( OOCResolutionCode != null )
 		{
-			parentResult = ((Welririx.Core.Business.IComponent)OOCResolutionCode).CheckInDatabase();
+			parentResult = OOCResolutionCode.CheckInDatabase();
 
 			if (parentResult.IsSuccess == false)
 			{
 				childResult = childResult.Add(new Welririx.Core.Result(2284007, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord","OOCResolutionCode")));
 				childResult = childResult.Add(parentResult);
 			}
-			else if (IsDirty("OOCRES") == true && ((Welririx.Core.Business.IComponent)OOCResolutionCode).IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)OOCResolutionCode).IsLoaded == true)
+			else if (IsDirty("OOCRES") == true && OOCResolutionCode.IsEffective == false && OOCResolutionCode.IsLoaded == true)
 			{
 				childResult = childResult.Add(new Welririx.Core.Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective","OOCResolutionCode")));
 			}
@@ -232,14 +232,14 @@ public abstract partial class ServiceRequestTypeBase : Component, Welririx.CRM.I
 
 		if ( OOCType != null )
 		{
-			parentResult = ((Welririx.Core.Business.IComponent)OOCType).CheckInDatabase();
+			parentResult = OOCType.CheckInDatabase();
 
 			if (parentResult.IsSuccess == false)
 			{
 				childResult = childResult.Add(new Welririx.Core.Result(2284008, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord","OOCType")));
 				childResult = childResult.Add(parentResult);
 			}
-			else if (IsDirty("OOCTYPE") == true && ((Welririx.Core.Business.IComponent)OOCType).IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)OOCType).IsLoaded == true)
+			else if (IsDirty("OOCTYPE") == true && OOCType.IsEffective == false && OOCType.IsLoaded == true)
 			{
 				childResult = childResult.Add(new Welririx.Core.Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective","OOCType")));
 			}
@@ -251,14 +251,14 @@ public abstract partial class ServiceRequestTypeBase : Component, Welririx.CRM.I
 
 		if ( Priority != null )
 		{
-			parentResult = ((Welririx.Core.Business.IComponent)Priority).CheckInDatabase();
+			parentResult = Priority.CheckInDatabase();
 
 			if (parentResult.IsSuccess == false)
 			{
 				childResult = childResult.Add(new Welririx.Core.Result(2284010, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord","Priority")));
 				childResult = childResult.Add(parentResult);
 			}
-			else if (IsDirty("PRI") == true && ((Welririx.Core.Business.IComponent)Priority).IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)Priority).IsLoaded == true)
+			else if (IsDirty("PRI") == true && Priority.IsEffective == false && Priority.IsLoaded == true)
 			{
 				childResult = childResult.Add(new Welririx.Core.Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective","Priority")));
 			}
@@ -270,14 +270,14 @@ public abstract partial class ServiceRequestTypeBase : Component, Welririx.CRM.I
 
 		if ( Project != null )
 		{
-			parentResult = ((Welririx.Core.Business.IComponent)Project).CheckInDatabase();
+			parentResult = Project.CheckInDatabase();
 
 			if (parentResult.IsSuccess == false)
 			{
 				childResult = childResult.Add(new Welririx.Core.Result(2284014, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord","Project")));
 				childResult = childResult.Add(parentResult);
 			}
-			else if (IsDirty("PROJECT") == true && ((Welririx.Core.Business.IComponent)Project).IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)Project).IsLoaded == true)
+			else if (IsDirty("PROJECT") == true && Project.IsEffective == false && Project.IsLoaded == true)
 			{
 				childResult = childResult.Add(new Welririx.Core.Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective","Project")));
 			}
@@ -289,14 +289,14 @@ public abstract partial class ServiceRequestTypeBase : Component, Welririx.CRM.I
 
 		if ( RequestTypeGroup != null )
 		{
-			parentResult = ((Welririx.Core.Business.IComponent)RequestTypeGroup).CheckInDatabase();
+			parentResult = RequestTypeGroup.CheckInDatabase();
 
 			if (parentResult.IsSuccess == false)
 			{
 				childResult = childResult.Add(new Welririx.Core.Result(2284012, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord","RequestTypeGroup")));
 				childResult = childResult.Add(parentResult);
 			}
-			else if (IsDirty("PROBGRP") == true && ((Welririx.Core.Business.IComponent)RequestTypeGroup).IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)RequestTypeGroup).IsLoaded == true)
+			else if (IsDirty("PROBGRP") == true && RequestTypeGroup.IsEffective == false && RequestTypeGroup.IsLoaded == true)
 			{
 				childResult = childResult.Add(new Welririx.Core.Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective","RequestTypeGroup")));
 			}
@@ -308,14 +308,14 @@ public abstract partial class ServiceRequestTypeBase : Component, Welririx.CRM.I
 
 		if ( ResourcePool != null )
 		{
-			parentResult = ((Welririx.Core.Business.IComponent)ResourcePool).CheckInDatabase();
+			parentResult = ResourcePool.CheckInDatabase();
 
 			if (parentResult.IsSuccess == false)
 			{
 				childResult = childResult.Add(new Welririx.Core.Result(2284009, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord","ResourcePool")));
 				childResult = childResult.Add(parentResult);
 			}
-			else if (IsDirty("POOLKEY") == true && ((Welririx.Core.Business.IComponent)ResourcePool).IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)ResourcePool).IsLoaded == true)
+			else if (IsDirty("POOLKEY") == true && ResourcePool.IsEffective == false && ResourcePool.IsLoaded == true)
 			{
 				childResult = childResult.Add(new Welririx.Core.Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective","ResourcePool")));
 			}
@@ -327,14 +327,14 @@ public abstract partial class ServiceRequestTypeBase : Component, Welririx.CRM.I
 
 		if ( Responsibility != null )
 		{
-			parentResult = ((Welririx.Core.Business.IComponent)Responsibility).CheckInDatabase();
+			parentResult = Responsibility.CheckInDatabase();
 
 			if (parentResult.IsSuccess == false)
 			{
 				childResult = childResult.Add(new Welririx.Core.Result(2284015, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord","Responsibility")));
 				childResult = childResult.Add(parentResult);
 			}
-			else if (IsDirty("RESP") == true && ((Welririx.Core.Business.IComponent)Responsibility).IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)Responsibility).IsLoaded == true)
+			else if (IsDirty("RESP") == true && Responsibility.IsEffective == false && Responsibility.IsLoaded == true)
 			{
 				childResult = childResult.Add(new Welririx.Core.Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective","Responsibility")));
 			}
@@ -346,14 +346,14 @@ public abstract partial class ServiceRequestTypeBase : Component, Welririx.CRM.I
 
 		if ( StandardResolutionCode != null )
 		{
-			parentResult = ((Welririx.Core.Business.IComponent)StandardResolutionCode).CheckInDatabase();
+			parentResult = StandardResolutionCode.CheckInDatabase();
 
 			if (parentResult.IsSuccess == false)
 			{
 				childResult = childResult.Add(new Welririx.Core.Result(2284016, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord","StandardResolutionCode")));
 				childResult = childResult.Add(parentResult);
 			}
-			else if (IsDirty("STDRES") == true && ((Welririx.Core.Business.IComponent)StandardResolutionCode).IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)StandardResolutionCode).IsLoaded == true)
+			else if (IsDirty("STDRES") == true && StandardResolutionCode.IsEffective == false && StandardResolutionCode.IsLoaded == true)
 			{
 				childResult = childResult.Add(new Welririx.Core.Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective","StandardResolutionCode")));
 			}
@@ -365,14 +365,14 @@ public abstract partial class ServiceRequestTypeBase : Component, Welririx.CRM.I
 
 		if ( StandardWorkOrder != null )
 		{
-			parentResult = ((Welririx.Core.Business.IComponent)StandardWorkOrder).CheckInDatabase();
+			parentResult = StandardWorkOrder.CheckInDatabase();
 
 			if (parentResult.IsSuccess == false)
 			{
 				childResult = childResult.Add(new Welririx.Core.Result(2284019, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord","StandardWorkOrder")));
 				childResult = childResult.Add(parentResult);
 			}
-			else if (IsDirty("STANDARDWORKORDERKEY") == true && ((Welririx.Core.Business.IComponent)StandardWorkOrder).IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)StandardWorkOrder).IsLoaded == true)
+			else if (IsDirty("STANDARDWORKORDERKEY") == true && StandardWorkOrder.IsEffective == false && StandardWorkOrder.IsLoaded == true)
 			{
 				childResult = childResult.Add(new Welririx.Core.Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective","StandardWorkOrder")));
 			}
@@ -384,14 +384,14 @@ public abstract partial class ServiceRequestTypeBase : Component, Welririx.CRM.I
 
 		if ( WOActivity != null )
 		{
-			parentResult = ((Welririx.Core.Business.IComponent)WOActivity).CheckInDatabase();
+			parentResult = WOActivity.CheckInDatabase();
 
 			if (parentResult.IsSuccess == false)
 			{
 				childResult = childResult.Add(new Welririx.Core.Result(2284017, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord","WOActivity")));
 				childResult = childResult.Add(parentResult);
 			}
-			else if (IsDirty("WOACTIVITY") == true && ((Welririx.Core.Business.IComponent)WOActivity).IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)WOActivity).IsLoaded == true)
+			else if (IsDirty("WOACTIVITY") == true && WOActivity.IsEffective == false && WOActivity.IsLoaded == true)
 			{
 				childResult = childResult.Add(new Welririx.Core.Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective","WOActivity")));
 			}
@@ -403,14 +403,14 @@ public abstract partial class ServiceRequestTypeBase : Component, Welririx.CRM.I
 
 		if ( WOResolutionCode != null )
 		{
-			parentResult = ((Welririx.Core.Business.IComponent)WOResolutionCode).CheckInDatabase();
+			parentResult = WOResolutionCode.CheckInDatabase();
 
 			if (parentResult.IsSuccess == false)
 			{
 				childResult = childResult.Add(new Welririx.Core.Result(2284018, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord","WOResolutionCode")));
 				childResult = childResult.Add(parentResult);
 			}
-			else if (IsDirty("WORES") == true && ((Welririx.Core.Business.IComponent)WOResolutionCode).IsEffective == false && ((Welririx.Core.Business.IReadOnlyComponent)WOResolutionCode).IsLoaded == true)
+			else if (IsDirty("WORES") == true && WOResolutionCode.IsEffective == false && WOResolutionCode.IsLoaded == true)
 			{
 				childResult = childResult.Add(new Welririx.Core.Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective","WOResolutionCode")));
 			}

@@ -54,9 +54,9 @@ namespace Welririx.CRM
 						oColADDBY.ParentObject=oTable;
 						// Length counts characters for "V" columns only. The "T", "I", "S", "F"
 						// and "L" columns below all carry 0.
-						oColADDBY.Length = (short)30;
-						oColADDBY.UseSearchOrder = (short)0;
-						oColADDBY.ShowSearchOrder = (short)0;
+						oColADDBY.Length = 30;
+						oColADDBY.UseSearchOrder = 0;
+						oColADDBY.ShowSearchOrder = 0;
 						oColADDBY.DefaultValue = "";
 						oColADDBY.HasCheckConstraint = false;
 						oTable.Columns.Add("ADDBY" , oColADDBY );
@@ -66,9 +66,9 @@ namespace Welririx.CRM
 						oColADDDTTM.CommonID = "AddedDateTime";
 						oColADDDTTM.DataType = "T";
 						oColADDDTTM.ParentObject=oTable;
-						oColADDDTTM.Length = (short)0;
-						oColADDDTTM.UseSearchOrder = (short)0;
-						oColADDDTTM.ShowSearchOrder = (short)0;
+						oColADDDTTM.Length = 0;
+						oColADDDTTM.UseSearchOrder = 0;
+						oColADDDTTM.ShowSearchOrder = 0;
 						// This default is a database expression, unlike the literal defaults
 						// elsewhere, so the server supplies the insert time.
 						oColADDDTTM.DefaultValue = "GETDATE()";
@@ -83,9 +83,9 @@ namespace Welririx.CRM
 						// The one-character flag columns pair Length 1 with HasCheckConstraint
 						// true, so the stored value is limited to whatever the constraint allows.
 						// Most of them default to "N".
-						oColALLOWASSETINSP.Length = (short)1;
-						oColALLOWASSETINSP.UseSearchOrder = (short)0;
-						oColALLOWASSETINSP.ShowSearchOrder = (short)0;
+						oColALLOWASSETINSP.Length = 1;
+						oColALLOWASSETINSP.UseSearchOrder = 0;
+						oColALLOWASSETINSP.ShowSearchOrder = 0;
 						oColALLOWASSETINSP.DefaultValue = "N";
 						oColALLOWASSETINSP.HasCheckConstraint = true;
 						oTable.Columns.Add("ALLOWASSETINSP" , oColALLOWASSETINSP );
@@ -95,9 +95,9 @@ namespace Welririx.CRM
 						oColALLOWCASE.CommonID = "AllowCase";
 						oColALLOWCASE.DataType = "V";
 						oColALLOWCASE.ParentObject=oTable;
-						oColALLOWCASE.Length = (short)1;
-						oColALLOWCASE.UseSearchOrder = (short)0;
-						oColALLOWCASE.ShowSearchOrder = (short)0;
+						oColALLOWCASE.Length = 1;
+						oColALLOWCASE.UseSearchOrder = 0;
+						oColALLOWCASE.ShowSearchOrder = 0;
 						oColALLOWCASE.DefaultValue = "N";
 						oColALLOWCASE.HasCheckConstraint = true;
 						oTable.Columns.Add("ALLOWCASE" , oColALLOWCASE );
@@ -107,9 +107,9 @@ namespace Welririx.CRM
 						oColALLOWOOC.CommonID = "AllowOOC";
 						oColALLOWOOC.DataType = "V";
 						oColALLOWOOC.ParentObject=oTable;
-						oColALLOWOOC.Length = (short)1;
-						oColALLOWOOC.UseSearchOrder = (short)0;
-						oColALLOWOOC.ShowSearchOrder = (short)0;
+						oColALLOWOOC.Length = 1;
+						oColALLOWOOC.UseSearchOrder = 0;
+						oColALLOWOOC.ShowSearchOrder = 0;
 						oColALLOWOOC.DefaultValue = "N";
 						oColALLOWOOC.HasCheckConstraint = true;
 						oTable.Columns.Add("ALLOWOOC" , oColALLOWOOC );
@@ -119,9 +119,9 @@ namespace Welririx.CRM
 						oColALLOWWORKORDER.CommonID = "AllowWorkOrder";
 						oColALLOWWORKORDER.DataType = "V";
 						oColALLOWWORKORDER.ParentObject=oTable;
-						oColALLOWWORKORDER.Length = (short)1;
-						oColALLOWWORKORDER.UseSearchOrder = (short)0;
-						oColALLOWWORKORDER.ShowSearchOrder = (short)0;
+						oColALLOWWORKORDER.Length = 1;
+						oColALLOWWORKORDER.UseSearchOrder = 0;
+						oColALLOWWORKORDER.ShowSearchOrder = 0;
 						oColALLOWWORKORDER.DefaultValue = "N";
 						oColALLOWWORKORDER.HasCheckConstraint = true;
 						oTable.Columns.Add("ALLOWWORKORDER" , oColALLOWWORKORDER );
@@ -131,9 +131,9 @@ namespace Welririx.CRM
 						oColASSETINSPTYPE.CommonID = "AssetInspType";
 						oColASSETINSPTYPE.DataType = "I";
 						oColASSETINSPTYPE.ParentObject=oTable;
-						oColASSETINSPTYPE.Length = (short)0;
-						oColASSETINSPTYPE.UseSearchOrder = (short)0;
-						oColASSETINSPTYPE.ShowSearchOrder = (short)0;
+						oColASSETINSPTYPE.Length = 0;
+						oColASSETINSPTYPE.UseSearchOrder = 0;
+						oColASSETINSPTYPE.ShowSearchOrder = 0;
 						oColASSETINSPTYPE.DefaultValue = "";
 						oColASSETINSPTYPE.HasCheckConstraint = false;
 						oTable.Columns.Add("ASSETINSPTYPE" , oColASSETINSPTYPE );
@@ -143,9 +143,9 @@ namespace Welririx.CRM
 						oColASSETTYPE.CommonID = "AssetType";
 						oColASSETTYPE.DataType = "I";
 						oColASSETTYPE.ParentObject=oTable;
-						oColASSETTYPE.Length = (short)0;
-						oColASSETTYPE.UseSearchOrder = (short)0;
-						oColASSETTYPE.ShowSearchOrder = (short)0;
+						oColASSETTYPE.Length = 0;
+						oColASSETTYPE.UseSearchOrder = 0;
+						oColASSETTYPE.ShowSearchOrder = 0;
 						oColASSETTYPE.DefaultValue = "1";
 						oColASSETTYPE.HasCheckConstraint = false;
 						// FKey and FKeyAsCommonID name the same target twice, physical and
@@ -161,9 +161,9 @@ namespace Welririx.CRM
 						oColAUTORES.CommonID = "AutoResolve";
 						oColAUTORES.DataType = "I";
 						oColAUTORES.ParentObject=oTable;
-						oColAUTORES.Length = (short)0;
-						oColAUTORES.UseSearchOrder = (short)0;
-						oColAUTORES.ShowSearchOrder = (short)0;
+						oColAUTORES.Length = 0;
+						oColAUTORES.UseSearchOrder = 0;
+						oColAUTORES.ShowSearchOrder = 0;
 						oColAUTORES.DefaultValue = "";
 						// Integer column that still has a check constraint, unlike the other "I"
 						// columns here. A new value range needs the constraint changed as well.
@@ -175,9 +175,9 @@ namespace Welririx.CRM
 						oColCASERES.CommonID = "CaseResolutionCode";
 						oColCASERES.DataType = "V";
 						oColCASERES.ParentObject=oTable;
-						oColCASERES.Length = (short)10;
-						oColCASERES.UseSearchOrder = (short)0;
-						oColCASERES.ShowSearchOrder = (short)0;
+						oColCASERES.Length = 10;
+						oColCASERES.UseSearchOrder = 0;
+						oColCASERES.ShowSearchOrder = 0;
 						// Code-style links to CRM lookup tables default to a single space rather
 						// than an empty string. Keep the space when adding a similar column so its
 						// default matches the rest.
@@ -196,9 +196,9 @@ namespace Welririx.CRM
 						oColCASETYPE.CommonID = "CaseType";
 						oColCASETYPE.DataType = "I";
 						oColCASETYPE.ParentObject=oTable;
-						oColCASETYPE.Length = (short)0;
-						oColCASETYPE.UseSearchOrder = (short)0;
-						oColCASETYPE.ShowSearchOrder = (short)0;
+						oColCASETYPE.Length = 0;
+						oColCASETYPE.UseSearchOrder = 0;
+						oColCASETYPE.ShowSearchOrder = 0;
 						oColCASETYPE.DefaultValue = "1";
 						oColCASETYPE.HasCheckConstraint = false;
 						// The target lives in a different product family. This link depends on
@@ -213,9 +213,9 @@ namespace Welririx.CRM
 						oColCATEGORY.CommonID = "Category";
 						oColCATEGORY.DataType = "I";
 						oColCATEGORY.ParentObject=oTable;
-						oColCATEGORY.Length = (short)0;
-						oColCATEGORY.UseSearchOrder = (short)0;
-						oColCATEGORY.ShowSearchOrder = (short)0;
+						oColCATEGORY.Length = 0;
+						oColCATEGORY.UseSearchOrder = 0;
+						oColCATEGORY.ShowSearchOrder = 0;
 						oColCATEGORY.DefaultValue = "1";
 						oColCATEGORY.HasCheckConstraint = false;
 						oColCATEGORY.FKey = "CRM.REQTYPCAT";
@@ -228,9 +228,9 @@ namespace Welririx.CRM
 						oColCHECKDUPLICATELOCALONLY.CommonID = "CheckDuplicateLocalOnly";
 						oColCHECKDUPLICATELOCALONLY.DataType = "V";
 						oColCHECKDUPLICATELOCALONLY.ParentObject=oTable;
-						oColCHECKDUPLICATELOCALONLY.Length = (short)1;
-						oColCHECKDUPLICATELOCALONLY.UseSearchOrder = (short)0;
-						oColCHECKDUPLICATELOCALONLY.ShowSearchOrder = (short)0;
+						oColCHECKDUPLICATELOCALONLY.Length = 1;
+						oColCHECKDUPLICATELOCALONLY.UseSearchOrder = 0;
+						oColCHECKDUPLICATELOCALONLY.ShowSearchOrder = 0;
 						oColCHECKDUPLICATELOCALONLY.DefaultValue = "N";
 						oColCHECKDUPLICATELOCALONLY.HasCheckConstraint = true;
 						oTable.Columns.Add("CHECKDUPLICATELOCALONLY" , oColCHECKDUPLICATELOCALONLY );
@@ -240,9 +240,9 @@ namespace Welririx.CRM
 						oColCHKDUPFLG.CommonID = "CheckDuplicateRequest";
 						oColCHKDUPFLG.DataType = "V";
 						oColCHKDUPFLG.ParentObject=oTable;
-						oColCHKDUPFLG.Length = (short)1;
-						oColCHKDUPFLG.UseSearchOrder = (short)0;
-						oColCHKDUPFLG.ShowSearchOrder = (short)0;
+						oColCHKDUPFLG.Length = 1;
+						oColCHKDUPFLG.UseSearchOrder = 0;
+						oColCHKDUPFLG.ShowSearchOrder = 0;
 						// An empty default, unlike the "N" used by most flags. No value is
 						// supplied when a row is inserted without one.
 						oColCHKDUPFLG.DefaultValue = "";
@@ -254,9 +254,9 @@ namespace Welririx.CRM
 						oColCORRPROCESSSETUP.CommonID = "CorrespondenceProcessSetup";
 						oColCORRPROCESSSETUP.DataType = "I";
 						oColCORRPROCESSSETUP.ParentObject=oTable;
-						oColCORRPROCESSSETUP.Length = (short)0;
-						oColCORRPROCESSSETUP.UseSearchOrder = (short)0;
-						oColCORRPROCESSSETUP.ShowSearchOrder = (short)0;
+						oColCORRPROCESSSETUP.Length = 0;
+						oColCORRPROCESSSETUP.UseSearchOrder = 0;
+						oColCORRPROCESSSETUP.ShowSearchOrder = 0;
 						oColCORRPROCESSSETUP.DefaultValue = "1";
 						oColCORRPROCESSSETUP.HasCheckConstraint = false;
 						oColCORRPROCESSSETUP.FKey = "Core.Correspondence.CORRPROCESSSETUP";
@@ -269,9 +269,9 @@ namespace Welririx.CRM
 						oColCREATEDINLASTXMIN.CommonID = "CreatedInLastXMinutes";
 						oColCREATEDINLASTXMIN.DataType = "I";
 						oColCREATEDINLASTXMIN.ParentObject=oTable;
-						oColCREATEDINLASTXMIN.Length = (short)0;
-						oColCREATEDINLASTXMIN.UseSearchOrder = (short)0;
-						oColCREATEDINLASTXMIN.ShowSearchOrder = (short)0;
+						oColCREATEDINLASTXMIN.Length = 0;
+						oColCREATEDINLASTXMIN.UseSearchOrder = 0;
+						oColCREATEDINLASTXMIN.ShowSearchOrder = 0;
 						// Defaults to 0 rather than empty, so a row inserted without a value still
 						// holds a number.
 						oColCREATEDINLASTXMIN.DefaultValue = "0";
@@ -283,9 +283,9 @@ namespace Welririx.CRM
 						oColINSPDAYS.CommonID = "DaysRequiredToInspect";
 						oColINSPDAYS.DataType = "I";
 						oColINSPDAYS.ParentObject=oTable;
-						oColINSPDAYS.Length = (short)0;
-						oColINSPDAYS.UseSearchOrder = (short)0;
-						oColINSPDAYS.ShowSearchOrder = (short)0;
+						oColINSPDAYS.Length = 0;
+						oColINSPDAYS.UseSearchOrder = 0;
+						oColINSPDAYS.ShowSearchOrder = 0;
 						oColINSPDAYS.DefaultValue = "";
 						oColINSPDAYS.HasCheckConstraint = false;
 						oTable.Columns.Add("INSPDAYS" , oColINSPDAYS );
@@ -295,9 +295,9 @@ namespace Welririx.CRM
 						oColDETAILPAGE.CommonID = "DetailPage";
 						oColDETAILPAGE.DataType = "V";
 						oColDETAILPAGE.ParentObject=oTable;
-						oColDETAILPAGE.Length = (short)256;
-						oColDETAILPAGE.UseSearchOrder = (short)0;
-						oColDETAILPAGE.ShowSearchOrder = (short)0;
+						oColDETAILPAGE.Length = 256;
+						oColDETAILPAGE.UseSearchOrder = 0;
+						oColDETAILPAGE.ShowSearchOrder = 0;
 						oColDETAILPAGE.DefaultValue = "";
 						oColDETAILPAGE.HasCheckConstraint = false;
 						oTable.Columns.Add("DETAILPAGE" , oColDETAILPAGE );
@@ -310,9 +310,9 @@ namespace Welririx.CRM
 						// SUSPDAYS and SUSPHRS.
 						oColSUSPDAYS.DataType = "S";
 						oColSUSPDAYS.ParentObject=oTable;
-						oColSUSPDAYS.Length = (short)0;
-						oColSUSPDAYS.UseSearchOrder = (short)0;
-						oColSUSPDAYS.ShowSearchOrder = (short)0;
+						oColSUSPDAYS.Length = 0;
+						oColSUSPDAYS.UseSearchOrder = 0;
+						oColSUSPDAYS.ShowSearchOrder = 0;
 						oColSUSPDAYS.DefaultValue = "";
 						oColSUSPDAYS.HasCheckConstraint = false;
 						oTable.Columns.Add("SUSPDAYS" , oColSUSPDAYS );
@@ -322,9 +322,9 @@ namespace Welririx.CRM
 						oColSUSPHRS.CommonID = "DueByHours";
 						oColSUSPHRS.DataType = "S";
 						oColSUSPHRS.ParentObject=oTable;
-						oColSUSPHRS.Length = (short)0;
-						oColSUSPHRS.UseSearchOrder = (short)0;
-						oColSUSPHRS.ShowSearchOrder = (short)0;
+						oColSUSPHRS.Length = 0;
+						oColSUSPHRS.UseSearchOrder = 0;
+						oColSUSPHRS.ShowSearchOrder = 0;
 						oColSUSPHRS.DefaultValue = "";
 						oColSUSPHRS.HasCheckConstraint = false;
 						oTable.Columns.Add("SUSPHRS" , oColSUSPHRS );
@@ -334,9 +334,9 @@ namespace Welririx.CRM
 						oColDPDESC.CommonID = "DynamicPORTALDescription";
 						oColDPDESC.DataType = "V";
 						oColDPDESC.ParentObject=oTable;
-						oColDPDESC.Length = (short)300;
-						oColDPDESC.UseSearchOrder = (short)0;
-						oColDPDESC.ShowSearchOrder = (short)0;
+						oColDPDESC.Length = 300;
+						oColDPDESC.UseSearchOrder = 0;
+						oColDPDESC.ShowSearchOrder = 0;
 						oColDPDESC.DefaultValue = "";
 						oColDPDESC.HasCheckConstraint = false;
 						oTable.Columns.Add("DPDESC" , oColDPDESC );
@@ -346,9 +346,9 @@ namespace Welririx.CRM
 						oColEFFDATE.CommonID = "EffectiveDate";
 						oColEFFDATE.DataType = "T";
 						oColEFFDATE.ParentObject=oTable;
-						oColEFFDATE.Length = (short)0;
-						oColEFFDATE.UseSearchOrder = (short)0;
-						oColEFFDATE.ShowSearchOrder = (short)0;
+						oColEFFDATE.Length = 0;
+						oColEFFDATE.UseSearchOrder = 0;
+						oColEFFDATE.ShowSearchOrder = 0;
 						oColEFFDATE.DefaultValue = "";
 						oColEFFDATE.HasCheckConstraint = false;
 						oTable.Columns.Add("EFFDATE" , oColEFFDATE );
@@ -358,9 +358,9 @@ namespace Welririx.CRM
 						oColEXPDATE.CommonID = "ExpireDate";
 						oColEXPDATE.DataType = "T";
 						oColEXPDATE.ParentObject=oTable;
-						oColEXPDATE.Length = (short)0;
-						oColEXPDATE.UseSearchOrder = (short)0;
-						oColEXPDATE.ShowSearchOrder = (short)0;
+						oColEXPDATE.Length = 0;
+						oColEXPDATE.UseSearchOrder = 0;
+						oColEXPDATE.ShowSearchOrder = 0;
 						oColEXPDATE.DefaultValue = "";
 						oColEXPDATE.HasCheckConstraint = false;
 						oTable.Columns.Add("EXPDATE" , oColEXPDATE );
@@ -370,9 +370,9 @@ namespace Welririx.CRM
 						oColGISICON.CommonID = "GISIconPath";
 						oColGISICON.DataType = "V";
 						oColGISICON.ParentObject=oTable;
-						oColGISICON.Length = (short)255;
-						oColGISICON.UseSearchOrder = (short)0;
-						oColGISICON.ShowSearchOrder = (short)0;
+						oColGISICON.Length = 255;
+						oColGISICON.UseSearchOrder = 0;
+						oColGISICON.ShowSearchOrder = 0;
 						oColGISICON.DefaultValue = "";
 						oColGISICON.HasCheckConstraint = false;
 						oTable.Columns.Add("GISICON" , oColGISICON );
@@ -382,9 +382,9 @@ namespace Welririx.CRM
 						oColINSPHRS.CommonID = "HoursRequiredToInspect";
 						oColINSPHRS.DataType = "I";
 						oColINSPHRS.ParentObject=oTable;
-						oColINSPHRS.Length = (short)0;
-						oColINSPHRS.UseSearchOrder = (short)0;
-						oColINSPHRS.ShowSearchOrder = (short)0;
+						oColINSPHRS.Length = 0;
+						oColINSPHRS.UseSearchOrder = 0;
+						oColINSPHRS.ShowSearchOrder = 0;
 						oColINSPHRS.DefaultValue = "";
 						oColINSPHRS.HasCheckConstraint = false;
 						oTable.Columns.Add("INSPHRS" , oColINSPHRS );
@@ -394,9 +394,9 @@ namespace Welririx.CRM
 						oColHOWTOCREATECASE.CommonID = "HowToCreateCase";
 						oColHOWTOCREATECASE.DataType = "V";
 						oColHOWTOCREATECASE.ParentObject=oTable;
-						oColHOWTOCREATECASE.Length = (short)1;
-						oColHOWTOCREATECASE.UseSearchOrder = (short)0;
-						oColHOWTOCREATECASE.ShowSearchOrder = (short)0;
+						oColHOWTOCREATECASE.Length = 1;
+						oColHOWTOCREATECASE.UseSearchOrder = 0;
+						oColHOWTOCREATECASE.ShowSearchOrder = 0;
 						oColHOWTOCREATECASE.DefaultValue = "N";
 						oColHOWTOCREATECASE.HasCheckConstraint = true;
 						oTable.Columns.Add("HOWTOCREATECASE" , oColHOWTOCREATECASE );
@@ -406,9 +406,9 @@ namespace Welririx.CRM
 						oColHOWTOCREATEINSP.CommonID = "HowToCreateInsp";
 						oColHOWTOCREATEINSP.DataType = "V";
 						oColHOWTOCREATEINSP.ParentObject=oTable;
-						oColHOWTOCREATEINSP.Length = (short)1;
-						oColHOWTOCREATEINSP.UseSearchOrder = (short)0;
-						oColHOWTOCREATEINSP.ShowSearchOrder = (short)0;
+						oColHOWTOCREATEINSP.Length = 1;
+						oColHOWTOCREATEINSP.UseSearchOrder = 0;
+						oColHOWTOCREATEINSP.ShowSearchOrder = 0;
 						oColHOWTOCREATEINSP.DefaultValue = "N";
 						oColHOWTOCREATEINSP.HasCheckConstraint = true;
 						oTable.Columns.Add("HOWTOCREATEINSP" , oColHOWTOCREATEINSP );
@@ -418,9 +418,9 @@ namespace Welririx.CRM
 						oColHOWTOCREATEOOC.CommonID = "HowToCreateOOC";
 						oColHOWTOCREATEOOC.DataType = "V";
 						oColHOWTOCREATEOOC.ParentObject=oTable;
-						oColHOWTOCREATEOOC.Length = (short)1;
-						oColHOWTOCREATEOOC.UseSearchOrder = (short)0;
-						oColHOWTOCREATEOOC.ShowSearchOrder = (short)0;
+						oColHOWTOCREATEOOC.Length = 1;
+						oColHOWTOCREATEOOC.UseSearchOrder = 0;
+						oColHOWTOCREATEOOC.ShowSearchOrder = 0;
 						oColHOWTOCREATEOOC.DefaultValue = "N";
 						oColHOWTOCREATEOOC.HasCheckConstraint = true;
 						oTable.Columns.Add("HOWTOCREATEOOC" , oColHOWTOCREATEOOC );
@@ -430,9 +430,9 @@ namespace Welririx.CRM
 						oColHOWTOCREATEWO.CommonID = "HowToCreateWO";
 						oColHOWTOCREATEWO.DataType = "V";
 						oColHOWTOCREATEWO.ParentObject=oTable;
-						oColHOWTOCREATEWO.Length = (short)1;
-						oColHOWTOCREATEWO.UseSearchOrder = (short)0;
-						oColHOWTOCREATEWO.ShowSearchOrder = (short)0;
+						oColHOWTOCREATEWO.Length = 1;
+						oColHOWTOCREATEWO.UseSearchOrder = 0;
+						oColHOWTOCREATEWO.ShowSearchOrder = 0;
 						oColHOWTOCREATEWO.DefaultValue = "N";
 						oColHOWTOCREATEWO.HasCheckConstraint = true;
 						oTable.Columns.Add("HOWTOCREATEWO" , oColHOWTOCREATEWO );
@@ -442,9 +442,9 @@ namespace Welririx.CRM
 						oColINCLACCTNUMINOOC.CommonID = "InclAcctNumInOOC";
 						oColINCLACCTNUMINOOC.DataType = "V";
 						oColINCLACCTNUMINOOC.ParentObject=oTable;
-						oColINCLACCTNUMINOOC.Length = (short)1;
-						oColINCLACCTNUMINOOC.UseSearchOrder = (short)0;
-						oColINCLACCTNUMINOOC.ShowSearchOrder = (short)0;
+						oColINCLACCTNUMINOOC.Length = 1;
+						oColINCLACCTNUMINOOC.UseSearchOrder = 0;
+						oColINCLACCTNUMINOOC.ShowSearchOrder = 0;
 						oColINCLACCTNUMINOOC.DefaultValue = "N";
 						oColINCLACCTNUMINOOC.HasCheckConstraint = true;
 						oTable.Columns.Add("INCLACCTNUMINOOC" , oColINCLACCTNUMINOOC );
@@ -454,9 +454,9 @@ namespace Welririx.CRM
 						oColINCLADDRINCASE.CommonID = "InclAddrInCase";
 						oColINCLADDRINCASE.DataType = "V";
 						oColINCLADDRINCASE.ParentObject=oTable;
-						oColINCLADDRINCASE.Length = (short)1;
-						oColINCLADDRINCASE.UseSearchOrder = (short)0;
-						oColINCLADDRINCASE.ShowSearchOrder = (short)0;
+						oColINCLADDRINCASE.Length = 1;
+						oColINCLADDRINCASE.UseSearchOrder = 0;
+						oColINCLADDRINCASE.ShowSearchOrder = 0;
 						oColINCLADDRINCASE.DefaultValue = "N";
 						oColINCLADDRINCASE.HasCheckConstraint = true;
 						oTable.Columns.Add("INCLADDRINCASE" , oColINCLADDRINCASE );
@@ -466,9 +466,9 @@ namespace Welririx.CRM
 						oColINCLADDRINWO.CommonID = "InclAddrInWO";
 						oColINCLADDRINWO.DataType = "V";
 						oColINCLADDRINWO.ParentObject=oTable;
-						oColINCLADDRINWO.Length = (short)1;
-						oColINCLADDRINWO.UseSearchOrder = (short)0;
-						oColINCLADDRINWO.ShowSearchOrder = (short)0;
+						oColINCLADDRINWO.Length = 1;
+						oColINCLADDRINWO.UseSearchOrder = 0;
+						oColINCLADDRINWO.ShowSearchOrder = 0;
 						oColINCLADDRINWO.DefaultValue = "N";
 						oColINCLADDRINWO.HasCheckConstraint = true;
 						oTable.Columns.Add("INCLADDRINWO" , oColINCLADDRINWO );
@@ -478,9 +478,9 @@ namespace Welririx.CRM
 						oColINCLASSETININSP.CommonID = "InclAssetInInsp";
 						oColINCLASSETININSP.DataType = "V";
 						oColINCLASSETININSP.ParentObject=oTable;
-						oColINCLASSETININSP.Length = (short)1;
-						oColINCLASSETININSP.UseSearchOrder = (short)0;
-						oColINCLASSETININSP.ShowSearchOrder = (short)0;
+						oColINCLASSETININSP.Length = 1;
+						oColINCLASSETININSP.UseSearchOrder = 0;
+						oColINCLASSETININSP.ShowSearchOrder = 0;
 						oColINCLASSETININSP.DefaultValue = "N";
 						oColINCLASSETININSP.HasCheckConstraint = true;
 						oTable.Columns.Add("INCLASSETININSP" , oColINCLASSETININSP );
@@ -490,9 +490,9 @@ namespace Welririx.CRM
 						oColINCLASSETINWO.CommonID = "InclAssetInWO";
 						oColINCLASSETINWO.DataType = "V";
 						oColINCLASSETINWO.ParentObject=oTable;
-						oColINCLASSETINWO.Length = (short)1;
-						oColINCLASSETINWO.UseSearchOrder = (short)0;
-						oColINCLASSETINWO.ShowSearchOrder = (short)0;
+						oColINCLASSETINWO.Length = 1;
+						oColINCLASSETINWO.UseSearchOrder = 0;
+						oColINCLASSETINWO.ShowSearchOrder = 0;
 						oColINCLASSETINWO.DefaultValue = "N";
 						oColINCLASSETINWO.HasCheckConstraint = true;
 						oTable.Columns.Add("INCLASSETINWO" , oColINCLASSETINWO );
@@ -502,9 +502,9 @@ namespace Welririx.CRM
 						oColINCLCOMMENTSINCASE.CommonID = "InclCommentsInCase";
 						oColINCLCOMMENTSINCASE.DataType = "V";
 						oColINCLCOMMENTSINCASE.ParentObject=oTable;
-						oColINCLCOMMENTSINCASE.Length = (short)1;
-						oColINCLCOMMENTSINCASE.UseSearchOrder = (short)0;
-						oColINCLCOMMENTSINCASE.ShowSearchOrder = (short)0;
+						oColINCLCOMMENTSINCASE.Length = 1;
+						oColINCLCOMMENTSINCASE.UseSearchOrder = 0;
+						oColINCLCOMMENTSINCASE.ShowSearchOrder = 0;
 						oColINCLCOMMENTSINCASE.DefaultValue = "N";
 						oColINCLCOMMENTSINCASE.HasCheckConstraint = true;
 						oTable.Columns.Add("INCLCOMMENTSINCASE" , oColINCLCOMMENTSINCASE );
@@ -514,9 +514,9 @@ namespace Welririx.CRM
 						oColINCLCOMMENTSININSP.CommonID = "InclCommentsInInsp";
 						oColINCLCOMMENTSININSP.DataType = "V";
 						oColINCLCOMMENTSININSP.ParentObject=oTable;
-						oColINCLCOMMENTSININSP.Length = (short)1;
-						oColINCLCOMMENTSININSP.UseSearchOrder = (short)0;
-						oColINCLCOMMENTSININSP.ShowSearchOrder = (short)0;
+						oColINCLCOMMENTSININSP.Length = 1;
+						oColINCLCOMMENTSININSP.UseSearchOrder = 0;
+						oColINCLCOMMENTSININSP.ShowSearchOrder = 0;
 						oColINCLCOMMENTSININSP.DefaultValue = "N";
 						oColINCLCOMMENTSININSP.HasCheckConstraint = true;
 						oTable.Columns.Add("INCLCOMMENTSININSP" , oColINCLCOMMENTSININSP );
@@ -526,9 +526,9 @@ namespace Welririx.CRM
 						oColINCLCOMMENTSINOOC.CommonID = "InclCommentsInOOC";
 						oColINCLCOMMENTSINOOC.DataType = "V";
 						oColINCLCOMMENTSINOOC.ParentObject=oTable;
-						oColINCLCOMMENTSINOOC.Length = (short)1;
-						oColINCLCOMMENTSINOOC.UseSearchOrder = (short)0;
-						oColINCLCOMMENTSINOOC.ShowSearchOrder = (short)0;
+						oColINCLCOMMENTSINOOC.Length = 1;
+						oColINCLCOMMENTSINOOC.UseSearchOrder = 0;
+						oColINCLCOMMENTSINOOC.ShowSearchOrder = 0;
 						oColINCLCOMMENTSINOOC.DefaultValue = "N";
 						oColINCLCOMMENTSINOOC.HasCheckConstraint = true;
 						oTable.Columns.Add("INCLCOMMENTSINOOC" , oColINCLCOMMENTSINOOC );
@@ -538,9 +538,9 @@ namespace Welririx.CRM
 						oColINCLCOMMENTSINWO.CommonID = "InclCommentsInWO";
 						oColINCLCOMMENTSINWO.DataType = "V";
 						oColINCLCOMMENTSINWO.ParentObject=oTable;
-						oColINCLCOMMENTSINWO.Length = (short)1;
-						oColINCLCOMMENTSINWO.UseSearchOrder = (short)0;
-						oColINCLCOMMENTSINWO.ShowSearchOrder = (short)0;
+						oColINCLCOMMENTSINWO.Length = 1;
+						oColINCLCOMMENTSINWO.UseSearchOrder = 0;
+						oColINCLCOMMENTSINWO.ShowSearchOrder = 0;
 						oColINCLCOMMENTSINWO.DefaultValue = "N";
 						oColINCLCOMMENTSINWO.HasCheckConstraint = true;
 						oTable.Columns.Add("INCLCOMMENTSINWO" , oColINCLCOMMENTSINWO );
@@ -550,9 +550,9 @@ namespace Welririx.CRM
 						oColINCLCONTACTINCASE.CommonID = "InclContactInCase";
 						oColINCLCONTACTINCASE.DataType = "V";
 						oColINCLCONTACTINCASE.ParentObject=oTable;
-						oColINCLCONTACTINCASE.Length = (short)1;
-						oColINCLCONTACTINCASE.UseSearchOrder = (short)0;
-						oColINCLCONTACTINCASE.ShowSearchOrder = (short)0;
+						oColINCLCONTACTINCASE.Length = 1;
+						oColINCLCONTACTINCASE.UseSearchOrder = 0;
+						oColINCLCONTACTINCASE.ShowSearchOrder = 0;
 						oColINCLCONTACTINCASE.DefaultValue = "N";
 						oColINCLCONTACTINCASE.HasCheckConstraint = true;
 						oTable.Columns.Add("INCLCONTACTINCASE" , oColINCLCONTACTINCASE );
@@ -562,9 +562,9 @@ namespace Welririx.CRM
 						oColINCLCONTACTINWO.CommonID = "InclContactInWO";
 						oColINCLCONTACTINWO.DataType = "V";
 						oColINCLCONTACTINWO.ParentObject=oTable;
-						oColINCLCONTACTINWO.Length = (short)1;
-						oColINCLCONTACTINWO.UseSearchOrder = (short)0;
-						oColINCLCONTACTINWO.ShowSearchOrder = (short)0;
+						oColINCLCONTACTINWO.Length = 1;
+						oColINCLCONTACTINWO.UseSearchOrder = 0;
+						oColINCLCONTACTINWO.ShowSearchOrder = 0;
 						oColINCLCONTACTINWO.DefaultValue = "N";
 						oColINCLCONTACTINWO.HasCheckConstraint = true;
 						oTable.Columns.Add("INCLCONTACTINWO" , oColINCLCONTACTINWO );
@@ -574,9 +574,9 @@ namespace Welririx.CRM
 						oColINCLLOCINCASE.CommonID = "InclLocInCase";
 						oColINCLLOCINCASE.DataType = "V";
 						oColINCLLOCINCASE.ParentObject=oTable;
-						oColINCLLOCINCASE.Length = (short)1;
-						oColINCLLOCINCASE.UseSearchOrder = (short)0;
-						oColINCLLOCINCASE.ShowSearchOrder = (short)0;
+						oColINCLLOCINCASE.Length = 1;
+						oColINCLLOCINCASE.UseSearchOrder = 0;
+						oColINCLLOCINCASE.ShowSearchOrder = 0;
 						oColINCLLOCINCASE.DefaultValue = "N";
 						oColINCLLOCINCASE.HasCheckConstraint = true;
 						oTable.Columns.Add("INCLLOCINCASE" , oColINCLLOCINCASE );
@@ -586,9 +586,9 @@ namespace Welririx.CRM
 						oColINCLLOCINWO.CommonID = "InclLocInWO";
 						oColINCLLOCINWO.DataType = "V";
 						oColINCLLOCINWO.ParentObject=oTable;
-						oColINCLLOCINWO.Length = (short)1;
-						oColINCLLOCINWO.UseSearchOrder = (short)0;
-						oColINCLLOCINWO.ShowSearchOrder = (short)0;
+						oColINCLLOCINWO.Length = 1;
+						oColINCLLOCINWO.UseSearchOrder = 0;
+						oColINCLLOCINWO.ShowSearchOrder = 0;
 						oColINCLLOCINWO.DefaultValue = "N";
 						oColINCLLOCINWO.HasCheckConstraint = true;
 						oTable.Columns.Add("INCLLOCINWO" , oColINCLLOCINWO );
@@ -598,9 +598,9 @@ namespace Welririx.CRM
 						oColHOLIDAY.CommonID = "InspectOnHoliday";
 						oColHOLIDAY.DataType = "V";
 						oColHOLIDAY.ParentObject=oTable;
-						oColHOLIDAY.Length = (short)1;
-						oColHOLIDAY.UseSearchOrder = (short)0;
-						oColHOLIDAY.ShowSearchOrder = (short)0;
+						oColHOLIDAY.Length = 1;
+						oColHOLIDAY.UseSearchOrder = 0;
+						oColHOLIDAY.ShowSearchOrder = 0;
 						oColHOLIDAY.DefaultValue = "";
 						oColHOLIDAY.HasCheckConstraint = true;
 						oTable.Columns.Add("HOLIDAY" , oColHOLIDAY );
@@ -610,9 +610,9 @@ namespace Welririx.CRM
 						oColINSPCTRTY.CommonID = "InspectorType";
 						oColINSPCTRTY.DataType = "V";
 						oColINSPCTRTY.ParentObject=oTable;
-						oColINSPCTRTY.Length = (short)10;
-						oColINSPCTRTY.UseSearchOrder = (short)0;
-						oColINSPCTRTY.ShowSearchOrder = (short)0;
+						oColINSPCTRTY.Length = 10;
+						oColINSPCTRTY.UseSearchOrder = 0;
+						oColINSPCTRTY.ShowSearchOrder = 0;
 						oColINSPCTRTY.DefaultValue = " ";
 						oColINSPCTRTY.HasCheckConstraint = false;
 						oColINSPCTRTY.FKey = "CRM.CRMINSPTRTYPE";
@@ -625,9 +625,9 @@ namespace Welririx.CRM
 						oColFLLWBYBUS.CommonID = "InspOnDaysFollowedByBusDays";
 						oColFLLWBYBUS.DataType = "V";
 						oColFLLWBYBUS.ParentObject=oTable;
-						oColFLLWBYBUS.Length = (short)1;
-						oColFLLWBYBUS.UseSearchOrder = (short)0;
-						oColFLLWBYBUS.ShowSearchOrder = (short)0;
+						oColFLLWBYBUS.Length = 1;
+						oColFLLWBYBUS.UseSearchOrder = 0;
+						oColFLLWBYBUS.ShowSearchOrder = 0;
 						oColFLLWBYBUS.DefaultValue = "";
 						oColFLLWBYBUS.HasCheckConstraint = true;
 						oTable.Columns.Add("FLLWBYBUS" , oColFLLWBYBUS );
@@ -637,9 +637,9 @@ namespace Welririx.CRM
 						oColINSPRES.CommonID = "InspResolutionCode";
 						oColINSPRES.DataType = "V";
 						oColINSPRES.ParentObject=oTable;
-						oColINSPRES.Length = (short)10;
-						oColINSPRES.UseSearchOrder = (short)0;
-						oColINSPRES.ShowSearchOrder = (short)0;
+						oColINSPRES.Length = 10;
+						oColINSPRES.UseSearchOrder = 0;
+						oColINSPRES.ShowSearchOrder = 0;
 						oColINSPRES.DefaultValue = " ";
 						oColINSPRES.HasCheckConstraint = false;
 						oColINSPRES.FKey = "CRM.CRMRESOLUTION";
@@ -654,9 +654,9 @@ namespace Welririx.CRM
 						// 2000-character companion to it.
 						oColINTAKE.DataType = "L";
 						oColINTAKE.ParentObject=oTable;
-						oColINTAKE.Length = (short)0;
-						oColINTAKE.UseSearchOrder = (short)0;
-						oColINTAKE.ShowSearchOrder = (short)0;
+						oColINTAKE.Length = 0;
+						oColINTAKE.UseSearchOrder = 0;
+						oColINTAKE.ShowSearchOrder = 0;
 						oColINTAKE.DefaultValue = "";
 						oColINTAKE.HasCheckConstraint = false;
 						oTable.Columns.Add("INTAKE" , oColINTAKE );
@@ -668,9 +668,9 @@ namespace Welririx.CRM
 						oColINTAKE_SEARCH.CommonID = "";
 						oColINTAKE_SEARCH.DataType = "V";
 						oColINTAKE_SEARCH.ParentObject=oTable;
-						oColINTAKE_SEARCH.Length = (short)2000;
-						oColINTAKE_SEARCH.UseSearchOrder = (short)0;
-						oColINTAKE_SEARCH.ShowSearchOrder = (short)0;
+						oColINTAKE_SEARCH.Length = 2000;
+						oColINTAKE_SEARCH.UseSearchOrder = 0;
+						oColINTAKE_SEARCH.ShowSearchOrder = 0;
 						oColINTAKE_SEARCH.DefaultValue = "";
 						oColINTAKE_SEARCH.HasCheckConstraint = false;
 						oTable.Columns.Add("INTAKE_SEARCH" , oColINTAKE_SEARCH );
@@ -680,9 +680,9 @@ namespace Welririx.CRM
 						oColACCTFLAG.CommonID = "IsAccountRequired";
 						oColACCTFLAG.DataType = "V";
 						oColACCTFLAG.ParentObject=oTable;
-						oColACCTFLAG.Length = (short)1;
-						oColACCTFLAG.UseSearchOrder = (short)0;
-						oColACCTFLAG.ShowSearchOrder = (short)0;
+						oColACCTFLAG.Length = 1;
+						oColACCTFLAG.UseSearchOrder = 0;
+						oColACCTFLAG.ShowSearchOrder = 0;
 						oColACCTFLAG.DefaultValue = "N";
 						oColACCTFLAG.HasCheckConstraint = true;
 						oTable.Columns.Add("ACCTFLAG" , oColACCTFLAG );
@@ -692,9 +692,9 @@ namespace Welririx.CRM
 						oColADDRREQD.CommonID = "IsAddressRequired";
 						oColADDRREQD.DataType = "V";
 						oColADDRREQD.ParentObject=oTable;
-						oColADDRREQD.Length = (short)1;
-						oColADDRREQD.UseSearchOrder = (short)0;
-						oColADDRREQD.ShowSearchOrder = (short)0;
+						oColADDRREQD.Length = 1;
+						oColADDRREQD.UseSearchOrder = 0;
+						oColADDRREQD.ShowSearchOrder = 0;
 						oColADDRREQD.DefaultValue = "";
 						oColADDRREQD.HasCheckConstraint = true;
 						oTable.Columns.Add("ADDRREQD" , oColADDRREQD );
@@ -704,9 +704,9 @@ namespace Welririx.CRM
 						oColASSETREQD.CommonID = "IsAssetRequired";
 						oColASSETREQD.DataType = "V";
 						oColASSETREQD.ParentObject=oTable;
-						oColASSETREQD.Length = (short)1;
-						oColASSETREQD.UseSearchOrder = (short)0;
-						oColASSETREQD.ShowSearchOrder = (short)0;
+						oColASSETREQD.Length = 1;
+						oColASSETREQD.UseSearchOrder = 0;
+						oColASSETREQD.ShowSearchOrder = 0;
 						oColASSETREQD.DefaultValue = "N";
 						oColASSETREQD.HasCheckConstraint = true;
 						oTable.Columns.Add("ASSETREQD" , oColASSETREQD );
@@ -716,9 +716,9 @@ namespace Welririx.CRM
 						oColCALLERFLG.CommonID = "IsCallerInfoRequired";
 						oColCALLERFLG.DataType = "V";
 						oColCALLERFLG.ParentObject=oTable;
-						oColCALLERFLG.Length = (short)1;
-						oColCALLERFLG.UseSearchOrder = (short)0;
-						oColCALLERFLG.ShowSearchOrder = (short)0;
+						oColCALLERFLG.Length = 1;
+						oColCALLERFLG.UseSearchOrder = 0;
+						oColCALLERFLG.ShowSearchOrder = 0;
 						oColCALLERFLG.DefaultValue = "";
 						oColCALLERFLG.HasCheckConstraint = true;
 						oTable.Columns.Add("CALLERFLG" , oColCALLERFLG );
@@ -728,9 +728,9 @@ namespace Welririx.CRM
 						oColCUSTFLAG.CommonID = "IsContactRequested";
 						oColCUSTFLAG.DataType = "V";
 						oColCUSTFLAG.ParentObject=oTable;
-						oColCUSTFLAG.Length = (short)1;
-						oColCUSTFLAG.UseSearchOrder = (short)0;
-						oColCUSTFLAG.ShowSearchOrder = (short)0;
+						oColCUSTFLAG.Length = 1;
+						oColCUSTFLAG.UseSearchOrder = 0;
+						oColCUSTFLAG.ShowSearchOrder = 0;
 						oColCUSTFLAG.DefaultValue = "N";
 						oColCUSTFLAG.HasCheckConstraint = true;
 						// The audit columns ADDBY and MODBY share a 30-character length. ADDDTTM
@@ -742,9 +742,9 @@ namespace Welririx.CRM
 						oColMODBY.CommonID = "LastModifiedBy";
 						oColMODBY.DataType = "V";
 						oColMODBY.ParentObject=oTable;
-						oColMODBY.Length = (short)30;
-						oColMODBY.UseSearchOrder = (short)0;
-						oColMODBY.ShowSearchOrder = (short)0;
+						oColMODBY.Length = 30;
+						oColMODBY.UseSearchOrder = 0;
+						oColMODBY.ShowSearchOrder = 0;
 						oColMODBY.DefaultValue = "";
 						oColMODBY.HasCheckConstraint = false;
 						oTable.Columns.Add("MODBY" , oColMODBY );
@@ -754,9 +754,9 @@ namespace Welririx.CRM
 						oColMODDTTM.CommonID = "LastModifiedDateTime";
 						oColMODDTTM.DataType = "T";
 						oColMODDTTM.ParentObject=oTable;
-						oColMODDTTM.Length = (short)0;
-						oColMODDTTM.UseSearchOrder = (short)0;
-						oColMODDTTM.ShowSearchOrder = (short)0;
+						oColMODDTTM.Length = 0;
+						oColMODDTTM.UseSearchOrder = 0;
+						oColMODDTTM.ShowSearchOrder = 0;
 						oColMODDTTM.DefaultValue = "";
 						oColMODDTTM.HasCheckConstraint = false;
 						oTable.Columns.Add("MODDTTM" , oColMODDTTM );
@@ -766,9 +766,9 @@ namespace Welririx.CRM
 						oColMETERRESCODE.CommonID = "MeterResolutionCode";
 						oColMETERRESCODE.DataType = "V";
 						oColMETERRESCODE.ParentObject=oTable;
-						oColMETERRESCODE.Length = (short)10;
-						oColMETERRESCODE.UseSearchOrder = (short)0;
-						oColMETERRESCODE.ShowSearchOrder = (short)0;
+						oColMETERRESCODE.Length = 10;
+						oColMETERRESCODE.UseSearchOrder = 0;
+						oColMETERRESCODE.ShowSearchOrder = 0;
 						oColMETERRESCODE.DefaultValue = " ";
 						oColMETERRESCODE.HasCheckConstraint = false;
 						oColMETERRESCODE.FKey = "CRM.CRMRESOLUTION";
@@ -781,9 +781,9 @@ namespace Welririx.CRM
 						oColMETERSERVSTAT.CommonID = "MeterServiceStatus";
 						oColMETERSERVSTAT.DataType = "V";
 						oColMETERSERVSTAT.ParentObject=oTable;
-						oColMETERSERVSTAT.Length = (short)10;
-						oColMETERSERVSTAT.UseSearchOrder = (short)0;
-						oColMETERSERVSTAT.ShowSearchOrder = (short)0;
+						oColMETERSERVSTAT.Length = 10;
+						oColMETERSERVSTAT.UseSearchOrder = 0;
+						oColMETERSERVSTAT.ShowSearchOrder = 0;
 						oColMETERSERVSTAT.DefaultValue = " ";
 						oColMETERSERVSTAT.HasCheckConstraint = false;
 						oColMETERSERVSTAT.FKey = "AssetManagement.Water.WATERSERVICESTATUS";
@@ -796,9 +796,9 @@ namespace Welririx.CRM
 						oColINSPMINS.CommonID = "MinsRequiredToInspect";
 						oColINSPMINS.DataType = "I";
 						oColINSPMINS.ParentObject=oTable;
-						oColINSPMINS.Length = (short)0;
-						oColINSPMINS.UseSearchOrder = (short)0;
-						oColINSPMINS.ShowSearchOrder = (short)0;
+						oColINSPMINS.Length = 0;
+						oColINSPMINS.UseSearchOrder = 0;
+						oColINSPMINS.ShowSearchOrder = 0;
 						oColINSPMINS.DefaultValue = "";
 						oColINSPMINS.HasCheckConstraint = false;
 						oTable.Columns.Add("INSPMINS" , oColINSPMINS );
@@ -808,9 +808,9 @@ namespace Welririx.CRM
 						oColINSPECTORNOTICE.CommonID = "NoticeInspector";
 						oColINSPECTORNOTICE.DataType = "V";
 						oColINSPECTORNOTICE.ParentObject=oTable;
-						oColINSPECTORNOTICE.Length = (short)1;
-						oColINSPECTORNOTICE.UseSearchOrder = (short)0;
-						oColINSPECTORNOTICE.ShowSearchOrder = (short)0;
+						oColINSPECTORNOTICE.Length = 1;
+						oColINSPECTORNOTICE.UseSearchOrder = 0;
+						oColINSPECTORNOTICE.ShowSearchOrder = 0;
 						oColINSPECTORNOTICE.DefaultValue = "N";
 						oColINSPECTORNOTICE.HasCheckConstraint = true;
 						oTable.Columns.Add("INSPECTORNOTICE" , oColINSPECTORNOTICE );
@@ -820,9 +820,9 @@ namespace Welririx.CRM
 						oColLOGGEDPERSONNOTICE.CommonID = "NoticeLoggedPerson";
 						oColLOGGEDPERSONNOTICE.DataType = "V";
 						oColLOGGEDPERSONNOTICE.ParentObject=oTable;
-						oColLOGGEDPERSONNOTICE.Length = (short)1;
-						oColLOGGEDPERSONNOTICE.UseSearchOrder = (short)0;
-						oColLOGGEDPERSONNOTICE.ShowSearchOrder = (short)0;
+						oColLOGGEDPERSONNOTICE.Length = 1;
+						oColLOGGEDPERSONNOTICE.UseSearchOrder = 0;
+						oColLOGGEDPERSONNOTICE.ShowSearchOrder = 0;
 						oColLOGGEDPERSONNOTICE.DefaultValue = "N";
 						oColLOGGEDPERSONNOTICE.HasCheckConstraint = true;
 						oTable.Columns.Add("LOGGEDPERSONNOTICE" , oColLOGGEDPERSONNOTICE );
@@ -832,9 +832,9 @@ namespace Welririx.CRM
 						oColASSIGNNOTICE.CommonID = "NoticeWhenAssigned";
 						oColASSIGNNOTICE.DataType = "V";
 						oColASSIGNNOTICE.ParentObject=oTable;
-						oColASSIGNNOTICE.Length = (short)1;
-						oColASSIGNNOTICE.UseSearchOrder = (short)0;
-						oColASSIGNNOTICE.ShowSearchOrder = (short)0;
+						oColASSIGNNOTICE.Length = 1;
+						oColASSIGNNOTICE.UseSearchOrder = 0;
+						oColASSIGNNOTICE.ShowSearchOrder = 0;
 						oColASSIGNNOTICE.DefaultValue = "N";
 						oColASSIGNNOTICE.HasCheckConstraint = true;
 						oTable.Columns.Add("ASSIGNNOTICE" , oColASSIGNNOTICE );
@@ -844,9 +844,9 @@ namespace Welririx.CRM
 						oColINSPECTNOTICE.CommonID = "NoticeWhenInspected";
 						oColINSPECTNOTICE.DataType = "V";
 						oColINSPECTNOTICE.ParentObject=oTable;
-						oColINSPECTNOTICE.Length = (short)1;
-						oColINSPECTNOTICE.UseSearchOrder = (short)0;
-						oColINSPECTNOTICE.ShowSearchOrder = (short)0;
+						oColINSPECTNOTICE.Length = 1;
+						oColINSPECTNOTICE.UseSearchOrder = 0;
+						oColINSPECTNOTICE.ShowSearchOrder = 0;
 						oColINSPECTNOTICE.DefaultValue = "N";
 						oColINSPECTNOTICE.HasCheckConstraint = true;
 						oTable.Columns.Add("INSPECTNOTICE" , oColINSPECTNOTICE );
@@ -856,9 +856,9 @@ namespace Welririx.CRM
 						oColRESOLVENOTICE.CommonID = "NoticeWhenResolved";
 						oColRESOLVENOTICE.DataType = "V";
 						oColRESOLVENOTICE.ParentObject=oTable;
-						oColRESOLVENOTICE.Length = (short)1;
-						oColRESOLVENOTICE.UseSearchOrder = (short)0;
-						oColRESOLVENOTICE.ShowSearchOrder = (short)0;
+						oColRESOLVENOTICE.Length = 1;
+						oColRESOLVENOTICE.UseSearchOrder = 0;
+						oColRESOLVENOTICE.ShowSearchOrder = 0;
 						oColRESOLVENOTICE.DefaultValue = "N";
 						oColRESOLVENOTICE.HasCheckConstraint = true;
 						oTable.Columns.Add("RESOLVENOTICE" , oColRESOLVENOTICE );
@@ -868,9 +868,9 @@ namespace Welririx.CRM
 						oColSCHEDNOTICE.CommonID = "NoticeWhenScheduled";
 						oColSCHEDNOTICE.DataType = "V";
 						oColSCHEDNOTICE.ParentObject=oTable;
-						oColSCHEDNOTICE.Length = (short)1;
-						oColSCHEDNOTICE.UseSearchOrder = (short)0;
-						oColSCHEDNOTICE.ShowSearchOrder = (short)0;
+						oColSCHEDNOTICE.Length = 1;
+						oColSCHEDNOTICE.UseSearchOrder = 0;
+						oColSCHEDNOTICE.ShowSearchOrder = 0;
 						oColSCHEDNOTICE.DefaultValue = "N";
 						oColSCHEDNOTICE.HasCheckConstraint = true;
 						oTable.Columns.Add("SCHEDNOTICE" , oColSCHEDNOTICE );
@@ -880,9 +880,9 @@ namespace Welririx.CRM
 						oColNOTIFYCUSTOMER.CommonID = "NotifyCustomerForSRProgress";
 						oColNOTIFYCUSTOMER.DataType = "V";
 						oColNOTIFYCUSTOMER.ParentObject=oTable;
-						oColNOTIFYCUSTOMER.Length = (short)1;
-						oColNOTIFYCUSTOMER.UseSearchOrder = (short)0;
-						oColNOTIFYCUSTOMER.ShowSearchOrder = (short)0;
+						oColNOTIFYCUSTOMER.Length = 1;
+						oColNOTIFYCUSTOMER.UseSearchOrder = 0;
+						oColNOTIFYCUSTOMER.ShowSearchOrder = 0;
 						oColNOTIFYCUSTOMER.DefaultValue = "";
 						oColNOTIFYCUSTOMER.HasCheckConstraint = true;
 						oTable.Columns.Add("NOTIFYCUSTOMER" , oColNOTIFYCUSTOMER );
@@ -892,9 +892,9 @@ namespace Welririx.CRM
 						oColOOCRES.CommonID = "OOCResolutionCode";
 						oColOOCRES.DataType = "V";
 						oColOOCRES.ParentObject=oTable;
-						oColOOCRES.Length = (short)10;
-						oColOOCRES.UseSearchOrder = (short)0;
-						oColOOCRES.ShowSearchOrder = (short)0;
+						oColOOCRES.Length = 10;
+						oColOOCRES.UseSearchOrder = 0;
+						oColOOCRES.ShowSearchOrder = 0;
 						oColOOCRES.DefaultValue = " ";
 						oColOOCRES.HasCheckConstraint = false;
 						oColOOCRES.FKey = "CRM.CRMRESOLUTION";
@@ -907,9 +907,9 @@ namespace Welririx.CRM
 						oColOOCTYPE.CommonID = "OOCType";
 						oColOOCTYPE.DataType = "I";
 						oColOOCTYPE.ParentObject=oTable;
-						oColOOCTYPE.Length = (short)0;
-						oColOOCTYPE.UseSearchOrder = (short)0;
-						oColOOCTYPE.ShowSearchOrder = (short)0;
+						oColOOCTYPE.Length = 0;
+						oColOOCTYPE.UseSearchOrder = 0;
+						oColOOCTYPE.ShowSearchOrder = 0;
 						oColOOCTYPE.DefaultValue = "1";
 						oColOOCTYPE.HasCheckConstraint = false;
 						// Points at billing line-item setup, not at a CRM table, through the
@@ -924,9 +924,9 @@ namespace Welririx.CRM
 						oColOVERRIDEGLOBALSETTINGFLG.CommonID = "OverrideGlobalSetting";
 						oColOVERRIDEGLOBALSETTINGFLG.DataType = "V";
 						oColOVERRIDEGLOBALSETTINGFLG.ParentObject=oTable;
-						oColOVERRIDEGLOBALSETTINGFLG.Length = (short)1;
-						oColOVERRIDEGLOBALSETTINGFLG.UseSearchOrder = (short)0;
-						oColOVERRIDEGLOBALSETTINGFLG.ShowSearchOrder = (short)0;
+						oColOVERRIDEGLOBALSETTINGFLG.Length = 1;
+						oColOVERRIDEGLOBALSETTINGFLG.UseSearchOrder = 0;
+						oColOVERRIDEGLOBALSETTINGFLG.ShowSearchOrder = 0;
 						oColOVERRIDEGLOBALSETTINGFLG.DefaultValue = "";
 						oColOVERRIDEGLOBALSETTINGFLG.HasCheckConstraint = true;
 						oTable.Columns.Add("OVERRIDEGLOBALSETTINGFLG" , oColOVERRIDEGLOBALSETTINGFLG );
@@ -936,9 +936,9 @@ namespace Welririx.CRM
 						oColPRNUSGHIST.CommonID = "PrintMeterUsageHistory";
 						oColPRNUSGHIST.DataType = "V";
 						oColPRNUSGHIST.ParentObject=oTable;
-						oColPRNUSGHIST.Length = (short)1;
-						oColPRNUSGHIST.UseSearchOrder = (short)0;
-						oColPRNUSGHIST.ShowSearchOrder = (short)0;
+						oColPRNUSGHIST.Length = 1;
+						oColPRNUSGHIST.UseSearchOrder = 0;
+						oColPRNUSGHIST.ShowSearchOrder = 0;
 						oColPRNUSGHIST.DefaultValue = "";
 						oColPRNUSGHIST.HasCheckConstraint = true;
 						oTable.Columns.Add("PRNUSGHIST" , oColPRNUSGHIST );
@@ -948,9 +948,9 @@ namespace Welririx.CRM
 						oColPRI.CommonID = "Priority";
 						oColPRI.DataType = "V";
 						oColPRI.ParentObject=oTable;
-						oColPRI.Length = (short)10;
-						oColPRI.UseSearchOrder = (short)0;
-						oColPRI.ShowSearchOrder = (short)0;
+						oColPRI.Length = 10;
+						oColPRI.UseSearchOrder = 0;
+						oColPRI.ShowSearchOrder = 0;
 						oColPRI.DefaultValue = " ";
 						oColPRI.HasCheckConstraint = false;
 						oColPRI.FKey = "CRM.CRMPRIORITY";
@@ -963,9 +963,9 @@ namespace Welririx.CRM
 						oColPROJECT.CommonID = "Project";
 						oColPROJECT.DataType = "V";
 						oColPROJECT.ParentObject=oTable;
-						oColPROJECT.Length = (short)10;
-						oColPROJECT.UseSearchOrder = (short)0;
-						oColPROJECT.ShowSearchOrder = (short)0;
+						oColPROJECT.Length = 10;
+						oColPROJECT.UseSearchOrder = 0;
+						oColPROJECT.ShowSearchOrder = 0;
 						oColPROJECT.DefaultValue = " ";
 						oColPROJECT.HasCheckConstraint = false;
 						oColPROJECT.FKey = "CRM.CRMPROJECT";
@@ -978,12 +978,12 @@ namespace Welririx.CRM
 						oColPROBDESC.CommonID = "RequestDescription";
 						oColPROBDESC.DataType = "V";
 						oColPROBDESC.ParentObject=oTable;
-						oColPROBDESC.Length = (short)300;
+						oColPROBDESC.Length = 300;
 						// Only PROBCODE (1) and PROBDESC (2) have non-zero search orders. Code is
 						// searched and shown first and description second, and every other column
 						// stays out of search.
-						oColPROBDESC.UseSearchOrder = (short)2;
-						oColPROBDESC.ShowSearchOrder = (short)2;
+						oColPROBDESC.UseSearchOrder = 2;
+						oColPROBDESC.ShowSearchOrder = 2;
 						oColPROBDESC.DefaultValue = "";
 						oColPROBDESC.HasCheckConstraint = false;
 						oTable.Columns.Add("PROBDESC" , oColPROBDESC );
@@ -993,9 +993,9 @@ namespace Welririx.CRM
 						oColPROBCODE.CommonID = "RequestType";
 						oColPROBCODE.DataType = "V";
 						oColPROBCODE.ParentObject=oTable;
-						oColPROBCODE.Length = (short)16;
-						oColPROBCODE.UseSearchOrder = (short)1;
-						oColPROBCODE.ShowSearchOrder = (short)1;
+						oColPROBCODE.Length = 16;
+						oColPROBCODE.UseSearchOrder = 1;
+						oColPROBCODE.ShowSearchOrder = 1;
 						oColPROBCODE.DefaultValue = "";
 						oColPROBCODE.HasCheckConstraint = false;
 						// RequestType codes must be unique. The constraint is registered by
@@ -1010,9 +1010,9 @@ namespace Welririx.CRM
 						oColPROBGRP.CommonID = "RequestTypeGroup";
 						oColPROBGRP.DataType = "V";
 						oColPROBGRP.ParentObject=oTable;
-						oColPROBGRP.Length = (short)10;
-						oColPROBGRP.UseSearchOrder = (short)0;
-						oColPROBGRP.ShowSearchOrder = (short)0;
+						oColPROBGRP.Length = 10;
+						oColPROBGRP.UseSearchOrder = 0;
+						oColPROBGRP.ShowSearchOrder = 0;
 						oColPROBGRP.DefaultValue = " ";
 						oColPROBGRP.HasCheckConstraint = false;
 						oColPROBGRP.FKey = "CRM.CRMREQTYPGRP";
@@ -1025,9 +1025,9 @@ namespace Welririx.CRM
 						oColPROBKEY.CommonID = "RequestTypeKey";
 						oColPROBKEY.DataType = "I";
 						oColPROBKEY.ParentObject=oTable;
-						oColPROBKEY.Length = (short)0;
-						oColPROBKEY.UseSearchOrder = (short)0;
-						oColPROBKEY.ShowSearchOrder = (short)0;
+						oColPROBKEY.Length = 0;
+						oColPROBKEY.UseSearchOrder = 0;
+						oColPROBKEY.ShowSearchOrder = 0;
 						oColPROBKEY.DefaultValue = "";
 						oColPROBKEY.HasCheckConstraint = false;
 						// Surrogate integer primary key. It is registered by physical name in
@@ -1043,9 +1043,9 @@ namespace Welririx.CRM
 						oColRESDAYS.CommonID = "ResolutionDays";
 						oColRESDAYS.DataType = "S";
 						oColRESDAYS.ParentObject=oTable;
-						oColRESDAYS.Length = (short)0;
-						oColRESDAYS.UseSearchOrder = (short)0;
-						oColRESDAYS.ShowSearchOrder = (short)0;
+						oColRESDAYS.Length = 0;
+						oColRESDAYS.UseSearchOrder = 0;
+						oColRESDAYS.ShowSearchOrder = 0;
 						oColRESDAYS.DefaultValue = "";
 						oColRESDAYS.HasCheckConstraint = false;
 						oTable.Columns.Add("RESDAYS" , oColRESDAYS );
@@ -1055,9 +1055,9 @@ namespace Welririx.CRM
 						oColRESHRS.CommonID = "ResolutionHours";
 						oColRESHRS.DataType = "S";
 						oColRESHRS.ParentObject=oTable;
-						oColRESHRS.Length = (short)0;
-						oColRESHRS.UseSearchOrder = (short)0;
-						oColRESHRS.ShowSearchOrder = (short)0;
+						oColRESHRS.Length = 0;
+						oColRESHRS.UseSearchOrder = 0;
+						oColRESHRS.ShowSearchOrder = 0;
 						oColRESHRS.DefaultValue = "";
 						oColRESHRS.HasCheckConstraint = false;
 						oTable.Columns.Add("RESHRS" , oColRESHRS );
@@ -1067,9 +1067,9 @@ namespace Welririx.CRM
 						oColPOOLKEY.CommonID = "ResourcePool";
 						oColPOOLKEY.DataType = "I";
 						oColPOOLKEY.ParentObject=oTable;
-						oColPOOLKEY.Length = (short)0;
-						oColPOOLKEY.UseSearchOrder = (short)0;
-						oColPOOLKEY.ShowSearchOrder = (short)0;
+						oColPOOLKEY.Length = 0;
+						oColPOOLKEY.UseSearchOrder = 0;
+						oColPOOLKEY.ShowSearchOrder = 0;
 						oColPOOLKEY.DefaultValue = "1";
 						oColPOOLKEY.HasCheckConstraint = false;
 						oColPOOLKEY.FKey = "Resources.POOLDEFN";
@@ -1082,9 +1082,9 @@ namespace Welririx.CRM
 						oColRESP.CommonID = "Responsibility";
 						oColRESP.DataType = "V";
 						oColRESP.ParentObject=oTable;
-						oColRESP.Length = (short)10;
-						oColRESP.UseSearchOrder = (short)0;
-						oColRESP.ShowSearchOrder = (short)0;
+						oColRESP.Length = 10;
+						oColRESP.UseSearchOrder = 0;
+						oColRESP.ShowSearchOrder = 0;
 						oColRESP.DefaultValue = " ";
 						oColRESP.HasCheckConstraint = false;
 						oColRESP.FKey = "CRM.CRMRESPONSIBILITY";
@@ -1097,9 +1097,9 @@ namespace Welririx.CRM
 						oColSAMEREQUESTTYPEFLG.CommonID = "SameRequestType";
 						oColSAMEREQUESTTYPEFLG.DataType = "V";
 						oColSAMEREQUESTTYPEFLG.ParentObject=oTable;
-						oColSAMEREQUESTTYPEFLG.Length = (short)1;
-						oColSAMEREQUESTTYPEFLG.UseSearchOrder = (short)0;
-						oColSAMEREQUESTTYPEFLG.ShowSearchOrder = (short)0;
+						oColSAMEREQUESTTYPEFLG.Length = 1;
+						oColSAMEREQUESTTYPEFLG.UseSearchOrder = 0;
+						oColSAMEREQUESTTYPEFLG.ShowSearchOrder = 0;
 						oColSAMEREQUESTTYPEFLG.DefaultValue = "";
 						oColSAMEREQUESTTYPEFLG.HasCheckConstraint = true;
 						oTable.Columns.Add("SAMEREQUESTTYPEFLG" , oColSAMEREQUESTTYPEFLG );
@@ -1109,9 +1109,9 @@ namespace Welririx.CRM
 						oColSCHEDDAYS.CommonID = "ScheduledDays";
 						oColSCHEDDAYS.DataType = "S";
 						oColSCHEDDAYS.ParentObject=oTable;
-						oColSCHEDDAYS.Length = (short)0;
-						oColSCHEDDAYS.UseSearchOrder = (short)0;
-						oColSCHEDDAYS.ShowSearchOrder = (short)0;
+						oColSCHEDDAYS.Length = 0;
+						oColSCHEDDAYS.UseSearchOrder = 0;
+						oColSCHEDDAYS.ShowSearchOrder = 0;
 						oColSCHEDDAYS.DefaultValue = "";
 						oColSCHEDDAYS.HasCheckConstraint = false;
 						oTable.Columns.Add("SCHEDDAYS" , oColSCHEDDAYS );
@@ -1121,9 +1121,9 @@ namespace Welririx.CRM
 						oColSCHEDHRS.CommonID = "ScheduledHours";
 						oColSCHEDHRS.DataType = "S";
 						oColSCHEDHRS.ParentObject=oTable;
-						oColSCHEDHRS.Length = (short)0;
-						oColSCHEDHRS.UseSearchOrder = (short)0;
-						oColSCHEDHRS.ShowSearchOrder = (short)0;
+						oColSCHEDHRS.Length = 0;
+						oColSCHEDHRS.UseSearchOrder = 0;
+						oColSCHEDHRS.ShowSearchOrder = 0;
 						oColSCHEDHRS.DefaultValue = "";
 						oColSCHEDHRS.HasCheckConstraint = false;
 						oTable.Columns.Add("SCHEDHRS" , oColSCHEDHRS );
@@ -1133,9 +1133,9 @@ namespace Welririx.CRM
 						oColSEARCHRADIUS.CommonID = "SearchRadius";
 						oColSEARCHRADIUS.DataType = "F";
 						oColSEARCHRADIUS.ParentObject=oTable;
-						oColSEARCHRADIUS.Length = (short)0;
-						oColSEARCHRADIUS.UseSearchOrder = (short)0;
-						oColSEARCHRADIUS.ShowSearchOrder = (short)0;
+						oColSEARCHRADIUS.Length = 0;
+						oColSEARCHRADIUS.UseSearchOrder = 0;
+						oColSEARCHRADIUS.ShowSearchOrder = 0;
 						// The only floating-point column, with a literal default of 0.0.
 						oColSEARCHRADIUS.DefaultValue = "0.0";
 						oColSEARCHRADIUS.HasCheckConstraint = false;
@@ -1146,9 +1146,9 @@ namespace Welririx.CRM
 						oColSERVREQASSETTYPE.CommonID = "ServiceRequestAssetType";
 						oColSERVREQASSETTYPE.DataType = "I";
 						oColSERVREQASSETTYPE.ParentObject=oTable;
-						oColSERVREQASSETTYPE.Length = (short)0;
-						oColSERVREQASSETTYPE.UseSearchOrder = (short)0;
-						oColSERVREQASSETTYPE.ShowSearchOrder = (short)0;
+						oColSERVREQASSETTYPE.Length = 0;
+						oColSERVREQASSETTYPE.UseSearchOrder = 0;
+						oColSERVREQASSETTYPE.ShowSearchOrder = 0;
 						oColSERVREQASSETTYPE.DefaultValue = "1";
 						oColSERVREQASSETTYPE.HasCheckConstraint = false;
 						// Defaults to "1" like the linked integer columns, but no foreign key is
@@ -1160,9 +1160,9 @@ namespace Welririx.CRM
 						oColSHOWUSAGEDETAILS.CommonID = "ShowUsageDetails";
 						oColSHOWUSAGEDETAILS.DataType = "V";
 						oColSHOWUSAGEDETAILS.ParentObject=oTable;
-						oColSHOWUSAGEDETAILS.Length = (short)1;
-						oColSHOWUSAGEDETAILS.UseSearchOrder = (short)0;
-						oColSHOWUSAGEDETAILS.ShowSearchOrder = (short)0;
+						oColSHOWUSAGEDETAILS.Length = 1;
+						oColSHOWUSAGEDETAILS.UseSearchOrder = 0;
+						oColSHOWUSAGEDETAILS.ShowSearchOrder = 0;
 						oColSHOWUSAGEDETAILS.DefaultValue = "N";
 						oColSHOWUSAGEDETAILS.HasCheckConstraint = true;
 						oTable.Columns.Add("SHOWUSAGEDETAILS" , oColSHOWUSAGEDETAILS );
@@ -1172,9 +1172,9 @@ namespace Welririx.CRM
 						oColSTDRES.CommonID = "StandardResolutionCode";
 						oColSTDRES.DataType = "V";
 						oColSTDRES.ParentObject=oTable;
-						oColSTDRES.Length = (short)10;
-						oColSTDRES.UseSearchOrder = (short)0;
-						oColSTDRES.ShowSearchOrder = (short)0;
+						oColSTDRES.Length = 10;
+						oColSTDRES.UseSearchOrder = 0;
+						oColSTDRES.ShowSearchOrder = 0;
 						oColSTDRES.DefaultValue = " ";
 						oColSTDRES.HasCheckConstraint = false;
 						oColSTDRES.FKey = "CRM.CRMRESOLUTION";
@@ -1187,9 +1187,9 @@ namespace Welririx.CRM
 						oColSTANDARDWORKORDERKEY.CommonID = "StandardWorkOrder";
 						oColSTANDARDWORKORDERKEY.DataType = "I";
 						oColSTANDARDWORKORDERKEY.ParentObject=oTable;
-						oColSTANDARDWORKORDERKEY.Length = (short)0;
-						oColSTANDARDWORKORDERKEY.UseSearchOrder = (short)0;
-						oColSTANDARDWORKORDERKEY.ShowSearchOrder = (short)0;
+						oColSTANDARDWORKORDERKEY.Length = 0;
+						oColSTANDARDWORKORDERKEY.UseSearchOrder = 0;
+						oColSTANDARDWORKORDERKEY.ShowSearchOrder = 0;
 						oColSTANDARDWORKORDERKEY.DefaultValue = "1";
 						oColSTANDARDWORKORDERKEY.HasCheckConstraint = false;
 						oColSTANDARDWORKORDERKEY.FKey = "WorkManagement.STANDARDWORKORDER";
@@ -1202,9 +1202,9 @@ namespace Welririx.CRM
 						oColSTARTDAYS.CommonID = "StartDays";
 						oColSTARTDAYS.DataType = "S";
 						oColSTARTDAYS.ParentObject=oTable;
-						oColSTARTDAYS.Length = (short)0;
-						oColSTARTDAYS.UseSearchOrder = (short)0;
-						oColSTARTDAYS.ShowSearchOrder = (short)0;
+						oColSTARTDAYS.Length = 0;
+						oColSTARTDAYS.UseSearchOrder = 0;
+						oColSTARTDAYS.ShowSearchOrder = 0;
 						oColSTARTDAYS.DefaultValue = "";
 						oColSTARTDAYS.HasCheckConstraint = false;
 						oTable.Columns.Add("STARTDAYS" , oColSTARTDAYS );
@@ -1214,9 +1214,9 @@ namespace Welririx.CRM
 						oColSTARTHRS.CommonID = "StartHours";
 						oColSTARTHRS.DataType = "S";
 						oColSTARTHRS.ParentObject=oTable;
-						oColSTARTHRS.Length = (short)0;
-						oColSTARTHRS.UseSearchOrder = (short)0;
-						oColSTARTHRS.ShowSearchOrder = (short)0;
+						oColSTARTHRS.Length = 0;
+						oColSTARTHRS.UseSearchOrder = 0;
+						oColSTARTHRS.ShowSearchOrder = 0;
 						oColSTARTHRS.DefaultValue = "";
 						oColSTARTHRS.HasCheckConstraint = false;
 						oTable.Columns.Add("STARTHRS" , oColSTARTHRS );
@@ -1226,9 +1226,9 @@ namespace Welririx.CRM
 						oColWEEKDAY.CommonID = "ValidOnWeekday";
 						oColWEEKDAY.DataType = "V";
 						oColWEEKDAY.ParentObject=oTable;
-						oColWEEKDAY.Length = (short)1;
-						oColWEEKDAY.UseSearchOrder = (short)0;
-						oColWEEKDAY.ShowSearchOrder = (short)0;
+						oColWEEKDAY.Length = 1;
+						oColWEEKDAY.UseSearchOrder = 0;
+						oColWEEKDAY.ShowSearchOrder = 0;
 						// WEEKDAY defaults to "Y" while WEEKEND has no default. A type inserted
 						// without values is valid on weekdays only by default.
 						oColWEEKDAY.DefaultValue = "Y";
@@ -1240,9 +1240,9 @@ namespace Welririx.CRM
 						oColWEEKEND.CommonID = "ValidOnWeekend";
 						oColWEEKEND.DataType = "V";
 						oColWEEKEND.ParentObject=oTable;
-						oColWEEKEND.Length = (short)1;
-						oColWEEKEND.UseSearchOrder = (short)0;
-						oColWEEKEND.ShowSearchOrder = (short)0;
+						oColWEEKEND.Length = 1;
+						oColWEEKEND.UseSearchOrder = 0;
+						oColWEEKEND.ShowSearchOrder = 0;
 						oColWEEKEND.DefaultValue = "";
 						oColWEEKEND.HasCheckConstraint = true;
 						oTable.Columns.Add("WEEKEND" , oColWEEKEND );
@@ -1252,9 +1252,9 @@ namespace Welririx.CRM
 						oColWHENTOCREATECASE.CommonID = "WhenToCreateCase";
 						oColWHENTOCREATECASE.DataType = "V";
 						oColWHENTOCREATECASE.ParentObject=oTable;
-						oColWHENTOCREATECASE.Length = (short)1;
-						oColWHENTOCREATECASE.UseSearchOrder = (short)0;
-						oColWHENTOCREATECASE.ShowSearchOrder = (short)0;
+						oColWHENTOCREATECASE.Length = 1;
+						oColWHENTOCREATECASE.UseSearchOrder = 0;
+						oColWHENTOCREATECASE.ShowSearchOrder = 0;
 						// The four WhenToCreate columns default to "S", while the matching
 						// HowToCreate columns default to "N". Each pair describes the same
 						// follow-up kind, so both sides need updating together.
@@ -1267,9 +1267,9 @@ namespace Welririx.CRM
 						oColWHENTOCREATEINSP.CommonID = "WhenToCreateInsp";
 						oColWHENTOCREATEINSP.DataType = "V";
 						oColWHENTOCREATEINSP.ParentObject=oTable;
-						oColWHENTOCREATEINSP.Length = (short)1;
-						oColWHENTOCREATEINSP.UseSearchOrder = (short)0;
-						oColWHENTOCREATEINSP.ShowSearchOrder = (short)0;
+						oColWHENTOCREATEINSP.Length = 1;
+						oColWHENTOCREATEINSP.UseSearchOrder = 0;
+						oColWHENTOCREATEINSP.ShowSearchOrder = 0;
 						oColWHENTOCREATEINSP.DefaultValue = "S";
 						oColWHENTOCREATEINSP.HasCheckConstraint = true;
 						oTable.Columns.Add("WHENTOCREATEINSP" , oColWHENTOCREATEINSP );
@@ -1279,9 +1279,9 @@ namespace Welririx.CRM
 						oColWHENTOCREATEOOC.CommonID = "WhenToCreateOOC";
 						oColWHENTOCREATEOOC.DataType = "V";
 						oColWHENTOCREATEOOC.ParentObject=oTable;
-						oColWHENTOCREATEOOC.Length = (short)1;
-						oColWHENTOCREATEOOC.UseSearchOrder = (short)0;
-						oColWHENTOCREATEOOC.ShowSearchOrder = (short)0;
+						oColWHENTOCREATEOOC.Length = 1;
+						oColWHENTOCREATEOOC.UseSearchOrder = 0;
+						oColWHENTOCREATEOOC.ShowSearchOrder = 0;
 						oColWHENTOCREATEOOC.DefaultValue = "S";
 						oColWHENTOCREATEOOC.HasCheckConstraint = true;
 						oTable.Columns.Add("WHENTOCREATEOOC" , oColWHENTOCREATEOOC );
@@ -1291,9 +1291,9 @@ namespace Welririx.CRM
 						oColWHENTOCREATEWO.CommonID = "WhenToCreateWO";
 						oColWHENTOCREATEWO.DataType = "V";
 						oColWHENTOCREATEWO.ParentObject=oTable;
-						oColWHENTOCREATEWO.Length = (short)1;
-						oColWHENTOCREATEWO.UseSearchOrder = (short)0;
-						oColWHENTOCREATEWO.ShowSearchOrder = (short)0;
+						oColWHENTOCREATEWO.Length = 1;
+						oColWHENTOCREATEWO.UseSearchOrder = 0;
+						oColWHENTOCREATEWO.ShowSearchOrder = 0;
 						oColWHENTOCREATEWO.DefaultValue = "S";
 						oColWHENTOCREATEWO.HasCheckConstraint = true;
 						oTable.Columns.Add("WHENTOCREATEWO" , oColWHENTOCREATEWO );
@@ -1303,9 +1303,9 @@ namespace Welririx.CRM
 						oColWOACTIVITY.CommonID = "WOActivity";
 						oColWOACTIVITY.DataType = "I";
 						oColWOACTIVITY.ParentObject=oTable;
-						oColWOACTIVITY.Length = (short)0;
-						oColWOACTIVITY.UseSearchOrder = (short)0;
-						oColWOACTIVITY.ShowSearchOrder = (short)0;
+						oColWOACTIVITY.Length = 0;
+						oColWOACTIVITY.UseSearchOrder = 0;
+						oColWOACTIVITY.ShowSearchOrder = 0;
 						oColWOACTIVITY.DefaultValue = "1";
 						oColWOACTIVITY.HasCheckConstraint = false;
 						oColWOACTIVITY.FKey = "WorkManagement.ACTDEFN";
@@ -1318,9 +1318,9 @@ namespace Welririx.CRM
 						oColWORES.CommonID = "WOResolutionCode";
 						oColWORES.DataType = "V";
 						oColWORES.ParentObject=oTable;
-						oColWORES.Length = (short)10;
-						oColWORES.UseSearchOrder = (short)0;
-						oColWORES.ShowSearchOrder = (short)0;
+						oColWORES.Length = 10;
+						oColWORES.UseSearchOrder = 0;
+						oColWORES.ShowSearchOrder = 0;
 						oColWORES.DefaultValue = " ";
 						oColWORES.HasCheckConstraint = false;
 						oColWORES.FKey = "CRM.CRMRESOLUTION";

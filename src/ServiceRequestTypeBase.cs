@@ -342,13 +342,13 @@ namespace Welririx.CRM
 				}
 				bool setDirtyFlag = false;
 
-				if ((value == null && _serviceRequestTypeBaseData.ASSETTYPE != NullDefault.IntDefault) || (value != null && _serviceRequestTypeBaseData.ASSETTYPE != ((IAssetTypeBase)value).AssetType))
+				if ((value == null && _serviceRequestTypeBaseData.ASSETTYPE != NullDefault.IntDefault) || (value != null && _serviceRequestTypeBaseData.ASSETTYPE != value.AssetType))
 				{
 					_serviceRequestTypeBaseData.SetDirty("ASSETTYPE");
 					setDirtyFlag = true;
 				}
 
-				if (value == null || ((IAssetTypeBase)value).AssetType == 0)
+				if (value == null || value.AssetType == 0)
 				{
 					RemoveChild("Welririx.AssetManagement.AssetType", "AssetType");
 					_serviceRequestTypeBaseData.ASSETTYPE = 1;
@@ -356,7 +356,7 @@ namespace Welririx.CRM
 				else
 				{
 					SetChild("Welririx.AssetManagement.AssetType", "AssetType", value);
-					_serviceRequestTypeBaseData.ASSETTYPE = ((IAssetTypeBase)value).AssetType;
+					_serviceRequestTypeBaseData.ASSETTYPE = value.AssetType;
 				}		
 						
 				_serviceRequestTypeBaseData.SetNotNull("ASSETTYPE");
@@ -459,13 +459,13 @@ namespace Welririx.CRM
 				}
 				bool setDirtyFlag = false;
 
-				if ((value == null && _serviceRequestTypeBaseData.CASERES != NullDefault.StringDefault) || (value != null && _serviceRequestTypeBaseData.CASERES != ((IComponentCode)value).Code))
+				if ((value == null && _serviceRequestTypeBaseData.CASERES != NullDefault.StringDefault) || (value != null && _serviceRequestTypeBaseData.CASERES != value.Code))
 				{
 					_serviceRequestTypeBaseData.SetDirty("CASERES");
 					setDirtyFlag = true;
 				}
 
-				if (value == null || ((IComponentCode)value).Code == "")
+				if (value == null || value.Code == "")
 				{
 					RemoveChild("Welririx.CRM.CRMResolution", "CaseResolutionCode");
 					_serviceRequestTypeBaseData.CASERES = " ";
@@ -473,7 +473,7 @@ namespace Welririx.CRM
 				else
 				{
 					SetChild("Welririx.CRM.CRMResolution", "CaseResolutionCode", value);
-					_serviceRequestTypeBaseData.CASERES = ((IComponentCode)value).Code;
+					_serviceRequestTypeBaseData.CASERES = value.Code;
 				}		
 						
 				_serviceRequestTypeBaseData.SetNotNull("CASERES");
@@ -526,13 +526,13 @@ namespace Welririx.CRM
 				}
 				bool setDirtyFlag = false;
 
-				if ((value == null && _serviceRequestTypeBaseData.CASETYPE != NullDefault.IntDefault) || (value != null && _serviceRequestTypeBaseData.CASETYPE != ((ICaseTypeBase)value).CaseTypeKey))
+				if ((value == null && _serviceRequestTypeBaseData.CASETYPE != NullDefault.IntDefault) || (value != null && _serviceRequestTypeBaseData.CASETYPE != value.CaseTypeKey))
 				{
 					_serviceRequestTypeBaseData.SetDirty("CASETYPE");
 					setDirtyFlag = true;
 				}
 
-				if (value == null || ((ICaseTypeBase)value).CaseTypeKey == 0)
+				if (value == null || value.CaseTypeKey == 0)
 				{
 					RemoveChild("Welririx.CDR.CodeEnforcement.CaseType", "CaseType");
 					_serviceRequestTypeBaseData.CASETYPE = 1;
@@ -540,7 +540,7 @@ namespace Welririx.CRM
 				else
 				{
 					SetChild("Welririx.CDR.CodeEnforcement.CaseType", "CaseType", value);
-					_serviceRequestTypeBaseData.CASETYPE = ((ICaseTypeBase)value).CaseTypeKey;
+					_serviceRequestTypeBaseData.CASETYPE = value.CaseTypeKey;
 				}		
 						
 				_serviceRequestTypeBaseData.SetNotNull("CASETYPE");
@@ -593,13 +593,13 @@ namespace Welririx.CRM
 				}
 				bool setDirtyFlag = false;
 
-				if ((value == null && _serviceRequestTypeBaseData.CATEGORY != NullDefault.IntDefault) || (value != null && _serviceRequestTypeBaseData.CATEGORY != ((IRequestTypeCategoryBase)value).CategoryKey))
+				if ((value == null && _serviceRequestTypeBaseData.CATEGORY != NullDefault.IntDefault) || (value != null && _serviceRequestTypeBaseData.CATEGORY != value.CategoryKey))
 				{
 					_serviceRequestTypeBaseData.SetDirty("CATEGORY");
 					setDirtyFlag = true;
 				}
 
-				if (value == null || ((IRequestTypeCategoryBase)value).CategoryKey == 0)
+				if (value == null || value.CategoryKey == 0)
 				{
 					RemoveChild("Welririx.CRM.RequestTypeCategory", "Category");
 					_serviceRequestTypeBaseData.CATEGORY = 1;
@@ -607,7 +607,7 @@ namespace Welririx.CRM
 				else
 				{
 					SetChild("Welririx.CRM.RequestTypeCategory", "Category", value);
-					_serviceRequestTypeBaseData.CATEGORY = ((IRequestTypeCategoryBase)value).CategoryKey;
+					_serviceRequestTypeBaseData.CATEGORY = value.CategoryKey;
 				}		
 						
 				_serviceRequestTypeBaseData.SetNotNull("CATEGORY");
@@ -760,13 +760,13 @@ namespace Welririx.CRM
 				}
 				bool setDirtyFlag = false;
 
-				if ((value == null && _serviceRequestTypeBaseData.CORRPROCESSSETUP != NullDefault.IntDefault) || (value != null && _serviceRequestTypeBaseData.CORRPROCESSSETUP != ((ICorrespondenceProcessSetupBase)value).CorrespondenceProcessSetupKey))
+				if ((value == null && _serviceRequestTypeBaseData.CORRPROCESSSETUP != NullDefault.IntDefault) || (value != null && _serviceRequestTypeBaseData.CORRPROCESSSETUP != value.CorrespondenceProcessSetupKey))
 				{
 					_serviceRequestTypeBaseData.SetDirty("CORRPROCESSSETUP");
 					setDirtyFlag = true;
 				}
 
-				if (value == null || ((ICorrespondenceProcessSetupBase)value).CorrespondenceProcessSetupKey == 0)
+				if (value == null || value.CorrespondenceProcessSetupKey == 0)
 				{
 					RemoveChild("Welririx.Core.Correspondence.CorrespondenceProcessSetup", "CorrespondenceProcessSetup");
 					_serviceRequestTypeBaseData.CORRPROCESSSETUP = 1;
@@ -774,7 +774,7 @@ namespace Welririx.CRM
 				else
 				{
 					SetChild("Welririx.Core.Correspondence.CorrespondenceProcessSetup", "CorrespondenceProcessSetup", value);
-					_serviceRequestTypeBaseData.CORRPROCESSSETUP = ((ICorrespondenceProcessSetupBase)value).CorrespondenceProcessSetupKey;
+					_serviceRequestTypeBaseData.CORRPROCESSSETUP = value.CorrespondenceProcessSetupKey;
 				}		
 						
 				_serviceRequestTypeBaseData.SetNotNull("CORRPROCESSSETUP");

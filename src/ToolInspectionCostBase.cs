@@ -142,21 +142,21 @@ namespace Welririx.CRM
 				Boolean aReRegChildPK = false;
 
 				if ((value == null && _toolInspectionCostBaseData.SERVNO != NullDefault.IntDefault)
-					|| (value != null && _toolInspectionCostBaseData.SERVNO != ((IServiceRequestBase)value).ServiceRequestNumber))
+					|| (value != null && _toolInspectionCostBaseData.SERVNO != value.ServiceRequestNumber))
 				{
 					_toolInspectionCostBaseData.SetDirty("SERVNO");
 					aReRegChildPK = true;
 				}
 
-				if (value == null || ((IServiceRequestBase)value).ServiceRequestNumber == 0)
+				if (value == null || value.ServiceRequestNumber == 0)
 				{
 					RemoveChild("Welririx.CRM.ServiceRequest", "ServiceRequest");
 					_toolInspectionCostBaseData.SERVNO = 1;
 				}
 				else
 				{
-					SetChild("Welririx.CRM.ServiceRequest", "ServiceRequest", (IComponent)value);
-					_toolInspectionCostBaseData.SERVNO = ((IServiceRequestBase)value).ServiceRequestNumber;
+					SetChild("Welririx.CRM.ServiceRequest", "ServiceRequest", value);
+					_toolInspectionCostBaseData.SERVNO = value.ServiceRequestNumber;
 				}
 
 				_toolInspectionCostBaseData.SetNotNull("SERVNO");
@@ -245,7 +245,7 @@ namespace Welririx.CRM
 			}
 			else
 			{
-				SetChild("Welririx.Resources.BudgetNumber", name, (IComponent)value);
+				SetChild("Welririx.Resources.BudgetNumber", name, value);
 				_toolInspectionCostBaseData.SetValue(column, value.BudgetNumberKey);
 			}
 
@@ -296,7 +296,7 @@ namespace Welririx.CRM
 			}
 			else
 			{
-				SetChild("Welririx.CRM.CRMBudgetNumber", name, (IComponent)value);
+				SetChild("Welririx.CRM.CRMBudgetNumber", name, value);
 				_toolInspectionCostBaseData.SetValue(column, value.Code);
 			}
 
@@ -320,8 +320,8 @@ namespace Welririx.CRM
 					"CostKey", "ToolInspectionCost" })));
 
 			if (ServiceRequest != null)
-				oRecChk = ((IComponent)ServiceRequest).CheckRequiredIDs();
-			if (ServiceRequest == null || ((IComponent)ServiceRequest).IsNullRec || IsNull("SERVNO") || !oRecChk.IsSuccess)
+				oRecChk = ServiceRequest.CheckRequiredIDs();
+			if (ServiceRequest == null || ServiceRequest.IsNullRec || IsNull("SERVNO") || !oRecChk.IsSuccess)
 			{
 				oValRslt = oValRslt.Add(oRecChk);
 				oValRslt = oValRslt.Add(new Result(1277003, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", new string[] {
@@ -513,8 +513,8 @@ namespace Welririx.CRM
 			oSCol.DataType = dataType;
 			oSCol.ParentObject = oTable;
 			oSCol.Length = length;
-			oSCol.UseSearchOrder = (short)(0);
-			oSCol.ShowSearchOrder = (short)(0);
+			oSCol.UseSearchOrder = 0;
+			oSCol.ShowSearchOrder = 0;
 			oSCol.DefaultValue = defaultValue;
 			oSCol.HasCheckConstraint = false;
 

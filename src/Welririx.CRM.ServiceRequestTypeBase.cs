@@ -921,11 +921,11 @@ namespace Welririx.CRM
 				// refreshed from the loaded child's code.
 				if (res[0].Code == 30)
 				{
-					((IComponentCode)(ICRMInspectorType)dataValue).Code = _serviceRequestTypeBaseData.INSPCTRTY;
+					((ICRMInspectorType)dataValue).Code = _serviceRequestTypeBaseData.INSPCTRTY;
 				}
 				else if (dataValue != null)
 				{
-					_serviceRequestTypeBaseData.INSPCTRTY = ((IComponentCode)(ICRMInspectorType)dataValue).Code;
+					_serviceRequestTypeBaseData.INSPCTRTY = ((ICRMInspectorType)dataValue).Code;
 					// This raises a property change from a getter without marking the field dirty,
 					// so listeners may see a notification when nothing was set.
 					InternalOnPropertyChanged("INSPCTRTY", _serviceRequestTypeBaseData.INSPCTRTY);
@@ -942,22 +942,22 @@ namespace Welririx.CRM
 				bool changed = false;
 				// The change test compares a null value against the null default, but clearing
 				// stores a space, so setting null again after a clear is reported as a change.
-				if ((value == null && _serviceRequestTypeBaseData.INSPCTRTY != NullDefault.StringDefault) || (value != null && _serviceRequestTypeBaseData.INSPCTRTY != ((IComponentCode)value).Code))
+				if ((value == null && _serviceRequestTypeBaseData.INSPCTRTY != NullDefault.StringDefault) || (value != null && _serviceRequestTypeBaseData.INSPCTRTY != value.Code))
 				{
 					_serviceRequestTypeBaseData.SetDirty("INSPCTRTY");
 					changed = true;
 				}
 				// A null inspector type and one whose code is empty are treated alike: the child
 				// link is removed and the field holds a single space, never the null default.
-				if (value == null || ((IComponentCode)value).Code == "")
+				if (value == null || value.Code == "")
 				{
 					RemoveChild(@"Welririx.CRM.CRMInspectorType", @"InspectorType");
 					_serviceRequestTypeBaseData.INSPCTRTY = " ";
 				}
 				else
 				{
-					SetChild(@"Welririx.CRM.CRMInspectorType", @"InspectorType", (Welririx.Core.Business.IComponent)value);
-					_serviceRequestTypeBaseData.INSPCTRTY = ((IComponentCode)value).Code;
+					SetChild(@"Welririx.CRM.CRMInspectorType", @"InspectorType", value);
+					_serviceRequestTypeBaseData.INSPCTRTY = value.Code;
 				}
 				// Unlike the other properties, this field is always marked not null, even when
 				// cleared, because a space rather than null stands for "no inspector type".

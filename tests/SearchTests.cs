@@ -291,7 +291,7 @@ namespace Welririx.CRM.Tests
 			{
 				m_Session.GetProvider().Execute("DELETE FROM " + tables[i], null);
 				foreach (object[] code in new[] { new object[] { "UNDATED", null, null }, new object[] { "CURRENT", -1, 1 }, new object[] { "EXPIRED", -2, -1 }, new object[] { "FUTURE", 1, 2 } })
-					Scalar("INSERT INTO " + tables[i] + " (CODE, EFFDATE, EXPDATE) VALUES (@p0, @p1, @p2)", code[0], code[1] == null ? (object)DBNull.Value : DateTime.Now.AddDays((int)code[1]), code[2] == null ? (object)DBNull.Value : DateTime.Now.AddDays((int)code[2]));
+					Scalar("INSERT INTO " + tables[i] + " (CODE, EFFDATE, EXPDATE) VALUES (@p0, @p1, @p2)", code[0], code[1] == null ? DBNull.Value : DateTime.Now.AddDays((int)code[1]), code[2] == null ? DBNull.Value : DateTime.Now.AddDays((int)code[2]));
 				Assert.Equal(new[] { "CURRENT", "UNDATED" }, loads[i]().Tables[0].Rows.Cast<DataRow>().Select(r => (string)r[0]).OrderBy(c => c));
 			}
 			// a request takes an area only while it is in effect

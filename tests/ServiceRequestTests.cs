@@ -402,8 +402,8 @@ namespace Welririx.CRM.Tests
 				Ok(record.Add());
 
 			ServiceRequest loaded = Load(request.ServiceRequestNumber);
-			Assert.Equal(document, ((IComponent)loaded.LinkedAttachments.Cast<IComponent>().Single()).GetDataValue("ATTCHMTKEY"));
-			Assert.Equal(picture, ((IComponent)loaded.InspectionLinkedAttachments.Cast<IComponent>().Single()).GetDataValue("ATTCHMTKEY"));
+			Assert.Equal(document, loaded.LinkedAttachments.Cast<IComponent>().Single().GetDataValue("ATTCHMTKEY"));
+			Assert.Equal(picture, loaded.InspectionLinkedAttachments.Cast<IComponent>().Single().GetDataValue("ATTCHMTKEY"));
 			Assert.Equal(inspection.ServReqInspKey, ((ServiceRequestInspection)loaded.ServiceRequestInspections.Cast<IComponent>().Single()).ServReqInspKey);
 
 			foreach (Component record in new Component[] { attachment, photo, inspection })

@@ -96,7 +96,7 @@ namespace Welririx.Core.Business
 
 		public override Result Load()
 		{
-			return Load((DBOperativeCollection)null);
+			return Load(null);
 		}
 
 		public override Result Load(DBOperativeCollection where)
