@@ -181,7 +181,7 @@ namespace Welririx.CRM {
         // When the lookup reports not found, the key is pushed onto the returned placeholder so it
         // still carries the requested key. When the child is found, the stored key is taken from
         // the child and a change is raised.
-        if (oResult[0].Code == 30) { // Not found
+        if (oResult[0].Code == ResultCode.NewChildComponent) { // Not found
           ((Welririx.Contract.IServiceContractBase)oChild).ContractKey = _contractorInspectionCostBaseData.CTRACTKEY;
         } else if (oChild != null) {
           _contractorInspectionCostBaseData.CTRACTKEY = ((Welririx.Contract.IServiceContractBase)oChild).ContractKey;
@@ -227,7 +227,7 @@ namespace Welririx.CRM {
           _contractorInspectionCostBaseData.SetNotNull("CTRACLIKEY");
         }
         oResult = GetChild("Welririx.Contract.ServiceContractLineItem", "ContractLineItem", ref oChild);
-        if (oResult[0].Code == 30) { // Not found
+        if (oResult[0].Code == ResultCode.NewChildComponent) { // Not found
           ((Welririx.Contract.IServiceContractLineItemBase)oChild).ContractLineItemKey = _contractorInspectionCostBaseData.CTRACLIKEY;
         } else if (oChild != null) {
           _contractorInspectionCostBaseData.CTRACLIKEY = ((Welririx.Contract.IServiceContractLineItemBase)oChild).ContractLineItemKey;
@@ -265,7 +265,7 @@ namespace Welririx.CRM {
           _contractorInspectionCostBaseData.SetNotNull("CONTACT");
         }
         oResult = GetChild("Welririx.Resources.ContactIdentity", "ContractorContact", ref oChild);
-        if (oResult[0].Code == 30) { // Not found
+        if (oResult[0].Code == ResultCode.NewChildComponent) { // Not found
           ((Welririx.Resources.IContactIdentityBase)oChild).IdentityKey = _contractorInspectionCostBaseData.CONTACT;
         } else if (oChild != null) {
           _contractorInspectionCostBaseData.CONTACT = ((Welririx.Resources.IContactIdentityBase)oChild).IdentityKey;
@@ -303,7 +303,7 @@ namespace Welririx.CRM {
           _contractorInspectionCostBaseData.SetNotNull("RATEKEY");
         }
         oResult = GetChild("Welririx.Contract.ServiceContractRate", "ContractRate", ref oChild);
-        if (oResult[0].Code == 30) { // Not found
+        if (oResult[0].Code == ResultCode.NewChildComponent) { // Not found
           ((Welririx.Contract.IServiceContractRateBase)oChild).RateKey = _contractorInspectionCostBaseData.RATEKEY;
         } else if (oChild != null) {
           _contractorInspectionCostBaseData.RATEKEY = ((Welririx.Contract.IServiceContractRateBase)oChild).RateKey;
@@ -373,7 +373,7 @@ namespace Welririx.CRM {
           _contractorInspectionCostBaseData.SetNotNull("DSTBGTKEY");
         }
         oResult = GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", ref oChild);
-        if (oResult[0].Code == 30) { // Not found
+        if (oResult[0].Code == ResultCode.NewChildComponent) { // Not found
           ((Welririx.Resources.IBudgetNumberBase)oChild).BudgetNumberKey = _contractorInspectionCostBaseData.DSTBGTKEY;
         } else if (oChild != null) {
           _contractorInspectionCostBaseData.DSTBGTKEY = ((Welririx.Resources.IBudgetNumberBase)oChild).BudgetNumberKey;
@@ -413,7 +413,7 @@ namespace Welririx.CRM {
           _contractorInspectionCostBaseData.SetNotNull("DSTBGTNO");
         }
         oResult = GetChild("Welririx.CRM.CRMBudgetNumber", "DestinationBudgetNumber", ref oChild);
-        if (oResult[0].Code == 30) { // Not found
+        if (oResult[0].Code == ResultCode.NewChildComponent) { // Not found
           ((Welririx.Core.Business.IComponentCode)oChild).Code = _contractorInspectionCostBaseData.DSTBGTNO;
         } else if (oChild != null) {
           _contractorInspectionCostBaseData.DSTBGTNO = ((Welririx.Core.Business.IComponentCode)oChild).Code;
@@ -482,7 +482,7 @@ namespace Welririx.CRM {
           _contractorInspectionCostBaseData.SetNotNull("SERVNO");
         }
         oResult = GetChild("Welririx.CRM.ServiceRequest", "ServiceRequest", ref oChild);
-        if (oResult[0].Code == 30) { // Not found
+        if (oResult[0].Code == ResultCode.NewChildComponent) { // Not found
           ((IServiceRequestBase)oChild).ServiceRequestNumber = _contractorInspectionCostBaseData.SERVNO;
         } else if (oChild != null) {
           _contractorInspectionCostBaseData.SERVNO = ((IServiceRequestBase)oChild).ServiceRequestNumber;
@@ -520,7 +520,7 @@ namespace Welririx.CRM {
           _contractorInspectionCostBaseData.SetNotNull("SRCBGTKEY");
         }
         oResult = GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", ref oChild);
-        if (oResult[0].Code == 30) { // Not found
+        if (oResult[0].Code == ResultCode.NewChildComponent) { // Not found
           ((Welririx.Resources.IBudgetNumberBase)oChild).BudgetNumberKey = _contractorInspectionCostBaseData.SRCBGTKEY;
         } else if (oChild != null) {
           _contractorInspectionCostBaseData.SRCBGTKEY = ((Welririx.Resources.IBudgetNumberBase)oChild).BudgetNumberKey;
@@ -558,7 +558,7 @@ namespace Welririx.CRM {
           _contractorInspectionCostBaseData.SetNotNull("SRCBGTNO");
         }
         oResult = GetChild("Welririx.CRM.CRMBudgetNumber", "SourceBudgetNumber", ref oChild);
-        if (oResult[0].Code == 30) { // Not found
+        if (oResult[0].Code == ResultCode.NewChildComponent) { // Not found
           ((Welririx.Core.Business.IComponentCode)oChild).Code = _contractorInspectionCostBaseData.SRCBGTNO;
         } else if (oChild != null) {
           _contractorInspectionCostBaseData.SRCBGTNO = ((Welririx.Core.Business.IComponentCode)oChild).Code;

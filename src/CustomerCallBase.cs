@@ -451,7 +451,7 @@ namespace Welririx.CRM
 					_customerCallBaseData.SetNotNull("CNTCTKEY");
 				}
 				oResult = GetChild("Welririx.Resources.Contact", "Contact", ref oObject, true);
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == ResultCode.NewChildComponent)
 				{
 					
 					((Welririx.Resources.IContactBase)(Welririx.Resources.IContact)oObject).ContactKey = _customerCallBaseData.CNTCTKEY;
@@ -686,7 +686,7 @@ namespace Welririx.CRM
 					_customerCallBaseData.SetNotNull("SERVNO");
 				}
 				oResult = GetChild("Welririx.CRM.ServiceRequest", "ServiceRequest", ref oObject, true);
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == ResultCode.NewChildComponent)
 				{
 					
 					((Welririx.CRM.IServiceRequestBase)(Welririx.CRM.IServiceRequest)oObject).ServiceRequestNumber = _customerCallBaseData.SERVNO;
@@ -768,7 +768,7 @@ namespace Welririx.CRM
 					_customerCallBaseData.SetNotNull("TAKENBY");
 				}
 				oResult = GetChild("Welririx.Resources.Employee", "TakenBy", ref oObject, true);
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == ResultCode.NewChildComponent)
 				{
 					
 					((Welririx.Resources.IEmployeeBase)(Welririx.Resources.IEmployee)oObject).EmployeeID = _customerCallBaseData.TAKENBY;

@@ -421,7 +421,7 @@ namespace Welririx.CRM
 					this._extraItemInspectionCostBaseData.SetNotNull("DSTBGTKEY");
 				}
 				result = base.GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", ref oChildObject, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewChildComponent)
 				{
 					((Welririx.Resources.IBudgetNumberBase)oChildObject).BudgetNumberKey = this._extraItemInspectionCostBaseData.DSTBGTKEY;
 				}
@@ -485,7 +485,7 @@ namespace Welririx.CRM
 					this._extraItemInspectionCostBaseData.SetNotNull("DSTBGTNO");
 				}
 				result = base.GetChild("Welririx.CRM.CRMBudgetNumber", "DestinationBudgetNumber", ref oChildObject, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewChildComponent)
 				{
 					((IComponentCode)oChildObject).Code = this._extraItemInspectionCostBaseData.DSTBGTNO;
 				}
@@ -549,7 +549,7 @@ namespace Welririx.CRM
 					this._extraItemInspectionCostBaseData.SetNotNull("EXTRAITEM");
 				}
 				result = base.GetChild("Welririx.CRM.ExtraItem", "ExtraItem", ref oChildObject, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewChildComponent)
 				{
 					((IComponentCode)oChildObject).Code = this._extraItemInspectionCostBaseData.EXTRAITEM;
 				}
@@ -703,7 +703,7 @@ namespace Welririx.CRM
 					this._extraItemInspectionCostBaseData.SetNotNull("SERVNO");
 				}
 				result = base.GetChild("Welririx.CRM.ServiceRequest", "ServiceRequest", ref oChildObject, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewChildComponent)
 				{
 					((IServiceRequestBase)oChildObject).ServiceRequestNumber = this._extraItemInspectionCostBaseData.SERVNO;
 				}
@@ -767,7 +767,7 @@ namespace Welririx.CRM
 					this._extraItemInspectionCostBaseData.SetNotNull("SRCBGTKEY");
 				}
 				result = base.GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", ref oChildObject, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewChildComponent)
 				{
 					((Welririx.Resources.IBudgetNumberBase)oChildObject).BudgetNumberKey = this._extraItemInspectionCostBaseData.SRCBGTKEY;
 				}
@@ -831,7 +831,7 @@ namespace Welririx.CRM
 					this._extraItemInspectionCostBaseData.SetNotNull("SRCBGTNO");
 				}
 				result = base.GetChild("Welririx.CRM.CRMBudgetNumber", "SourceBudgetNumber", ref oChildObject, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewChildComponent)
 				{
 					((IComponentCode)oChildObject).Code = this._extraItemInspectionCostBaseData.SRCBGTNO;
 				}

@@ -132,7 +132,7 @@ namespace Welririx.CRM
 				foundChild = GetChild("Welririx.Incident.Incident", "Incident", ref obj, true);
 				
 		
-					if (foundChild[0].Code == 30)
+					if (foundChild[0].Code == ResultCode.NewChildComponent)
 				{
 					((Welririx.Incident.IIncidentBase)((Welririx.Incident.IIncident)obj)).IncidentKey = _incidentServiceRequestBaseData.INCIDENT;
 				}
@@ -251,7 +251,7 @@ namespace Welririx.CRM
 
 				foundChild = GetChild("Welririx.CRM.ServiceRequest", "ServiceRequest", ref obj, true);
 
-				if (foundChild[0].Code == 30)
+				if (foundChild[0].Code == ResultCode.NewChildComponent)
 				{
 					((IServiceRequestBase)((IServiceRequest)obj)).ServiceRequestNumber = _incidentServiceRequestBaseData.SERVICEREQUEST;
 				}

@@ -118,7 +118,7 @@ namespace Welririx.CRM
           result = GetChild("Welririx.CRM.KnowledgeBaseCategory", "Category", ref component, true);
 
           // Check the result
-          if (result[0].Code == 30)
+          if (result[0].Code == ResultCode.NewChildComponent)
           {
             ((IKnowledgeBaseCategoryBase)component).CategoryKey = _knowledgeBaseBaseData.CATEGORY;
           }
@@ -216,7 +216,7 @@ namespace Welririx.CRM
           result = GetChild("Welririx.CRM.CRMKnowledgeBaseGroup", "Group", ref component, true);
 
           // Check the result
-          if (result[0].Code == 30)
+          if (result[0].Code == ResultCode.NewChildComponent)
           {
             ((IComponentCode)component).Code = _knowledgeBaseBaseData.KBGRP;
           }

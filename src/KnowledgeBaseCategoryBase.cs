@@ -297,7 +297,7 @@ namespace Welririx.CRM
             {
                 IComponent x;
                 Result r = this.GetChild("Welririx.CRM.KnowledgeBaseCategoryCollection", "ChildCategories", out x);
-                if (r[0].Code == 30)
+                if (r[0].Code == ResultCode.NewChildComponent)
                     ((IKnowledgeBaseCategoryCollectionBase)(IKnowledgeBaseCategoryCollection)x).ParentCategory = _knowledgeBaseCategoryBaseData.CATKEY;
 
                 return (IKnowledgeBaseCategoryCollection)x;
@@ -310,7 +310,7 @@ namespace Welririx.CRM
             {
                 IComponent x;
                 Result r = this.GetChild("Welririx.CRM.KnowledgeBaseCollection", "KnowledgeBaseEntries", out x);
-                if (r[0].Code == 30)
+                if (r[0].Code == ResultCode.NewChildComponent)
                     ((IKnowledgeBaseCollectionBase)(IKnowledgeBaseCollection)x).Category = _knowledgeBaseCategoryBaseData.CATKEY;
 
                 return (IKnowledgeBaseCollection)x;
@@ -340,7 +340,7 @@ namespace Welririx.CRM
                     _knowledgeBaseCategoryBaseData.SetNotNull("PARENT");
                 }
                 r = this.GetChild("Welririx.CRM.KnowledgeBaseCategory", "ParentCategory", ref x, true);
-                if (r[0].Code == 30)
+                if (r[0].Code == ResultCode.NewChildComponent)
                     ((IKnowledgeBaseCategoryBase)(IKnowledgeBaseCategory)x).CategoryKey = _knowledgeBaseCategoryBaseData.PARENT;
                 else if (x != null)
                 {

@@ -319,7 +319,7 @@ namespace Welririx.CRM
 
 				//Get the IComponent
 				results = GetChild("Welririx.WorkManagement.CrewType", "CrewType", ref component, true);
-				if(results[0].Code == 30)
+				if(results[0].Code == ResultCode.NewChildComponent)
 				{
 					((Welririx.WorkManagement.ICrewType)component).Code = _laborInspectionCostBaseData.CREWTYPE;
 				}
@@ -386,7 +386,7 @@ namespace Welririx.CRM
 
 				//Get the IComponent
 				results = GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", ref component, true);
-				if(results[0].Code == 30)
+				if(results[0].Code == ResultCode.NewChildComponent)
 				{
 					((Welririx.Resources.IBudgetNumber)component).BudgetNumberKey = _laborInspectionCostBaseData.DSTBGTKEY;
 				}
@@ -453,7 +453,7 @@ namespace Welririx.CRM
 
 				//Get the IComponent
 				results = GetChild("Welririx.CRM.CRMBudgetNumber", "DestinationBudgetNumber", ref component, true);
-				if(results[0].Code == 30)
+				if(results[0].Code == ResultCode.NewChildComponent)
 				{
 					((ICRMBudgetNumber)component).Code = _laborInspectionCostBaseData.DSTBGTNO;
 				}
@@ -520,7 +520,7 @@ namespace Welririx.CRM
 
 				//Get the IComponent
 				results = GetChild("Welririx.Resources.Employee", "Employee", ref component, true);
-				if(results[0].Code == 30)
+				if(results[0].Code == ResultCode.NewChildComponent)
 				{
 					((Welririx.Resources.IEmployee)component).EmployeeID = _laborInspectionCostBaseData.EMPID;
 				}
@@ -669,7 +669,7 @@ namespace Welririx.CRM
 
 				//Get the IComponent
 				results = GetChild("Welririx.Resources.JobClass", "JobClassification", ref component, true);
-				if(results[0].Code == 30)
+				if(results[0].Code == ResultCode.NewChildComponent)
 				{
 					((Welririx.Resources.IJobClass)component).Code = _laborInspectionCostBaseData.JOBCLASS;
 				}
@@ -736,7 +736,7 @@ namespace Welririx.CRM
 
 				//Get the IComponent
 				results = GetChild("Welririx.Resources.PayType", "PayType", ref component, true);
-				if(results[0].Code == 30)
+				if(results[0].Code == ResultCode.NewChildComponent)
 				{
 					((Welririx.Resources.IPayType)component).Code = _laborInspectionCostBaseData.PAYTYPE;
 				}
@@ -926,7 +926,7 @@ namespace Welririx.CRM
 
 				//Get the IComponent
 				results = GetChild("Welririx.WorkManagement.Responsibility", "Responsibility", ref component, true);
-				if(results[0].Code == 30)
+				if(results[0].Code == ResultCode.NewChildComponent)
 				{
 					((Welririx.WorkManagement.IResponsibility)component).Code = _laborInspectionCostBaseData.RESPONSIBILITY;
 				}
@@ -993,7 +993,7 @@ namespace Welririx.CRM
 
 				//Get the IComponent
 				results = GetChild("Welririx.CRM.ServiceRequest", "ServiceRequest", ref component, true);
-				if(results[0].Code == 30)
+				if(results[0].Code == ResultCode.NewChildComponent)
 				{
 					((IServiceRequest)component).ServiceRequestNumber = _laborInspectionCostBaseData.SERVNO;
 				}
@@ -1060,7 +1060,7 @@ namespace Welririx.CRM
 
 				//Get the IComponent
 				results = GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", ref component, true);
-				if(results[0].Code == 30)
+				if(results[0].Code == ResultCode.NewChildComponent)
 				{
 					((Welririx.Resources.IBudgetNumber)component).BudgetNumberKey = _laborInspectionCostBaseData.SRCBGTKEY;
 				}
@@ -1127,7 +1127,7 @@ namespace Welririx.CRM
 
 				//Get the IComponent
 				results = GetChild("Welririx.CRM.CRMBudgetNumber", "SourceBudgetNumber", ref component, true);
-				if(results[0].Code == 30)
+				if(results[0].Code == ResultCode.NewChildComponent)
 				{
 					((ICRMBudgetNumber)component).Code = _laborInspectionCostBaseData.SRCBGTNO;
 				}

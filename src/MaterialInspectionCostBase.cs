@@ -214,7 +214,7 @@ namespace Welririx.CRM
 	        			 m_MaterialInspectionCostBaseData.SetNotNull("DSTBGTKEY");
                 }
                 oResult = GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", ref oRef, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewChildComponent)
                 {
                     ((WelririxResourcesSystem.IBudgetNumberBase)oRef).BudgetNumberKey = m_MaterialInspectionCostBaseData.DSTBGTKEY;
                 }
@@ -271,7 +271,7 @@ namespace Welririx.CRM
 	        			 m_MaterialInspectionCostBaseData.SetNotNull("DSTBGTNO");
                 }
                 oResult = GetChild("Welririx.CRM.CRMBudgetNumber", "DestinationBudgetNumber", ref oRef, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewChildComponent)
                 {
                     ((IComponentCode)oRef).Code = m_MaterialInspectionCostBaseData.DSTBGTNO;
                 }
@@ -328,7 +328,7 @@ namespace Welririx.CRM
 	        			 m_MaterialInspectionCostBaseData.SetNotNull("DIRSHPTRN");
                 }
                 oResult = GetChild("Welririx.Inventory.ReceiptTransaction", "DirectShipmentTransaction", ref oRef, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewChildComponent)
                 {
                     ((Welririx.Inventory.IReceiptTransactionBase)oRef).TransactionNumber = m_MaterialInspectionCostBaseData.DIRSHPTRN;
                 }
@@ -385,7 +385,7 @@ namespace Welririx.CRM
 	        			 m_MaterialInspectionCostBaseData.SetNotNull("PRTKEY");
                 }
                 oResult = GetChild("Welririx.Inventory.PartCatalog", "Part", ref oRef, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewChildComponent)
                 {
                     ((Welririx.Inventory.IPartCatalogBase)oRef).PartKey = m_MaterialInspectionCostBaseData.PRTKEY;
                 }
@@ -520,7 +520,7 @@ namespace Welririx.CRM
 	        			 m_MaterialInspectionCostBaseData.SetNotNull("SERVNO");
                 }
                 oResult = GetChild("Welririx.CRM.ServiceRequest", "ServiceRequest", ref oRef, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewChildComponent)
                 {
                     ((Welririx.CRM.IServiceRequestBase)oRef).ServiceRequestNumber = m_MaterialInspectionCostBaseData.SERVNO;
                 }
@@ -577,7 +577,7 @@ namespace Welririx.CRM
 	        			 m_MaterialInspectionCostBaseData.SetNotNull("SRCBGTKEY");
                 }
                 oResult = GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", ref oRef, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewChildComponent)
                 {
                     ((WelririxResourcesSystem.IBudgetNumberBase)oRef).BudgetNumberKey = m_MaterialInspectionCostBaseData.SRCBGTKEY;
                 }
@@ -634,7 +634,7 @@ namespace Welririx.CRM
 	        			 m_MaterialInspectionCostBaseData.SetNotNull("SRCBGTNO");
                 }
                 oResult = GetChild("Welririx.CRM.CRMBudgetNumber", "SourceBudgetNumber", ref oRef, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewChildComponent)
                 {
                     ((IComponentCode)oRef).Code = m_MaterialInspectionCostBaseData.SRCBGTNO;
                 }
@@ -691,7 +691,7 @@ namespace Welririx.CRM
 	        			 m_MaterialInspectionCostBaseData.SetNotNull("STKKEY");
                 }
                 oResult = GetChild("Welririx.Inventory.StockInformation", "StockInformation", ref oRef, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewChildComponent)
                 {
                     ((Welririx.Inventory.IStockInformationBase)oRef).StockInformationKey = m_MaterialInspectionCostBaseData.STKKEY;
                 }
@@ -787,7 +787,7 @@ namespace Welririx.CRM
 	        			 m_MaterialInspectionCostBaseData.SetNotNull("TRNNO");
                 }
                 oResult = GetChild("Welririx.Inventory.IssueTransaction", "TransactionNumber", ref oRef, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewChildComponent)
                 {
                     ((Welririx.Inventory.IIssueTransactionBase)oRef).TransactionNumber = m_MaterialInspectionCostBaseData.TRNNO;
                 }

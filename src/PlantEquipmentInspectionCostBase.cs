@@ -237,7 +237,7 @@ namespace Welririx.CRM
 				}
 
 				oResult = GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", ref oComponent, true);
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == ResultCode.NewChildComponent)
 				{
 					((IBudgetNumber)oComponent).BudgetNumberKey = _plantEquipmentInspectionCostBaseData.DSTBGTKEY;
 				}
@@ -303,7 +303,7 @@ namespace Welririx.CRM
 				}
 
 				oResult = GetChild("Welririx.CRM.CRMBudgetNumber", "DestinationBudgetNumber", ref oComponent, true);
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == ResultCode.NewChildComponent)
 				{
 					((IComponentCode)oComponent).Code = _plantEquipmentInspectionCostBaseData.DSTBGTNO;
 				}
@@ -369,7 +369,7 @@ namespace Welririx.CRM
 				}
 
 				oResult = GetChild("Welririx.AssetManagement.Plant.PlantEquipmentType", "EquipmentType", ref oComponent, true);
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == ResultCode.NewChildComponent)
 				{
 					((IComponentCode)oComponent).Code = _plantEquipmentInspectionCostBaseData.EQTYPE;
 				}
@@ -435,7 +435,7 @@ namespace Welririx.CRM
 				}
 
 				oResult = GetChild("Welririx.AssetManagement.Asset", "EquipmentUnit", ref oComponent, true);
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == ResultCode.NewChildComponent)
 				{
 					((IAsset)oComponent).AssetKey = _plantEquipmentInspectionCostBaseData.EQKEY;
 				}
@@ -501,7 +501,7 @@ namespace Welririx.CRM
 				}
 
 				oResult = GetChild("Welririx.Resources.Employee", "Operator", ref oComponent, true);
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == ResultCode.NewChildComponent)
 				{
 					((IEmployeeBase)oComponent).EmployeeID = _plantEquipmentInspectionCostBaseData.OPERATOR;
 				}
@@ -651,7 +651,7 @@ namespace Welririx.CRM
 				}
 
 				oResult = GetChild("Welririx.CRM.ServiceRequest", "ServiceRequest", ref oComponent, true);
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == ResultCode.NewChildComponent)
 				{
 					((IServiceRequestBase)oComponent).ServiceRequestNumber = _plantEquipmentInspectionCostBaseData.SERVNO;
 				}
@@ -717,7 +717,7 @@ namespace Welririx.CRM
 				}
 
 				oResult = GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", ref oComponent, true);
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == ResultCode.NewChildComponent)
 				{
 					((IBudgetNumber)oComponent).BudgetNumberKey = _plantEquipmentInspectionCostBaseData.SRCBGTKEY;
 				}
@@ -783,7 +783,7 @@ namespace Welririx.CRM
 				}
 
 				oResult = GetChild("Welririx.CRM.CRMBudgetNumber", "SourceBudgetNumber", ref oComponent, true);
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == ResultCode.NewChildComponent)
 				{
 					((IComponentCode)oComponent).Code = _plantEquipmentInspectionCostBaseData.SRCBGTNO;
 				}

@@ -123,7 +123,7 @@ namespace Welririx.CRM
                 // The service number is copied onto the collection only when the first result
                 // entry carries code 30. Any other code returns the child as GetChild produced it,
                 // without setting its ServiceRequest.
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewChildComponent)
                     ((IServiceRequestAttachmentsCollection)ret).ServiceRequest = (int)base.GetDataValue("SERVNO");
 
                 return (IServiceRequestAttachmentsCollection)ret; 
@@ -142,7 +142,7 @@ namespace Welririx.CRM
                 // Same rule as LinkedAttachments: ServiceRequest is set from SERVNO only when the
                 // first result code is 30. The cast from GetDataValue assumes SERVNO holds a boxed
                 // int and throws otherwise.
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewChildComponent)
                     ((IServiceRequestInspectionAttachmentsCollection)ret).ServiceRequest = (int)base.GetDataValue("SERVNO");
 
                 return (IServiceRequestInspectionAttachmentsCollection)ret;

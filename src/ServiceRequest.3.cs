@@ -798,7 +798,7 @@ namespace Welririx.CRM
 
 			if (this.Resolution == null || this.Resolution.Code.Trim() == "")
 			{
-				x = new Result(1053990L, (ResultSeverity)m_Resolve, "Failed to automatically resolve service request");
+				x = new Result(1053990L, ResultSeverity.Resolve, "Failed to automatically resolve service request");
 			}
 			else
 			{

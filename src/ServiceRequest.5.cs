@@ -489,12 +489,12 @@ namespace Welririx.CRM
 							{
 								// The += keeps any result already on the item, so this message is
 								// added to it rather than replacing it.
-								aItems.oResOneoffCharge += new Result(1053000L, (ResultSeverity)m_Resolve, "Invalid Account was provided to generate One-Off-Charge");
+								aItems.oResOneoffCharge += new Result(1053000L, ResultSeverity.Resolve, "Invalid Account was provided to generate One-Off-Charge");
 							}
 						}
 						else
 						{
-							aItems.oResOneoffCharge += new Result(this, 9390010L, (ResultSeverity)m_Resolve,
+							aItems.oResOneoffCharge += new Result(this, 9390010L, ResultSeverity.Resolve,
 								"NULL component OOCServiceRequest in Add()");
 						}
 						break;

@@ -38,9 +38,9 @@ namespace Welririx.CRM
                 // && binds tighter than ||, so the blank-or-matching resolution code and the
                 // "original has no work order" checks apply only to the OnResolution branch. The
                 // OnInspection branch fires whenever the inspected bit (0x08) is set in nMode.
-                if ((oServiceRequestType.WhenToCreateWO == WhenToCreateBusObj.OnInspection&& (nMode & 0x08) == 0x08) ||
+                if ((oServiceRequestType.WhenToCreateWO == WhenToCreateBusObj.OnInspection&& (nMode & m_Inspect) == m_Inspect) ||
                     (oServiceRequestType.WhenToCreateWO == WhenToCreateBusObj.OnResolution
-                    && (nMode & 0x10) == 0x10)
+                    && (nMode & m_Resolve) == m_Resolve)
                     && (oServiceRequestType.WOResolutionCode.Code.Equals(" ") || oServiceRequestType.WOResolutionCode.Code.Equals(Resolution.Code))
                     && !oOriginalServiceRequest.HasWO)
                 {
@@ -62,8 +62,8 @@ namespace Welririx.CRM
             {
                 // Same precedence as the work order test: the resolution code and HasCase checks
                 // bind only to the OnResolution alternative.
-                if ((oServiceRequestType.WhenToCreateCase == WhenToCreateBusObj.OnInspection && (nMode & 0x08) == 0x08) ||
-                    (oServiceRequestType.WhenToCreateCase == WhenToCreateBusObj.OnResolution && (nMode & 0x10) == 0x10)
+                if ((oServiceRequestType.WhenToCreateCase == WhenToCreateBusObj.OnInspection && (nMode & m_Inspect) == m_Inspect) ||
+                    (oServiceRequestType.WhenToCreateCase == WhenToCreateBusObj.OnResolution && (nMode & m_Resolve) == m_Resolve)
                     && (oServiceRequestType.CaseResolutionCode.Code.Equals(" ") || oServiceRequestType.CaseResolutionCode.Code.Equals(Resolution.Code))
                     && !oOriginalServiceRequest.HasCase)
                 {
@@ -85,8 +85,8 @@ namespace Welririx.CRM
             {
                 // Same precedence as above: the resolution code and HasAssetInsp checks bind only
                 // to the OnResolution alternative.
-                if ((oServiceRequestType.WhenToCreateInsp == WhenToCreateBusObj.OnInspection && (nMode & 0x08) == 0x08) ||
-                    (oServiceRequestType.WhenToCreateInsp == WhenToCreateBusObj.OnResolution && (nMode & 0x10) == 0x10)
+                if ((oServiceRequestType.WhenToCreateInsp == WhenToCreateBusObj.OnInspection && (nMode & m_Inspect) == m_Inspect) ||
+                    (oServiceRequestType.WhenToCreateInsp == WhenToCreateBusObj.OnResolution && (nMode & m_Resolve) == m_Resolve)
                     && (oServiceRequestType.InspResolutionCode.Code.Equals(" ") || oServiceRequestType.InspResolutionCode.Code.Equals(Resolution.Code))
                     && !oOriginalServiceRequest.HasAssetInsp)
                 {
@@ -114,8 +114,8 @@ namespace Welririx.CRM
             {
                 // Same precedence as above: the resolution code and HasOOC checks bind only to the
                 // OnResolution alternative.
-                if ((oServiceRequestType.WhenToCreateOOC == WhenToCreateBusObj.OnInspection && (nMode & 0x08) == 0x08) ||
-                    (oServiceRequestType.WhenToCreateOOC == WhenToCreateBusObj.OnResolution && (nMode & 0x10) == 0x10)
+                if ((oServiceRequestType.WhenToCreateOOC == WhenToCreateBusObj.OnInspection && (nMode & m_Inspect) == m_Inspect) ||
+                    (oServiceRequestType.WhenToCreateOOC == WhenToCreateBusObj.OnResolution && (nMode & m_Resolve) == m_Resolve)
                     && (oServiceRequestType.OOCResolutionCode.Code.Equals(" ") || oServiceRequestType.OOCResolutionCode.Code.Equals(Resolution.Code))
                     && !oOriginalServiceRequest.HasOOC)
                 {
@@ -165,19 +165,19 @@ namespace Welririx.CRM
         /// </summary>
         private int SetChangeModeForAdd()
         {
-            int mode = 1;
+            int mode = m_New;
 
             if (!IsEmptyValue(ScheduledStartDateTime))
-                mode |= 0x02;
+                mode |= m_Schedule;
 
             if (IsAssigned && Inspector.EmployeeID.Trim() != "")
-                mode |= 0x04;
+                mode |= m_Assign;
 
             if (WasInspected && !IsEmptyValue(InspectedDateTime))
-                mode |= 0x08;
+                mode |= m_Inspect;
 
             if (IsResolved)
-                mode |= 0x10;
+                mode |= m_Resolve;
 
             return mode;
         }
@@ -188,15 +188,15 @@ namespace Welririx.CRM
         /// </summary>
         private int SetChangeModeForUpdate(IServiceRequest oOriginalServiceRequest)
         {
-            int mode = 0;
+            int mode = m_None;
 
             if (ScheduledStartDateTime != oOriginalServiceRequest.ScheduledStartDateTime)
-                mode |= 0x02;
+                mode |= m_Schedule;
 
             // The inspector comparison ignores case, so changing only the letter case of the same
             // ID does not set the assigned bit.
             if (IsAssigned && String.Compare(Inspector.EmployeeID, oOriginalServiceRequest.Inspector.EmployeeID, true) != 0)
-                mode |= 0x04;
+                mode |= m_Assign;
 
             if (WasInspected)
             {
@@ -204,13 +204,13 @@ namespace Welririx.CRM
                 // request that was already inspected. This can match the OnInspection timing
                 // again.
                 if (InspectedDateTime.CompareTo(oOriginalServiceRequest.InspectedDateTime) != 0)
-                    mode |= 0x08;
+                    mode |= m_Inspect;
             }
 
             // Only the unresolved-to-resolved transition counts. Editing a request that is already
             // resolved does not set 0x10.
             if (IsResolved && !oOriginalServiceRequest.IsResolved)
-                mode |= 0x10;
+                mode |= m_Resolve;
 
             return mode;
         }
@@ -439,7 +439,7 @@ namespace Welririx.CRM
         /// <param name="populateRequestTypeDefaults">A boolean value indicating whether service request fields should be populated with defaults from the Service Request Type</param>
         /// <param name="items">A collection of worlflow sensetive items(Work Orders, Assest Insoections, Cases)</param>
         /// <returns>The result of the save action</returns>
-        [ClientVisibility((ClientVisibility.VisibilityLevel)1)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.External)]
         public Result Add(bool populateRequestTypeDefaults, ref List<AssociatedItems> items)
         {
             Result oResult = Result.Success;
@@ -537,7 +537,7 @@ namespace Welririx.CRM
         /// </summary>
         /// <param name="items">A collection of worlflow sensetive items(Work Orders, Assest Insoections, Cases)</param>
         /// <returns>The result of the save action</returns>
-        [ClientVisibility((ClientVisibility.VisibilityLevel)1)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.External)]
         public Result Add(ref List<AssociatedItems> items)
         {
             return Add(false, ref items);
@@ -572,7 +572,7 @@ namespace Welririx.CRM
         /// <returns>
         /// The result of the save action. A successful result indicates
         /// the service request is modified in the persistence store.</returns>
-        [ClientVisibility((ClientVisibility.VisibilityLevel)1)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.External)]
         public Result Update(ref List<AssociatedItems> items)
         {
             Result oResult = Result.Success;
@@ -765,7 +765,7 @@ namespace Welririx.CRM
         /// <param name="populateRequestTypeDefaults">Populate Request Type Defaults</param>
         /// <param name="items">List of Associated Items</param>
         /// <returns>result</returns>
-        [ClientVisibility((ClientVisibility.VisibilityLevel)1)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.External)]
         public Result SaveSubmittedRequestAndCustCall(ICustomerCall objCustCall, bool populateRequestTypeDefaults, ref List<AssociatedItems> items)
         {
             Result oResult = Result.Success;
@@ -829,7 +829,7 @@ namespace Welririx.CRM
         /// <param name="objCustCall">Customer Call</param>
         /// <param name="items">List of Associated Items</param>
         /// <returns>result</returns>
-        [ClientVisibility((ClientVisibility.VisibilityLevel)1)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.External)]
         public Result SaveSubmittedRequestAndCustCall(ICustomerCall objCustCall, ref List<AssociatedItems> items)
         {
             return SaveSubmittedRequestAndCustCall(objCustCall, false, ref items);

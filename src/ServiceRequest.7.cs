@@ -55,7 +55,7 @@ namespace Welririx.CRM
             }
             else
             {
-                result += new Result(this, 1053999L, (ResultSeverity)m_Resolve, "MeterReaderCode component is null in AddReaderCodeServiceRequest");
+                result += new Result(this, 1053999L, ResultSeverity.Resolve, "MeterReaderCode component is null in AddReaderCodeServiceRequest");
             }
 
             // The code must load before the transaction starts, because the request type comes
@@ -99,7 +99,7 @@ namespace Welririx.CRM
                         }
                         else
                         {
-                            result += new Result(this, 1053999L, (ResultSeverity)m_Resolve, "CustomerCall object is null in AddReaderCodeServiceRequest");
+                            result += new Result(this, 1053999L, ResultSeverity.Resolve, "CustomerCall object is null in AddReaderCodeServiceRequest");
                         }
                     }
 
@@ -129,19 +129,19 @@ namespace Welririx.CRM
                                 }
                                 else
                                 {
-                                    tempResult += new Result(this, 1948011L, (ResultSeverity)m_Resolve, "No MeterReading with specified ReadingKey found");
+                                    tempResult += new Result(this, 1948011L, ResultSeverity.Resolve, "No MeterReading with specified ReadingKey found");
                                 }
 
 
                             }
                             else
                             {
-                                tempResult += new Result(this, 1948999L, (ResultSeverity)m_Resolve, "MeterReading component is null in AddReaderCodeServiceRequest");
+                                tempResult += new Result(this, 1948999L, ResultSeverity.Resolve, "MeterReading component is null in AddReaderCodeServiceRequest");
                             }
                         }
                         else
                         {
-                            tempResult += new Result(this, 1948999L, (ResultSeverity)m_Resolve, "MeterReading component is null in AddReaderCodeServiceRequest");
+                            tempResult += new Result(this, 1948999L, ResultSeverity.Resolve, "MeterReading component is null in AddReaderCodeServiceRequest");
                         }
                         result += tempResult;
                     }
@@ -192,7 +192,7 @@ namespace Welririx.CRM
             }
             else
             {
-                result += new Result(this, 1053999L, (ResultSeverity)m_Resolve, "MeterProblemCode component is null in AddProblemCodeServiceRequest");
+                result += new Result(this, 1053999L, ResultSeverity.Resolve, "MeterProblemCode component is null in AddProblemCodeServiceRequest");
             }
 
             // The problem code must load before the transaction starts, because the request type
@@ -231,7 +231,7 @@ namespace Welririx.CRM
                         }
                         else
                         {
-                            result += new Result(this, 1053999L, (ResultSeverity)m_Resolve, "CustomerCall object is null in AddReaderCodeServiceRequest");
+                            result += new Result(this, 1053999L, ResultSeverity.Resolve, "CustomerCall object is null in AddReaderCodeServiceRequest");
                         }
                     }
 
@@ -259,18 +259,18 @@ namespace Welririx.CRM
                                 }
                                 else
                                 {
-                                    tempResult += new Result(this, 1948011L, (ResultSeverity)m_Resolve, "No MeterReading with specified ReadingKey found");
+                                    tempResult += new Result(this, 1948011L, ResultSeverity.Resolve, "No MeterReading with specified ReadingKey found");
                                 }
                             }
                             else
                             {
-                                tempResult += new Result(this, 1948999L, (ResultSeverity)m_Resolve, "MeterReading component is null in AddReaderCodeServiceRequest");
+                                tempResult += new Result(this, 1948999L, ResultSeverity.Resolve, "MeterReading component is null in AddReaderCodeServiceRequest");
                             }
 
                         }
                         else
                         {
-                            tempResult += new Result(this, 1948999L, (ResultSeverity)m_Resolve, "MeterReading component is null in AddReaderCodeServiceRequest");
+                            tempResult += new Result(this, 1948999L, ResultSeverity.Resolve, "MeterReading component is null in AddReaderCodeServiceRequest");
                         }
                         result += tempResult;
                     }
@@ -338,13 +338,13 @@ namespace Welririx.CRM
                             }
                             else
                             {
-                                tempResult += new Result(this, 4527996L, (ResultSeverity)m_Resolve, "RouteAddress not found for Address/Position");
+                                tempResult += new Result(this, 4527996L, ResultSeverity.Resolve, "RouteAddress not found for Address/Position");
                             }
 
                         }
                         else
                         {
-                            tempResult += new Result(this, 4527996L, (ResultSeverity)m_Resolve, "RouteAddress not found for Address/Position");
+                            tempResult += new Result(this, 4527996L, ResultSeverity.Resolve, "RouteAddress not found for Address/Position");
                         }
                     }
                     result += tempResult;
@@ -704,7 +704,7 @@ namespace Welririx.CRM
                 }
                 catch (Exception e)
                 {
-                    res += new Result(this, 2284997L, (ResultSeverity)m_Resolve, e.Message, e);
+                    res += new Result(this, 2284997L, ResultSeverity.Resolve, e.Message, e);
                 }
             }
             return res;

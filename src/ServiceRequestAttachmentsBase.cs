@@ -205,7 +205,7 @@ namespace Welririx.CRM
 
 				oResult = GetChild("Welririx.Core.Attachments.Attachment", "Attachment", ref oLoadedComponent, true);
 
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == ResultCode.NewChildComponent)
 				{
 					((Welririx.Core.Attachments.IAttachmentBase)(Welririx.Core.Attachments.IAttachment)oLoadedComponent).AttachmentKey = _serviceRequestAttachmentsBaseData.ATTCHMTKEY;
 				}
@@ -325,7 +325,7 @@ namespace Welririx.CRM
 
 				oResult = GetChild("Welririx.CRM.ServiceRequest", "ServiceRequest", ref oLoadedComponent, true);
 
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == ResultCode.NewChildComponent)
 				{
 					((IServiceRequestBase)(IServiceRequest)oLoadedComponent).ServiceRequestNumber = _serviceRequestAttachmentsBaseData.SERVNO;
 				}

@@ -82,7 +82,7 @@ namespace Welririx.CRM
             get {
                 IComponent component;
                 Welririx.Core.Result result = GetChild("Welririx.CRM.ExtraItemInspectionCostCollection", "ExtraItemInspectionCosts", out component);
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewChildComponent)
                     ((Welririx.CRM.IExtraItemInspectionCostCollection)(component)).ServiceRequest = _serviceRequestBaseData.SERVNO;
                 return (Welririx.CRM.IExtraItemInspectionCostCollection)component;
             }
@@ -96,7 +96,7 @@ namespace Welririx.CRM
             get {
                 IComponent component;
                 Welririx.Core.Result result = GetChild("Welririx.CRM.FleetEquipmentInspectionCostCollection", "FleetEquipmentInspectionCosts", out component);
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewChildComponent)
                     ((Welririx.CRM.IFleetEquipmentInspectionCostCollection)(component)).ServiceRequest = _serviceRequestBaseData.SERVNO;
                 return (Welririx.CRM.IFleetEquipmentInspectionCostCollection)component;
             }
@@ -321,7 +321,7 @@ namespace Welririx.CRM
                 // onto the component. Any other result with a component copies the component's key
                 // back into IMPACT and raises a change notice. This keeps the stored key and the
                 // cached object in step.
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewChildComponent)
                     ((Welririx.CRM.IServiceRequestImpact)(component)).ServiceRequestImpactKey = _serviceRequestBaseData.IMPACT;
                 else if (component != null)
                 {
@@ -521,7 +521,7 @@ namespace Welririx.CRM
                 // A result code of 30 from GetChild causes the stored INSPECTR to be copied onto
                 // the component's EmployeeID. Any other result with a component copies the
                 // component's EmployeeID back into INSPECTR and raises a change notice.
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewChildComponent)
                     ((Welririx.Resources.IEmployee)(component)).EmployeeID = _serviceRequestBaseData.INSPECTR;
                 else if (component != null)
                 {
@@ -705,7 +705,7 @@ namespace Welririx.CRM
             get {
                 IComponent component;
                 Welririx.Core.Result result = GetChild("Welririx.CRM.LaborInspectionCostCollection", "LaborInspectionCosts", out component);
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewChildComponent)
                     ((ILaborInspectionCostCollection)(component)).ServiceRequest = _serviceRequestBaseData.SERVNO;
                 return (ILaborInspectionCostCollection)component;
             }
@@ -868,7 +868,7 @@ namespace Welririx.CRM
                 // A result code of 30 from GetChild causes SERVLINK to be copied onto the linked
                 // request's ServiceRequestNumber. Any other result with a component copies that
                 // number back into SERVLINK and raises a change notice.
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewChildComponent)
                     ((Welririx.CRM.IServiceRequest)(component)).ServiceRequestNumber = _serviceRequestBaseData.SERVLINK;
                 else if (component != null)
                 {
@@ -918,7 +918,7 @@ namespace Welririx.CRM
             get {
                 IComponent component;
                 Welririx.Core.Result result = GetChild("Welririx.CRM.ServiceRequestCollection", "LinkedServiceRequests", out component);
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewChildComponent)
                     ((IServiceRequestCollection)(component)).LinkedServiceRequest = _serviceRequestBaseData.SERVNO;
                 return (IServiceRequestCollection)component;
             }
@@ -973,7 +973,7 @@ namespace Welririx.CRM
             get {
                 IComponent component;
                 Welririx.Core.Result result = GetChild("Welririx.CRM.ServiceRequestLogCollection", "Logs", out component);
-                if (result[0].Code == 30)
+                if (result[0].Code == ResultCode.NewChildComponent)
                     ((IServiceRequestLogCollection)(component)).ServiceRequest = _serviceRequestBaseData.SERVNO;
                 return (IServiceRequestLogCollection)component;
             }

@@ -102,7 +102,7 @@ namespace Welririx.CRM
 
 				// The collection is given this request's SERVNO only when the lookup returns code
 				// 30; other results return the child as found.
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewChildComponent)
 				{
 					((IMaterialInspectionCostCollectionBase)component).ServiceRequest = 
 						_serviceRequestBaseData.SERVNO;
@@ -240,7 +240,7 @@ namespace Welririx.CRM
 				// Only for result code 30 is the key pushed from this record into the child;
 				// otherwise the child's key is copied back here and a change event is raised,
 				// without a dirty flag.
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewChildComponent)
 				{
 					((IEmployeeBase)component).EmployeeID = 
 						_serviceRequestBaseData.MOBILEEMP;
@@ -423,7 +423,7 @@ namespace Welririx.CRM
 					out component);
 
 				// The SERVNO link is set only on result code 30.
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewChildComponent)
 				{
 					((IOOCServiceRequestCollectionBase)component).ServiceRequest = 
 						_serviceRequestBaseData.SERVNO;
@@ -462,7 +462,7 @@ namespace Welririx.CRM
 					
 				// Result code 30 pushes this record's key into the child; any other non-null child
 				// overwrites the key here and raises a change event.
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewChildComponent)
 				{
 					((IParcelBase)component).ParcelKey = 
 						_serviceRequestBaseData.PRCLKEY;
@@ -542,7 +542,7 @@ namespace Welririx.CRM
 					out component);
 
 				// The SERVNO link is set only on result code 30.
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewChildComponent)
 				{
 					((IPlantEquipmentInspectionCostCollectionBase)component).ServiceRequest = 
 						_serviceRequestBaseData.SERVNO;
@@ -579,7 +579,7 @@ namespace Welririx.CRM
 					ref component,
 					true);
 					
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewChildComponent)
 				{
 					((IComponentCode)component).Code = 
 						_serviceRequestBaseData.PRI;
@@ -672,7 +672,7 @@ namespace Welririx.CRM
 					ref component,
 					true);
 					
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewChildComponent)
 				{
 					((IComponentCode)component).Code = 
 						_serviceRequestBaseData.PROJ;
@@ -765,7 +765,7 @@ namespace Welririx.CRM
 					ref component,
 					true);
 					
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewChildComponent)
 				{
 					((IPropertyInformationBase)component).PropertyKey = 
 						_serviceRequestBaseData.PROPKEY;
@@ -843,7 +843,7 @@ namespace Welririx.CRM
 					out component);
 
 				// The SERVNO link is set only on result code 30.
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewChildComponent)
 				{
 					((IUsageReadingCollectionBase)component).ServiceRequest = 
 						_serviceRequestBaseData.SERVNO;
@@ -927,7 +927,7 @@ namespace Welririx.CRM
 					ref component,
 					true);
 					
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewChildComponent)
 				{
 					((IServiceRequestTypeBase)component).RequestTypeKey = 
 						_serviceRequestBaseData.PROB;
@@ -1018,7 +1018,7 @@ namespace Welririx.CRM
 					ref component,
 					true);
 					
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewChildComponent)
 				{
 					((IComponentCode)component).Code = 
 						_serviceRequestBaseData.RESCODE;
@@ -1206,7 +1206,7 @@ namespace Welririx.CRM
 					ref component,
 					true);
 					
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.NewChildComponent)
 				{
 					((IComponentCode)component).Code = 
 						_serviceRequestBaseData.RESP;

@@ -307,7 +307,7 @@ namespace Welririx.CRM
                 // treated as "new child created", which is then pointed at the stored key instead
                 // of copying a key back from it.
                 oResult = GetChild("Welririx.CRM.ServiceRequestType", "ServiceRequestType", ref oChild, true);
-                if (oResult[0].Code == 30)
+                if (oResult[0].Code == ResultCode.NewChildComponent)
                 {
                     ((IServiceRequestTypeBase)oChild).RequestTypeKey = _serviceRequestImpactBaseData.PROBKEY;
                 }

@@ -61,7 +61,7 @@ namespace Welririx.CRM
 				}
 				
 				oResult = base.GetChild("Welririx.Core.Attachments.Attachment", "Attachment", ref oChildLink, true);
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == ResultCode.NewChildComponent)
 				{
 					((Welririx.Core.Attachments.IAttachmentBase)(Welririx.Core.Attachments.IAttachment)oChildLink).AttachmentKey = _serviceRequestInspectionAttachmentsBaseData.ATTCHMTKEY;
 				} // if
@@ -157,7 +157,7 @@ namespace Welririx.CRM
 				}
 				
 				oResult = base.GetChild("Welririx.CRM.ServiceRequest", "ServiceRequest", ref oChildLink, true);
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == ResultCode.NewChildComponent)
 				{
 					((IServiceRequestBase)(IServiceRequest)oChildLink).ServiceRequestNumber = _serviceRequestInspectionAttachmentsBaseData.SERVNO;
 				} // if

@@ -222,7 +222,7 @@ namespace Welririx.CRM {
                 }
                 result = GetChild("Welririx.Resources.Employee", "LogBy", ref oNewReferenceComponent, 
                     true);
-                if (result[0].Code == 30) {
+                if (result[0].Code == ResultCode.NewChildComponent) {
                     ((IEmployeeBase)oNewReferenceComponent).EmployeeID = 
                         _serviceRequestLogBaseData.LOGBY;
                 }
@@ -342,7 +342,7 @@ namespace Welririx.CRM {
                 }
                 result = GetChild("Welririx.CRM.CRMLogType", "LogType", ref oNewReferenceComponent, 
                     true);
-                if (result[0].Code == 30) {
+                if (result[0].Code == ResultCode.NewChildComponent) {
                     ((IComponentCode)oNewReferenceComponent).Code = 
                         _serviceRequestLogBaseData.LOGTYPE;
                 }
@@ -398,7 +398,7 @@ namespace Welririx.CRM {
                 }
                 result = GetChild("Welririx.CRM.ServiceRequest", "ServiceRequest", ref oNewReferenceComponent, 
                     true);
-                if (result[0].Code == 30) {
+                if (result[0].Code == ResultCode.NewChildComponent) {
                     ((IServiceRequestBase)oNewReferenceComponent).ServiceRequestNumber = 
                         _serviceRequestLogBaseData.SERVNO;
                 }

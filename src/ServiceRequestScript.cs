@@ -55,7 +55,7 @@ namespace Welririx.CRM
 						// An exception may leave the transaction open, so it is rolled back here
 						// before the error result is added.
 						objRes += RollBackTransaction("SetPrimaryCall");
-						objRes += new Result(1053995, (ResultSeverity)ServiceRequest.m_Resolve, "An error occurred: " + ex.Message, ex);
+						objRes += new Result(1053995, ResultSeverity.Resolve, "An error occurred: " + ex.Message, ex);
 					}
 				}
 			}

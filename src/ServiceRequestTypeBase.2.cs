@@ -35,7 +35,7 @@ namespace Welririx.CRM
 				lResult = GetChild("Welririx.CRM.CRMResolution", "InspResolutionCode", ref lComponent, true);
 				// Code 30 from GetChild means the child is new here and receives the stored code.
 				// Any other result with a child present copies the child's code into INSPRES.
-				if (lResult[0].Code == 30)
+				if (lResult[0].Code == ResultCode.NewChildComponent)
 					((ICRMResolution)lComponent).Code = _serviceRequestTypeBaseData.INSPRES;
 				else if (lComponent != null)
 				{
@@ -339,7 +339,7 @@ namespace Welririx.CRM
 				// it tied to this type's PROBKEY, so an already attached collection keeps whatever
 				// RequestType it had.
 				Result lResult = GetChild("Welririx.AssetManagement.Water.MeterReaderCodeCollection", "MeterReaderCodes", out lComponent);
-				if (lResult[0].Code == 30)
+				if (lResult[0].Code == ResultCode.NewChildComponent)
 				{
 					((Welririx.AssetManagement.Water.IMeterReaderCodeCollectionBase)lComponent).RequestType = _serviceRequestTypeBaseData.PROBKEY;
 				}
@@ -371,7 +371,7 @@ namespace Welririx.CRM
 				lResult = GetChild("Welririx.CRM.CRMResolution", "MeterResolutionCode", ref lComponent, true);
 				// Code 30 pushes the stored code into a newly created child; otherwise a found
 				// child's code replaces METERRESCODE and a notification is raised.
-				if (lResult[0].Code == 30)
+				if (lResult[0].Code == ResultCode.NewChildComponent)
 					((ICRMResolution)lComponent).Code = _serviceRequestTypeBaseData.METERRESCODE;
 				else if (lComponent != null)
 				{
@@ -432,7 +432,7 @@ namespace Welririx.CRM
 				lResult = GetChild("Welririx.AssetManagement.Water.WaterServiceStatus", "MeterServiceStatus", ref lComponent, true);
 				// Code 30 seeds a new status child from METERSERVSTAT; otherwise the found child's
 				// code is written back with a notification.
-				if (lResult[0].Code == 30)
+				if (lResult[0].Code == ResultCode.NewChildComponent)
 					((Welririx.AssetManagement.Water.IWaterServiceStatus)lComponent).Code = _serviceRequestTypeBaseData.METERSERVSTAT;
 				else if (lComponent != null)
 				{
@@ -804,7 +804,7 @@ namespace Welririx.CRM
 				lResult = GetChild("Welririx.CRM.CRMResolution", "OOCResolutionCode", ref lComponent, true);
 				// Code 30 gives a new child the stored OOCRES; any other result with a child
 				// copies its code back and raises a notification.
-				if (lResult[0].Code == 30)
+				if (lResult[0].Code == ResultCode.NewChildComponent)
 					((ICRMResolution)lComponent).Code = _serviceRequestTypeBaseData.OOCRES;
 				else if (lComponent != null)
 				{
@@ -868,7 +868,7 @@ namespace Welririx.CRM
 				// When GetChild reports code 30, the child was just created and takes its key from
 				// the stored OOCTYPE; otherwise an existing child is the source and its key is
 				// copied back into the data.
-				if (lResult[0].Code == 30)
+				if (lResult[0].Code == ResultCode.NewChildComponent)
 					((Welririx.Billing.ILineItemSetup)lComponent).LineItemSetupKey = _serviceRequestTypeBaseData.OOCTYPE;
 				else if (lComponent != null)
 				{

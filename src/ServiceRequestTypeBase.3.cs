@@ -133,7 +133,7 @@ namespace Welririx.CRM
 				componentResult = GetChild("Welririx.CRM.CRMPriority", "Priority", out component);
 				// When GetChild returns code 30, the child takes its code from the stored PRI. For
 				// any other result, the stored PRI follows the existing child instead.
-				if (componentResult[0].Code == 30)
+				if (componentResult[0].Code == ResultCode.NewChildComponent)
 				{
 					((IComponentCode)component).Code = _serviceRequestTypeBaseData.PRI;
 				}
@@ -202,7 +202,7 @@ namespace Welririx.CRM
 					_serviceRequestTypeBaseData.SetNotNull("PROJECT");
 				}
 				componentResult = GetChild("Welririx.CRM.CRMProject", "Project", out component);
-				if (componentResult[0].Code == 30)
+				if (componentResult[0].Code == ResultCode.NewChildComponent)
 				{
 					((IComponentCode)component).Code = _serviceRequestTypeBaseData.PROJECT;
 				}
@@ -362,7 +362,7 @@ namespace Welririx.CRM
 					_serviceRequestTypeBaseData.SetNotNull("PROBGRP");
 				}
 				componentResult = GetChild("Welririx.CRM.CRMRequestTypeGroup", "RequestTypeGroup", out component);
-				if (componentResult[0].Code == 30)
+				if (componentResult[0].Code == ResultCode.NewChildComponent)
 				{
 					((IComponentCode)component).Code = _serviceRequestTypeBaseData.PROBGRP;
 				}
@@ -563,7 +563,7 @@ namespace Welririx.CRM
 				componentResult = GetChild("Welririx.Resources.ResourcePoolType", "ResourcePool", out component);
 				// When GetChild returns code 30, the new pool child is seeded with POOLKEY.
 				// Otherwise POOLKEY is taken from the existing child and a change event is raised.
-				if (componentResult[0].Code == 30)
+				if (componentResult[0].Code == ResultCode.NewChildComponent)
 				{
 					((IResourcePoolTypeBase)component).ResourcePoolKey = _serviceRequestTypeBaseData.POOLKEY;
 				}
@@ -628,7 +628,7 @@ namespace Welririx.CRM
 					_serviceRequestTypeBaseData.SetNotNull("RESP");
 				}
 				componentResult = GetChild("Welririx.CRM.CRMResponsibility", "Responsibility", out component);
-				if (componentResult[0].Code == 30)
+				if (componentResult[0].Code == ResultCode.NewChildComponent)
 				{
 					((IComponentCode)component).Code = _serviceRequestTypeBaseData.RESP;
 				}
@@ -896,7 +896,7 @@ namespace Welririx.CRM
 				IComponent component;
 				Result componentCreationResult;
 				componentCreationResult = GetChild("Welririx.CRM.ServiceRequestImpactCollection", "ServiceRequestImpacts", out component);
-				if (componentCreationResult[0].Code == 30)
+				if (componentCreationResult[0].Code == ResultCode.NewChildComponent)
 				{
 					((IServiceRequestImpactCollectionBase)component).ServiceRequestType = _serviceRequestTypeBaseData.PROBKEY;
 				}
@@ -914,7 +914,7 @@ namespace Welririx.CRM
 				IComponent component;
 				Result componentCreationResult;
 				componentCreationResult = GetChild("Welririx.CRM.ServiceRequestSeverityCollection", "ServiceRequestSeverities", out component);
-				if (componentCreationResult[0].Code == 30)
+				if (componentCreationResult[0].Code == ResultCode.NewChildComponent)
 				{
 					((IServiceRequestSeverityCollectionBase)component).ServiceRequestType = _serviceRequestTypeBaseData.PROBKEY;
 				}
@@ -932,7 +932,7 @@ namespace Welririx.CRM
 				IComponent component;
 				Result componentCreationResult;
 				componentCreationResult = GetChild("Welririx.CRM.ServiceRequestTypeDetailPageCollection", "ServiceRequestType", out component);
-				if (componentCreationResult[0].Code == 30)
+				if (componentCreationResult[0].Code == ResultCode.NewChildComponent)
 				{
 					((IServiceRequestTypeDetailPageCollectionBase)component).ServiceRequestType = _serviceRequestTypeBaseData.PROBKEY;
 				}
@@ -950,7 +950,7 @@ namespace Welririx.CRM
 				IComponent component;
 				Result componentCreationResult;
 				componentCreationResult = GetChild("Welririx.CRM.ServiceRequestTypeMailingListCollection", "ServiceRequestTypeMailingLists", out component);
-				if (componentCreationResult[0].Code == 30)
+				if (componentCreationResult[0].Code == ResultCode.NewChildComponent)
 				{
 					((IServiceRequestTypeMailingListCollectionBase)component).ServiceRequestType = _serviceRequestTypeBaseData.PROBKEY;
 				}

@@ -92,7 +92,7 @@ namespace Welririx.CRM
 					_serviceRequestTypeDetailPageBaseData.SetNotNull("DETAILPAGEKEY");
 				}
 				res = GetChild("Welririx.CRM.DetailPage", "DetailPageKey", ref comp, true);
-				if (res[0].Code == 30)
+				if (res[0].Code == ResultCode.NewChildComponent)
 				{
 					((IDetailPageBase)(IDetailPage)comp).DetailPageKey = _serviceRequestTypeDetailPageBaseData.DETAILPAGEKEY;
 				}
@@ -143,7 +143,7 @@ namespace Welririx.CRM
 					_serviceRequestTypeDetailPageBaseData.SetNotNull("SRTYPE");
 				}
 				res = GetChild("Welririx.CRM.ServiceRequestType", "ServiceRequestType", ref comp, true);
-				if (res[0].Code == 30)
+				if (res[0].Code == ResultCode.NewChildComponent)
 				{
 					((IServiceRequestTypeBase)(IServiceRequestType)comp).RequestTypeKey = _serviceRequestTypeDetailPageBaseData.SRTYPE;
 				}

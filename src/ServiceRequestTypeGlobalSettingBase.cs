@@ -125,7 +125,7 @@ namespace Welririx.CRM {
                 }
                 res = GetChild("Welririx.Core.Correspondence.CorrespondenceProcessSetup", "CorrespondenceProcessSetup", ref component, true);
 
-                if (res[0].Code == 30) {
+                if (res[0].Code == ResultCode.NewChildComponent) {
                     // A null component was returned from GetChild()
                     // Let's create a new instance of the child, held as the child from now on
                     Core.Correspondence.CorrespondenceProcessSetupHome oHome = new Core.Correspondence.CorrespondenceProcessSetupHome();

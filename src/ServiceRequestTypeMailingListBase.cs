@@ -84,7 +84,7 @@ namespace Welririx.CRM {
 				// When the lookup returns code 30, the child object holds no id yet, so the id
 				// stored on this record is copied into it. Any other code means the child carries
 				// the id, which is copied back here.
-				if (oResult[0].Code == 30) {
+				if (oResult[0].Code == ResultCode.NewChildComponent) {
 					//Not found - we have the FK id - lets set it
 					((IEmployeeBase)(IEmployee)oChild).EmployeeID = _serviceRequestTypeMailingListBaseData.EMPID;
 				}
@@ -341,7 +341,7 @@ namespace Welririx.CRM {
 				
 				// Same rule as Employee: code 30 pushes this record's PROBKEY into the child, and
 				// any other result pulls the child's key back into this record.
-				if (oResult[0].Code == 30) {
+				if (oResult[0].Code == ResultCode.NewChildComponent) {
 					//Not found - we have the FK id - lets set it
 					((IServiceRequestTypeBase)(IServiceRequestType)oChild).RequestTypeKey = _serviceRequestTypeMailingListBaseData.PROBKEY;
 				}

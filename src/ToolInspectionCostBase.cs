@@ -122,7 +122,7 @@ namespace Welririx.CRM
 				}
 
 				oResult = GetChild("Welririx.CRM.ServiceRequest", "ServiceRequest", ref oComponent, true);
-				if (oResult[0].Code == 30)
+				if (oResult[0].Code == ResultCode.NewChildComponent)
 				{
 					((IServiceRequestBase)oComponent).ServiceRequestNumber = _toolInspectionCostBaseData.SERVNO;
 				}
@@ -214,7 +214,7 @@ namespace Welririx.CRM
 				_toolInspectionCostBaseData.SetValue(column, 1);
 
 			Result oResult = GetChild("Welririx.Resources.BudgetNumber", name, ref oComponent, true);
-			if (oResult[0].Code == 30)
+			if (oResult[0].Code == ResultCode.NewChildComponent)
 			{
 				((IBudgetNumber)oComponent).BudgetNumberKey = (int)_toolInspectionCostBaseData.GetValue(column);
 			}
@@ -265,7 +265,7 @@ namespace Welririx.CRM
 				_toolInspectionCostBaseData.SetValue(column, " ");
 
 			Result oResult = GetChild("Welririx.CRM.CRMBudgetNumber", name, ref oComponent, true);
-			if (oResult[0].Code == 30)
+			if (oResult[0].Code == ResultCode.NewChildComponent)
 			{
 				((IComponentCode)oComponent).Code = (string)_toolInspectionCostBaseData.GetValue(column);
 			}

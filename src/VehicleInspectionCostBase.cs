@@ -513,7 +513,7 @@ namespace Welririx.CRM
 
 				oRes = (Welririx.Core.Result) GetChild("Welririx.Resources.BudgetNumber", "DestinationBudgetKey", ref oObj, true);
 
-                if (((Welririx.Core.Result)oRes)[0].Code == 30)
+                if (((Welririx.Core.Result)oRes)[0].Code == ResultCode.NewChildComponent)
 				{
                     ((IBudgetNumberBase)(IBudgetNumber)oObj).BudgetNumberKey = _vehicleInspectionCostBaseData.DSTBGTKEY;
 				}
@@ -589,7 +589,7 @@ namespace Welririx.CRM
 
 				oRes = (Welririx.Core.Result) GetChild("Welririx.CRM.CRMBudgetNumber", "DestinationBudgetNumber", ref oObj, true);
 
-                if (((Welririx.Core.Result)oRes)[0].Code == 30)
+                if (((Welririx.Core.Result)oRes)[0].Code == ResultCode.NewChildComponent)
 				{
                     ((IComponentCode)(ICRMBudgetNumber)oObj).Code = _vehicleInspectionCostBaseData.DSTBGTNO;
 				}
@@ -665,7 +665,7 @@ namespace Welririx.CRM
 
 				oRes = (Welririx.Core.Result) GetChild("Welririx.Resources.Employee", "Operator", ref oObj, true);
 
-                if (((Welririx.Core.Result)oRes)[0].Code == 30)
+                if (((Welririx.Core.Result)oRes)[0].Code == ResultCode.NewChildComponent)
 				{
                     ((IEmployeeBase)(IEmployee)oObj).EmployeeID = _vehicleInspectionCostBaseData.OPERATOR;
 				}
@@ -844,7 +844,7 @@ namespace Welririx.CRM
 
 				oRes = (Welririx.Core.Result) GetChild("Welririx.CRM.ServiceRequest", "ServiceRequest", ref oObj, true);
 
-                if (((Welririx.Core.Result)oRes)[0].Code == 30)
+                if (((Welririx.Core.Result)oRes)[0].Code == ResultCode.NewChildComponent)
 				{
                     ((IServiceRequestBase)(IServiceRequest)oObj).ServiceRequestNumber = _vehicleInspectionCostBaseData.SERVNO;
 				}
@@ -920,7 +920,7 @@ namespace Welririx.CRM
 
 				oRes = (Welririx.Core.Result) GetChild("Welririx.Resources.BudgetNumber", "SourceBudgetKey", ref oObj, true);
 
-                if (((Welririx.Core.Result)oRes)[0].Code == 30)
+                if (((Welririx.Core.Result)oRes)[0].Code == ResultCode.NewChildComponent)
 				{
                     ((IBudgetNumberBase)(IBudgetNumber)oObj).BudgetNumberKey = _vehicleInspectionCostBaseData.SRCBGTKEY;
 				}
@@ -996,7 +996,7 @@ namespace Welririx.CRM
 
 				oRes = (Welririx.Core.Result) GetChild("Welririx.CRM.CRMBudgetNumber", "SourceBudgetNumber", ref oObj, true);
 
-                if (((Welririx.Core.Result)oRes)[0].Code == 30)
+                if (((Welririx.Core.Result)oRes)[0].Code == ResultCode.NewChildComponent)
 				{
                     ((IComponentCode)(ICRMBudgetNumber)oObj).Code = _vehicleInspectionCostBaseData.SRCBGTNO;
 				}
@@ -1125,7 +1125,7 @@ namespace Welririx.CRM
 
 				oRes = (Welririx.Core.Result) GetChild("Welririx.AssetManagement.Asset", "Vehicle", ref oObj, true);
 
-                if (((Welririx.Core.Result)oRes)[0].Code == 30)
+                if (((Welririx.Core.Result)oRes)[0].Code == ResultCode.NewChildComponent)
 				{
                     ((IAssetBase)(IAsset)oObj).AssetKey = _vehicleInspectionCostBaseData.VEHKEY;
 				}
@@ -1201,7 +1201,7 @@ namespace Welririx.CRM
 
 				oRes = (Welririx.Core.Result) GetChild("Welririx.AssetManagement.Fleet.VehicleType", "VehicleType", ref oObj, true);
 
-                if (((Welririx.Core.Result)oRes)[0].Code == 30)
+                if (((Welririx.Core.Result)oRes)[0].Code == ResultCode.NewChildComponent)
 				{
                     ((IComponentCode)(IVehicleType)oObj).Code = _vehicleInspectionCostBaseData.VEHTYPE;
 				}

@@ -919,7 +919,7 @@ namespace Welririx.CRM
 				// A result code of 30 from GetChild means the child was not resolved from storage,
 				// so the new instance takes the code held in the field; otherwise the field is
 				// refreshed from the loaded child's code.
-				if (res[0].Code == 30)
+				if (res[0].Code == ResultCode.NewChildComponent)
 				{
 					((ICRMInspectorType)dataValue).Code = _serviceRequestTypeBaseData.INSPCTRTY;
 				}
