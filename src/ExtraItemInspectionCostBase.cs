@@ -13,7 +13,7 @@ namespace Welririx.CRM
 {
 	/// <summary>
 	/// Base class for Welririx.CRM.ExtraItemInspectionCost.
-	/// The file ExtraItemInspectionCostBase.Gen.cs contains the base class that is
+	/// The file ExtraItemInspectionCostBase.cs contains the base class that is
 	/// generated anew upon each data exchange in your database structure.
 	/// Never modify this file since your changes will be lost, use
 	/// the deriving class ExtraItemInspectionCost instead since the
