@@ -90,7 +90,7 @@ namespace Welririx.CRM
                     if (x.IsSuccess)
                         x = DataSource.Init(DBSchema, this.GetProvider());
 
-                    // Cap on 200 results for CR12079
+                    // Cap on 200 results
                     
                     if (x.IsSuccess)
                     {
@@ -133,7 +133,6 @@ namespace Welririx.CRM
                 ResultColumns.Add(new IDOperativeByCommonID("CRM", "ServiceRequest.RequestType.RequestType"));
                 ResultColumns.Add(new IDOperativeByCommonID("CRM", "ServiceRequest.InitiatedDateTime"));
                 ResultColumns.Add(new IDOperativeByCommonID("CRM", "ServiceRequest.Priority.Code"));
-                // Result requirement CR00009.
                 ResultColumns.Add(new IDOperativeByCommonID("CRM", "ServiceRequest.Responsibility.Code"));
                 ResultColumns.Add(new IDOperativeByCommonID("CRM", "ServiceRequest.Inspector.EmployeeID"));
 

@@ -122,7 +122,7 @@ namespace Welririx.CRM {
 				}
 				else if (rf != null)
 				{
-				    // Fix for 15736: ACCTKEY was not being set if the Account was lazy loaded
+				    // ACCTKEY is taken from the Account here too, so that it is set when the Account was lazy loaded
 				    _serviceRequestBaseData.ACCTKEY =  ((Welririx.Billing.IAccount) rf).AccountKey;
 				    InternalOnPropertyChanged("ACCTKEY", _serviceRequestBaseData.ACCTKEY);
 				}
@@ -207,7 +207,7 @@ namespace Welririx.CRM {
 				}
 				else if (rf != null)
 				{
-				    // Fix for 15736: ADDRKEY was not being set if the Address was lazy loaded
+				    // ADDRKEY is taken from the Address here too, so that it is set when the Address was lazy loaded
 				    _serviceRequestBaseData.ADDRKEY =  ((Welririx.Property.IAddress) rf).AddressKey;
 				    InternalOnPropertyChanged("ADDRKEY", _serviceRequestBaseData.ADDRKEY);
 				}
@@ -292,7 +292,7 @@ namespace Welririx.CRM {
 				}
 				else if (rf != null)
 				{
-				    // Fix for 15736: APKEY was not being set if the Application was lazy loaded
+				    // APKEY is taken from the Application here too, so that it is set when the Application was lazy loaded
 				    _serviceRequestBaseData.APKEY =  ((Welririx.CDR.IApplication) rf).ApplicationKey;
 				    InternalOnPropertyChanged("APKEY", _serviceRequestBaseData.APKEY);
 				}
@@ -377,7 +377,7 @@ namespace Welririx.CRM {
 				}
 				else if (rf != null)
 				{
-				    // Fix for 15736: AREA was not being set if the Area was lazy loaded
+				    // AREA is taken from the Area here too, so that it is set when the Area was lazy loaded
 				    _serviceRequestBaseData.AREA =  ((Welririx.CRM.ICRMArea) rf).Code;
 				    InternalOnPropertyChanged("AREA", _serviceRequestBaseData.AREA);
 				}
@@ -462,7 +462,7 @@ namespace Welririx.CRM {
 				}
 				else if (rf != null)
 				{
-				    // Fix for 15736: COMPKEY was not being set if the Asset was lazy loaded
+				    // COMPKEY is taken from the Asset here too, so that it is set when the Asset was lazy loaded
 				    _serviceRequestBaseData.COMPKEY =  ((Welririx.AssetManagement.IAsset) rf).AssetKey;
 				    InternalOnPropertyChanged("COMPKEY", _serviceRequestBaseData.COMPKEY);
 				}
@@ -568,7 +568,7 @@ namespace Welririx.CRM {
 				}
 				else if (rf != null)
 				{
-				    // Fix for 15736: BUDGETKEY was not being set if the Budget was lazy loaded
+				    // BUDGETKEY is taken from the Budget here too, so that it is set when the Budget was lazy loaded
 				    _serviceRequestBaseData.BUDGETKEY =  ((Welririx.Resources.IBudgetNumber) rf).BudgetNumberKey;
 				    InternalOnPropertyChanged("BUDGETKEY", _serviceRequestBaseData.BUDGETKEY);
 				}
@@ -653,7 +653,7 @@ namespace Welririx.CRM {
 				}
 				else if (rf != null)
 				{
-				    // Fix for 15736: BGTNO was not being set if the BudgetNumber was lazy loaded
+				    // BGTNO is taken from the BudgetNumber here too, so that it is set when the BudgetNumber was lazy loaded
 				    _serviceRequestBaseData.BGTNO =  ((Welririx.CRM.ICRMBudgetNumber) rf).Code;
 				    InternalOnPropertyChanged("BGTNO", _serviceRequestBaseData.BGTNO);
 				}
@@ -738,7 +738,7 @@ namespace Welririx.CRM {
 				}
 				else if (rf != null)
 				{
-				    // Fix for 15736: BLDGFLOOR was not being set if the BuildingFloor was lazy loaded
+				    // BLDGFLOOR is taken from the BuildingFloor here too, so that it is set when the BuildingFloor was lazy loaded
 				    _serviceRequestBaseData.BLDGFLOOR =  ((Welririx.AssetManagement.Building.IBuildingFloor) rf).FloorDetailKey;
 				    InternalOnPropertyChanged("BLDGFLOOR", _serviceRequestBaseData.BLDGFLOOR);
 				}
@@ -823,7 +823,7 @@ namespace Welririx.CRM {
 				}
 				else if (rf != null)
 				{
-				    // Fix for 15736: BLDGROOM was not being set if the BuildingRoom was lazy loaded
+				    // BLDGROOM is taken from the BuildingRoom here too, so that it is set when the BuildingRoom was lazy loaded
 				    _serviceRequestBaseData.BLDGROOM =  ((Welririx.AssetManagement.Building.IBuildingRoom) rf).RoomDetailKey;
 				    InternalOnPropertyChanged("BLDGROOM", _serviceRequestBaseData.BLDGROOM);
 				}
@@ -1103,7 +1103,7 @@ namespace Welririx.CRM {
 				}
 				else if (rf != null)
 				{
-				    // Fix for 15736: DISTRICT was not being set if the District was lazy loaded
+				    // DISTRICT is taken from the District here too, so that it is set when the District was lazy loaded
 				    _serviceRequestBaseData.DISTRICT =  ((Welririx.CRM.ICRMDistrict) rf).Code;
 				    InternalOnPropertyChanged("DISTRICT", _serviceRequestBaseData.DISTRICT);
 				}

@@ -40,7 +40,7 @@ namespace Welririx.CRM.Tests
 			return Session.Unique(prefix).Replace(" ", "");
 		}
 
-		/// <summary>A request row (ServiceRequest.Add itself is issue 5's; this branch writes the bare CUSTPROB row).</summary>
+		/// <summary>A request row (the bare CUSTPROB row, written without ServiceRequest.Add).</summary>
 		private ServiceRequest NewRequest()
 		{
 			int servno = Convert.ToInt32(m_Session.GetProvider().Scalar("INSERT INTO CRM.CUSTPROB (SERVNO) VALUES (nextval('CRM.ZEQ_CUSTPROB')) RETURNING SERVNO", null));

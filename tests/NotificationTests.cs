@@ -14,7 +14,7 @@ using Xunit;
 
 namespace Welririx.CRM.Tests
 {
-	/// <summary>Notices of a request's stages by mail or correspondence; requests raised from meter reading (issue 8).</summary>
+	/// <summary>Notices of a request's stages by mail or correspondence; requests raised from meter reading.</summary>
 	public class NotificationTests
 	{
 		private readonly UserInfo m_Session = Session.Open();

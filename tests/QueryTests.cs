@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Welririx.CRM.Tests
 {
-	/// <summary>Queries by logical name, collections and searches; the knowledge base (issue 3).</summary>
+	/// <summary>Queries by logical name, collections and searches; the knowledge base.</summary>
 	public class QueryTests
 	{
 		private readonly UserInfo m_Session = Session.Open();

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Welririx.CRM.Tests
 {
-	/// <summary>Service request types: the type, its calendar and due dates, its settings, mailing list and detail pages (issue 4).</summary>
+	/// <summary>Service request types: the type, its calendar and due dates, its settings, mailing list and detail pages.</summary>
 	public class RequestTypeTests
 	{
 		private readonly UserInfo m_Session = Session.Open();

@@ -19,7 +19,7 @@ using Xunit;
 namespace Welririx.CRM.Tests
 {
 	/// <summary>
-	/// Finding requests (issue 7): searches, request lists, duplicates, codes, detail pages, schedules, named queries,
+	/// Finding requests: searches, request lists, duplicates, codes, detail pages, schedules, named queries,
 	/// the map, associated items. Each test runs in a transaction that is rolled back, so that rows it writes (and
 	/// the shared rows it clears, such as the schedules or the global settings) never reach other tests.
 	/// </summary>

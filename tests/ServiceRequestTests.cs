@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Welririx.CRM.Tests
 {
-	/// <summary>Service requests: add, update, validate, delete, callers, log, links and batch edits (issue 5).</summary>
+	/// <summary>Service requests: add, update, validate, delete, callers, log, links and batch edits.</summary>
 	public class ServiceRequestTests
 	{
 		private readonly UserInfo m_Session = Session.Open();
