@@ -45,24 +45,24 @@ namespace Welririx.CRM
 
         protected override Result GetTheSchemaTable(out SchemaTable oTable)
         {
-            Result r = Result.Success;
+            Result result = Result.Success;
             oTable = null;
 
             // Get this table's schema
-            r = GetSchemaTable(out oTable);
+            result = GetSchemaTable(out oTable);
 
             // Now must go through parent classes and append columns that belong to the parent classes.			
-            if (r.IsSuccess)
-                r = AppendParentClassColumnsToSchema(ref oTable);
+            if (result.IsSuccess)
+                result = AppendParentClassColumnsToSchema(ref oTable);
 
-            return r;
+            return result;
         }
 
         private static object m_SchemaTableSync = new object();
 
         public static Result GetSchemaTable(out SchemaTable oTable)
         {
-            Result r = Result.Success;
+            Result result = Result.Success;
 
             if (m_SchemaTable == null)
             {
@@ -175,12 +175,12 @@ namespace Welririx.CRM
             }
 
             oTable = m_SchemaTable;
-            return r;
+            return result;
         }
 
         public static Result GetFKRelationships(ref RelationPool oFKRelationships)
         {
-            Result r = Result.Success;
+            Result result = Result.Success;
 
             if (!oFKRelationships.ContainsKey("FK_KBCATEGORY_PARENT1"))
             {
@@ -193,7 +193,7 @@ namespace Welririx.CRM
                 oRelation.CommonID = "ChildCategories";
                 oFKRelationships.Add("FK_KBCATEGORY_PARENT1", oRelation);
             }
-            return r;
+            return result;
         }
 
         public static string GetTableNameOfChildCollection(string sFKCommonID)
@@ -295,12 +295,12 @@ namespace Welririx.CRM
         {
             get
             {
-                IComponent x;
-                Result r = this.GetChild("Welririx.CRM.KnowledgeBaseCategoryCollection", "ChildCategories", out x);
-                if (r[0].Code == ResultCode.NewChildComponent)
-                    ((IKnowledgeBaseCategoryCollectionBase)(IKnowledgeBaseCategoryCollection)x).ParentCategory = _knowledgeBaseCategoryBaseData.CATKEY;
+                IComponent child;
+                Result result = this.GetChild("Welririx.CRM.KnowledgeBaseCategoryCollection", "ChildCategories", out child);
+                if (result[0].Code == ResultCode.NewChildComponent)
+                    ((IKnowledgeBaseCategoryCollectionBase)(IKnowledgeBaseCategoryCollection)child).ParentCategory = _knowledgeBaseCategoryBaseData.CATKEY;
 
-                return (IKnowledgeBaseCategoryCollection)x;
+                return (IKnowledgeBaseCategoryCollection)child;
             }
         }
 
@@ -308,12 +308,12 @@ namespace Welririx.CRM
         {
             get
             {
-                IComponent x;
-                Result r = this.GetChild("Welririx.CRM.KnowledgeBaseCollection", "KnowledgeBaseEntries", out x);
-                if (r[0].Code == ResultCode.NewChildComponent)
-                    ((IKnowledgeBaseCollectionBase)(IKnowledgeBaseCollection)x).Category = _knowledgeBaseCategoryBaseData.CATKEY;
+                IComponent child;
+                Result result = this.GetChild("Welririx.CRM.KnowledgeBaseCollection", "KnowledgeBaseEntries", out child);
+                if (result[0].Code == ResultCode.NewChildComponent)
+                    ((IKnowledgeBaseCollectionBase)(IKnowledgeBaseCollection)child).Category = _knowledgeBaseCategoryBaseData.CATKEY;
 
-                return (IKnowledgeBaseCollection)x;
+                return (IKnowledgeBaseCollection)child;
             }
         }
 
@@ -328,8 +328,8 @@ namespace Welririx.CRM
                 if (this.CanAutoLoad("PARENT"))
                     this.LoadByKey();
 
-                Result r = null;
-                IComponent x = null;
+                Result result = null;
+                IComponent child = null;
 
                 if (_knowledgeBaseCategoryBaseData.PARENT == NullDefault.IntDefault)
                 {
@@ -339,16 +339,16 @@ namespace Welririx.CRM
                     _knowledgeBaseCategoryBaseData.PARENT = 1;
                     _knowledgeBaseCategoryBaseData.SetNotNull("PARENT");
                 }
-                r = this.GetChild("Welririx.CRM.KnowledgeBaseCategory", "ParentCategory", ref x, true);
-                if (r[0].Code == ResultCode.NewChildComponent)
-                    ((IKnowledgeBaseCategoryBase)(IKnowledgeBaseCategory)x).CategoryKey = _knowledgeBaseCategoryBaseData.PARENT;
-                else if (x != null)
+                result = this.GetChild("Welririx.CRM.KnowledgeBaseCategory", "ParentCategory", ref child, true);
+                if (result[0].Code == ResultCode.NewChildComponent)
+                    ((IKnowledgeBaseCategoryBase)(IKnowledgeBaseCategory)child).CategoryKey = _knowledgeBaseCategoryBaseData.PARENT;
+                else if (child != null)
                 {
-                    _knowledgeBaseCategoryBaseData.PARENT = ((IKnowledgeBaseCategoryBase)(IKnowledgeBaseCategory)x).CategoryKey;
+                    _knowledgeBaseCategoryBaseData.PARENT = ((IKnowledgeBaseCategoryBase)(IKnowledgeBaseCategory)child).CategoryKey;
                     InternalOnPropertyChanged("PARENT", _knowledgeBaseCategoryBaseData.PARENT);
                 }
 
-                return (IKnowledgeBaseCategory)x;
+                return (IKnowledgeBaseCategory)child;
             }
 
             set
@@ -390,47 +390,47 @@ namespace Welririx.CRM
 
         protected override Result CheckAllRequired()
         {
-            Result r = Result.Success;
+            Result result = Result.Success;
             Result sub_result = Result.Success;
 
-            r = base.CheckAllRequired();
+            result = base.CheckAllRequired();
 
             if (this.IsNull("CATKEY") && this.ComponentStatus != ComponentProcessStatus.New)
-                r = r.Add(new Result(3445000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "CategoryKey", "KnowledgeBaseCategory")));
+                result = result.Add(new Result(3445000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "CategoryKey", "KnowledgeBaseCategory")));
 
             if (this.IsNull("CATNAME"))
-                r = r.Add(new Result(3445001, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "CategoryName", "KnowledgeBaseCategory")));
+                result = result.Add(new Result(3445001, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "CategoryName", "KnowledgeBaseCategory")));
 
-            return r;
+            return result;
         }
 
         protected override Result CheckChildrenInDatabase()
         {
-            Result r = Result.Success;
+            Result result = Result.Success;
             Result sub_result = Result.Success;
 
-            r = base.CheckChildrenInDatabase();
+            result = base.CheckChildrenInDatabase();
 
             if (this.ParentCategory != null)
             {
                 sub_result = ((IComponent)this.ParentCategory).CheckInDatabase();
                 if (!sub_result.IsSuccess)
                 {
-                    r = r.Add(new Result(3445002, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "ParentCategory")));
-                    r = r.Add(sub_result);
+                    result = result.Add(new Result(3445002, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "ParentCategory")));
+                    result = result.Add(sub_result);
                 }
                 else if (this.IsDirty("PARENT") && !((IComponent)this.ParentCategory).IsEffective && ((IReadOnlyComponent)this.ParentCategory).IsLoaded)
                 {
                     // Don't add an error if the object is not effective and it hasn't even loaded.
                     // This mirrors what happens in CheckInDatabase(), and there we don't load
                     // inactive objects unless they're loaded by command.
-                    r = r.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ParentCategory")));
+                    result = result.Add(new Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ParentCategory")));
                 }
                 else
                     ParentCategory = ParentCategory;
             }
 
-            return r;
+            return result;
         }
 
         #endregion Validators
@@ -454,7 +454,7 @@ namespace Welririx.CRM
 
         public override Result SetDataValue(string name, object value)
         {
-            Result r = Result.Success;
+            Result result = Result.Success;
 
             switch (name.ToUpper())
             {
@@ -476,7 +476,7 @@ namespace Welririx.CRM
                             _knowledgeBaseCategoryBaseData.SetNotNull("ADDBY");
                     }
                     else
-                        r = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     break;
                 case "ADDDTTM":
                     if (this.CanAutoLoad(name))
@@ -496,7 +496,7 @@ namespace Welririx.CRM
                             _knowledgeBaseCategoryBaseData.SetNotNull("ADDDTTM");
                     }
                     else
-                        r = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     break;
                 case "CATKEY":
                     if (value is Int32)
@@ -516,7 +516,7 @@ namespace Welririx.CRM
                             _knowledgeBaseCategoryBaseData.SetNotNull("CATKEY");
                     }
                     else
-                        r = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     break;
                 case "CATNAME":
                     if (this.CanAutoLoad(name))
@@ -536,7 +536,7 @@ namespace Welririx.CRM
                             _knowledgeBaseCategoryBaseData.SetNotNull("CATNAME");
                     }
                     else
-                        r = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     break;
                 case "MODBY":
                     if (this.CanAutoLoad(name))
@@ -556,7 +556,7 @@ namespace Welririx.CRM
                             _knowledgeBaseCategoryBaseData.SetNotNull("MODBY");
                     }
                     else
-                        r = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     break;
                 case "MODDTTM":
                     if (this.CanAutoLoad(name))
@@ -576,7 +576,7 @@ namespace Welririx.CRM
                             _knowledgeBaseCategoryBaseData.SetNotNull("MODDTTM");
                     }
                     else
-                        r = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     break;
                 case "PARENT":
                     if (this.CanAutoLoad(name))
@@ -596,13 +596,13 @@ namespace Welririx.CRM
                             _knowledgeBaseCategoryBaseData.SetNotNull("PARENT");
                     }
                     else
-                        r = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+                        result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                     break;
                 default:
-                    r = base.SetDataValue(name, value);
+                    result = base.SetDataValue(name, value);
                     break;
             }
-            return r;
+            return result;
         }
 
         public override object GetDataValue(string name)

@@ -41,7 +41,7 @@ namespace Welririx.CRM
         /// <remarks>-</remarks>
         public Result SearchDuplicateRequests(string strStreetName, string strStreetNo, out DataTablePager dtp)
         {
-            Result x = Result.Success;
+            Result result = Result.Success;
 
             dtp = null;
             try
@@ -77,30 +77,30 @@ namespace Welririx.CRM
                     CDBSchema DBSchema = null;
 
                     // Add tables from CRM
-                    x = SchemaLoader.GenerateSchemaByCommonID(strAlias1, strAlias2 + ".RequestType", ref DBSchema);
-                    if (x.IsSuccess)
-                        x = SchemaLoader.AddToSchemaByCommonID(strAlias1, strAlias2 + ".Priority", ref DBSchema);
+                    result = SchemaLoader.GenerateSchemaByCommonID(strAlias1, strAlias2 + ".RequestType", ref DBSchema);
+                    if (result.IsSuccess)
+                        result = SchemaLoader.AddToSchemaByCommonID(strAlias1, strAlias2 + ".Priority", ref DBSchema);
 
                     // Add tables from Addr
-                    if (x.IsSuccess)
-                        x = SchemaLoader.AddToSchemaByCommonID("Property", "Address", ref DBSchema);
-                    if (x.IsSuccess)
-                        x = Addr.AddTablesToSchema(SchemaLoader, strAlias1, strAlias2 + ".Address", ref DBSchema);
+                    if (result.IsSuccess)
+                        result = SchemaLoader.AddToSchemaByCommonID("Property", "Address", ref DBSchema);
+                    if (result.IsSuccess)
+                        result = Addr.AddTablesToSchema(SchemaLoader, strAlias1, strAlias2 + ".Address", ref DBSchema);
 
-                    if (x.IsSuccess)
-                        x = DataSource.Init(DBSchema, this.GetProvider());
+                    if (result.IsSuccess)
+                        result = DataSource.Init(DBSchema, this.GetProvider());
 
                     // Cap on 200 results
                     
-                    if (x.IsSuccess)
+                    if (result.IsSuccess)
                     {
                         // At most 200 rows are returned.
                         DataSource.MaxRecords = 200;
-                        x = DataSource.Select_AsSingleTable(ResultColumns, Parameters2, null, ref dsp);
+                        result = DataSource.Select_AsSingleTable(ResultColumns, Parameters2, null, ref dsp);
                     }
 
                         //Get our dataset and covert it to datatable
-                        if (x.IsSuccess && dsp != null)
+                        if (result.IsSuccess && dsp != null)
                         {
                             // Only the first table of the paged dataset is returned. dtp stays
                             // null if the select fails.
@@ -113,16 +113,16 @@ namespace Welririx.CRM
             {
                 // Exceptions are turned into a Resolve-severity result, and dtp is left as it was
                 // at that point.
-                x = new Result(1053992L, ResultSeverity.Resolve, e.Message, e);
+                result = new Result(1053992L, ResultSeverity.Resolve, e.Message, e);
             }
-            return x;
+            return result;
         }
 
         /// <summary>Search based on supplied address key</summary>
         /// <remarks>-</remarks>
         public Result SearchServiceRequestByAddress(int nAddressKey, out DataTablePager dtpCases)
         {
-            Result x = Result.Success;
+            Result result = Result.Success;
             DataSetPager dsp = null;
             dtpCases = null;
 
@@ -153,24 +153,24 @@ namespace Welririx.CRM
                     SchemaLoader SchemaLoader = Welririx.Core.ServerApplication.GetSchemaLoader(GetProvider());
                     CDBSchema DBSchema = null;
 
-                    x = SchemaLoader.GenerateSchemaByCommonID("CRM", "ServiceRequest.RequestType", ref DBSchema);
-                    if (x.IsSuccess)
-                        x = SchemaLoader.AddToSchemaByCommonID("CRM", "ServiceRequest.Priority", ref DBSchema);
-                    if (x.IsSuccess)
-                        x = SchemaLoader.AddToSchemaByCommonID("CRM", "ServiceRequest.Responsibility", ref DBSchema);
-                    if (x.IsSuccess)
-                        x = SchemaLoader.AddToSchemaByCommonID("CRM", "ServiceRequest.Inspector", ref DBSchema);
-                    if (x.IsSuccess)
-                        x = SchemaLoader.AddToSchemaByCommonID("CRM", "ServiceRequest.Address", ref DBSchema);
+                    result = SchemaLoader.GenerateSchemaByCommonID("CRM", "ServiceRequest.RequestType", ref DBSchema);
+                    if (result.IsSuccess)
+                        result = SchemaLoader.AddToSchemaByCommonID("CRM", "ServiceRequest.Priority", ref DBSchema);
+                    if (result.IsSuccess)
+                        result = SchemaLoader.AddToSchemaByCommonID("CRM", "ServiceRequest.Responsibility", ref DBSchema);
+                    if (result.IsSuccess)
+                        result = SchemaLoader.AddToSchemaByCommonID("CRM", "ServiceRequest.Inspector", ref DBSchema);
+                    if (result.IsSuccess)
+                        result = SchemaLoader.AddToSchemaByCommonID("CRM", "ServiceRequest.Address", ref DBSchema);
 
-                    if (x.IsSuccess)
+                    if (result.IsSuccess)
                     {
                         // The result of Init is not checked. A failed select leaves dtpCases null.
                         DataSource.Init(DBSchema, this.GetProvider());
-                        x = DataSource.Select_AsSingleTable(ResultColumns, Parameters, OrderByClause, ref dsp);
+                        result = DataSource.Select_AsSingleTable(ResultColumns, Parameters, OrderByClause, ref dsp);
                     }
 
-                    if (x.IsSuccess && dsp != null)
+                    if (result.IsSuccess && dsp != null)
                     {
                         dtpCases = dsp.Tables[0];
                     }
@@ -179,9 +179,9 @@ namespace Welririx.CRM
             catch (Exception e)
             {
                 // Exceptions are turned into a Severe result instead of being thrown.
-                x = new Result(1053992L, ResultSeverity.Severe, e.Message, e);
+                result = new Result(1053992L, ResultSeverity.Severe, e.Message, e);
             }
-            return x;
+            return result;
         }
         /// <summary>
         /// Validate the chosen request type against the Address, Asset, Location fields
@@ -255,7 +255,7 @@ namespace Welririx.CRM
 
         public Result CalculateDueDates() 
         {
-            Result x = Result.Success;
+            Result result = Result.Success;
             // Same value as default(DateTime). It marks a date that was never set.
             DateTime dtInitialized = new DateTime(1,1,1);
 
@@ -269,11 +269,11 @@ namespace Welririx.CRM
             DateTime dtCalculatedDate;
 
             //calculating scheduleddue date it is passing the initiated date and getting the schelduled duedate
-            x = RequestType.CalculateScheduleDueDate(AddedDateTime, out dtCalculatedDate);
+            result = RequestType.CalculateScheduleDueDate(AddedDateTime, out dtCalculatedDate);
             // Returns at the first failure. Dates set by earlier steps keep their new values, and
             // later dates are not touched.
-            if (x.HasFailed)
-                return x;
+            if (result.HasFailed)
+                return result;
             //passing value to scheduledduedatetime based on request performed above
             if (dtCalculatedDate.CompareTo(dtInitialized) != 0)
             {
@@ -281,9 +281,9 @@ namespace Welririx.CRM
             }
 
             //calculating insepectionstartdue date it is passing the initiated date and getting the schelduled duedate
-            x = RequestType.CalculateInspStartDueDate(AddedDateTime, out dtCalculatedDate);
-            if (x.HasFailed)
-                return x;
+            result = RequestType.CalculateInspStartDueDate(AddedDateTime, out dtCalculatedDate);
+            if (result.HasFailed)
+                return result;
             //passing value to inspectionstartduedatetime based on request performed above
             if (dtCalculatedDate.CompareTo(dtInitialized) != 0)
             {
@@ -291,9 +291,9 @@ namespace Welririx.CRM
             }
 
             //calculating inspectioncompletion date it is passing the initiated date and getting the schelduled duedate
-            x = RequestType.CalculateInspCompDueDate(AddedDateTime, out dtCalculatedDate);
-            if (x.HasFailed)
-                return x;
+            result = RequestType.CalculateInspCompDueDate(AddedDateTime, out dtCalculatedDate);
+            if (result.HasFailed)
+                return result;
             //passing value to DueDateTime based on request performed above
             if (dtCalculatedDate.CompareTo(dtInitialized) != 0)
             {
@@ -301,16 +301,16 @@ namespace Welririx.CRM
             }
 
             //calculating resolvedue date it is passing the initiated date and getting the schelduled duedate
-            x = RequestType.CalculateResolveDueDate(AddedDateTime, out dtCalculatedDate);
-            if (x.HasFailed)
-                return x;
+            result = RequestType.CalculateResolveDueDate(AddedDateTime, out dtCalculatedDate);
+            if (result.HasFailed)
+                return result;
             //passing value to ResolutionDueDateTime based on request performed above
             if (dtCalculatedDate.CompareTo(dtInitialized) != 0)
             {
                 this.ResolutionDueDateTime = dtCalculatedDate;
             }
 
-            return x;
+            return result;
         }
 
         public int GetPropertyOwnerContactKey(int iAddrKey)
@@ -384,7 +384,7 @@ namespace Welririx.CRM
         /// <remarks>-</remarks>
         public Result AddLogEntryforAssignment(string strComment)
         {
-            Result x = Result.Success;
+            Result result = Result.Success;
             try
             {
                 IServiceRequestLog objLog = (IServiceRequestLog)ServerApplication.NewComponent("Welririx.CRM.ServiceRequestLog", null, UserInfo);
@@ -398,9 +398,9 @@ namespace Welririx.CRM
             }
             catch (Exception e)
             {
-                x = new Result(1053997L, ResultSeverity.Resolve, "An error occurred during add: " + e.Message, e);
+                result = new Result(1053997L, ResultSeverity.Resolve, "An error occurred during add: " + e.Message, e);
             }
-            return x;
+            return result;
         }
 
 		/// <summary>
@@ -411,7 +411,7 @@ namespace Welririx.CRM
 		/// <returns></returns>
 		public Result GetPrimaryCall(out ICustomerCall objCall)
 		{
-			Result x = Result.Success;
+			Result result = Result.Success;
 			objCall = null;
 			try
 			{
@@ -428,9 +428,9 @@ namespace Welririx.CRM
 			}
 			catch (Exception e)
 			{
-				x = new Result(1053996L, ResultSeverity.Resolve, e.Message, e);
+				result = new Result(1053996L, ResultSeverity.Resolve, e.Message, e);
 			}
-			return x;
+			return result;
 		}
         #endregion
 
@@ -440,7 +440,7 @@ namespace Welririx.CRM
 
         public Result GetAllDetailPageRecords(ref IDetailPageCollection oDetailPages)
         {
-            Result x = Result.Success;
+            Result result = Result.Success;
 
             if (oDetailPages == null)
                 oDetailPages = ServerApplication.NewComponent<IDetailPageCollection>();
@@ -475,9 +475,9 @@ namespace Welririx.CRM
             // before type-specific ones in oDetailPages.
             strQuery2.AppendFormat("ORDER BY ISGLOBAL DESC");
 
-            x = DataServices.ExecSQL(UserInfo.UsersDefaultProvider, strQuery2.ToString(), null, ref oDataSet);
+            result = DataServices.ExecSQL(UserInfo.UsersDefaultProvider, strQuery2.ToString(), null, ref oDataSet);
 
-            if (oDataSet != null && x.IsSuccess)
+            if (oDataSet != null && result.IsSuccess)
             {
                 if (oDataSet.Tables.Count > 0 && oDataSet.Tables[0].Rows.Count > 0)
                 {
@@ -493,7 +493,7 @@ namespace Welririx.CRM
 
                     // Rows are mapped only when the query succeeded and returned data. Otherwise
                     // no pages are considered.
-                    x += DataSetMapper.MapToComponentCollection(oDataSet, oDetailPageGlobals);
+                    result += DataSetMapper.MapToComponentCollection(oDataSet, oDetailPageGlobals);
                 }
             }
 
@@ -506,10 +506,10 @@ namespace Welririx.CRM
 
                     //check the formula against the component
                     ShowDetailPage = false;
-                    // Results accumulate with +=. Once any formula check fails, x stays failed and
+                    // Results accumulate with +=. Once any formula check fails, result stays failed and
                     // no later page is added, even one that passes.
-                    x += CheckFormula(oDetailPage, ref ShowDetailPage);
-                    if (x.IsSuccess)
+                    result += CheckFormula(oDetailPage, ref ShowDetailPage);
+                    if (result.IsSuccess)
                     {
                         if (ShowDetailPage)
                         {
@@ -524,7 +524,7 @@ namespace Welririx.CRM
             oDetailPages.SetClean();
 
 
-            return x;
+            return result;
         }
 
         #endregion
@@ -534,7 +534,7 @@ namespace Welririx.CRM
         /// <remarks>-</remarks>
         public Result GetAssociatedComponentCollections(ref IServiceRequestCollection oLinkedServiceRequestCollection, ref IWorkOrderCollection oWorkOrderCollection, ref IAssetInspectionServiceRequestCollection oAssetInspectionCollection, ref ICaseCollection oCaseCollection, ref IOOCServiceRequestCollection oOneOffChargeCollection, ref IIncidentCollection oIncidentCollection, ref int totalCount)
         {
-            Result x = Result.Success;
+            Result result = Result.Success;
             // totalCount adds only the collections that load successfully. The returned result
             // reflects only the most recent load in this method.
             totalCount = 0;
@@ -555,8 +555,8 @@ namespace Welririx.CRM
                 //the current collection, giving duplicate SRs )
                 oLinkedServiceRequestCollection.LinkedServiceRequest = this.ServiceRequestNumber;
                 
-                x = oLinkedServiceRequestCollection.Load();
-                if (x.IsSuccess)
+                result = oLinkedServiceRequestCollection.Load();
+                if (result.IsSuccess)
                 {
                     totalCount += oLinkedServiceRequestCollection.Count;
                 }
@@ -577,8 +577,8 @@ namespace Welririx.CRM
                     if (objISRCollection != null)
                     {
                         objISRCollection.ServiceRequest = this.ServiceRequestNumber;
-                        x = objISRCollection.Load();
-                        if (x.IsSuccess)
+                        result = objISRCollection.Load();
+                        if (result.IsSuccess)
                         {
                             foreach (IIncidentServiceRequest objISR in objISRCollection)
                             {
@@ -587,14 +587,14 @@ namespace Welririx.CRM
                                 {
                                     // The incident is loaded by the incident key that the link names.
                                     objIncident.IncidentKey = objISR.Incident.IncidentKey;
-                                    x = objIncident.LoadByKey();
+                                    result = objIncident.LoadByKey();
                                     // Link rows whose incident no longer loads are skipped and not
                                     // counted.
-                                    if (x.IsSuccess && !x.IsNoDataFound)
+                                    if (result.IsSuccess && !result.IsNoDataFound)
                                     {
                                         //Add the Incidnet object to the incident collection
-                                        x = oIncidentCollection.Add(objIncident);
-                                        if (x.IsSuccess)
+                                        result = oIncidentCollection.Add(objIncident);
+                                        if (result.IsSuccess)
                                         {
                                             totalCount += 1;
                                         }
@@ -619,8 +619,8 @@ namespace Welririx.CRM
                     oWorkOrderCollection.Clear();
                     oWorkOrderCollection.ServiceRequest = this.ServiceRequestNumber;
 
-                    x = oWorkOrderCollection.Load();
-                    if (x.IsSuccess)
+                    result = oWorkOrderCollection.Load();
+                    if (result.IsSuccess)
                     {
                         totalCount += oWorkOrderCollection.Count;
                     }
@@ -643,8 +643,8 @@ namespace Welririx.CRM
                     if (objAppServiceCollection != null)
                     {
                         objAppServiceCollection.ServiceRequest = this.ServiceRequestNumber;
-                        x = objAppServiceCollection.Load();
-                        if (x.IsSuccess)
+                        result = objAppServiceCollection.Load();
+                        if (result.IsSuccess)
                         {
                             foreach (IApplicationServiceRequest oAppSvcReq in objAppServiceCollection)
                             {
@@ -653,12 +653,12 @@ namespace Welririx.CRM
                                 {
                                     // The case is looked up by the linked application's number.
                                     objCase.CaseNumber = oAppSvcReq.Application.ApplicationNumber;
-                                    x = objCase.LoadByID();
-									if (x.IsSuccess && !x.IsNoDataFound)
+                                    result = objCase.LoadByID();
+									if (result.IsSuccess && !result.IsNoDataFound)
                                     {
                                         //Add the case to the case collection
-										x = oCaseCollection.Add(objCase);
-                                        if (x.IsSuccess)
+										result = oCaseCollection.Add(objCase);
+                                        if (result.IsSuccess)
                                         {
                                             totalCount += 1;
                                         }
@@ -684,8 +684,8 @@ namespace Welririx.CRM
                     oAssetInspectionCollection.Clear();
                     oAssetInspectionCollection.ServiceRequest = this.ServiceRequestNumber;
 
-                    x = oAssetInspectionCollection.Load();
-                    if (x.IsSuccess)
+                    result = oAssetInspectionCollection.Load();
+                    if (result.IsSuccess)
                     {
                         totalCount += oAssetInspectionCollection.Count;
                     }
@@ -703,14 +703,14 @@ namespace Welririx.CRM
                 {
                     oOneOffChargeCollection.Clear();
                     oOneOffChargeCollection.ServiceRequest = this.ServiceRequestNumber;
-                    x = oOneOffChargeCollection.Load();
-                    if (x.IsSuccess)
+                    result = oOneOffChargeCollection.Load();
+                    if (result.IsSuccess)
                     {
                         totalCount += oOneOffChargeCollection.Count;
                     }
                 }
             }
-            return x;
+            return result;
         }
 
         #endregion
@@ -719,7 +719,7 @@ namespace Welririx.CRM
         /// <remarks>-</remarks>
         public Result SummarizeServiceRequestCosts(out DataSet ds,string CostingMethod)
         {
-            Result x = Result.Success;
+            Result result = Result.Success;
             // The table is always built with this column set, even if every cost query later
             // fails.
             ds = new DataSet();
@@ -750,28 +750,28 @@ namespace Welririx.CRM
             ds.Tables[0].Columns.Add("gcSummaryAppliedRate");
             ds.Tables[0].Columns.Add(RESUSGCOL_DESC, System.Type.GetType("System.String"));
             // SR labor cost
-            x += GetContractorCosts(ref ds);
+            result += GetContractorCosts(ref ds);
             // Cost sections append rows to the same table in this order. The first failure stops
             // the remaining sections.
-            if (x.IsSuccess)
-                x += GetExtraItemCosts(ref ds);
-            if (x.IsSuccess)
-                x += GetLaborCosts(ref ds);
+            if (result.IsSuccess)
+                result += GetExtraItemCosts(ref ds);
+            if (result.IsSuccess)
+                result += GetLaborCosts(ref ds);
             // SR material cost
-            if (x.IsSuccess && UserInfo.HasPurchasedServerLicense("Inventory Control|Work Management"))
-                x += GetMaterialCosts(ref ds, CostingMethod);
-            if (x.IsSuccess)
-                x += GetToolCosts(ref ds);
+            if (result.IsSuccess && UserInfo.HasPurchasedServerLicense("Inventory Control|Work Management"))
+                result += GetMaterialCosts(ref ds, CostingMethod);
+            if (result.IsSuccess)
+                result += GetToolCosts(ref ds);
             // vehicle cost
-            if (x.IsSuccess && UserInfo.HasPurchasedServerLicense("Asset Fleet"))
-                x += GetVehicleCosts(ref ds);
+            if (result.IsSuccess && UserInfo.HasPurchasedServerLicense("Asset Fleet"))
+                result += GetVehicleCosts(ref ds);
             // plant cost
-            if (x.IsSuccess && UserInfo.HasPurchasedServerLicense("Asset Plant"))
-                x += GetPlantEquipmentCosts(ref ds);
+            if (result.IsSuccess && UserInfo.HasPurchasedServerLicense("Asset Plant"))
+                result += GetPlantEquipmentCosts(ref ds);
             // equipment cost
-            if (x.IsSuccess && UserInfo.HasPurchasedServerLicense("Asset Fleet"))
-                x += GetFleetEquipmentCosts(ref ds);
-            return x;
+            if (result.IsSuccess && UserInfo.HasPurchasedServerLicense("Asset Fleet"))
+                result += GetFleetEquipmentCosts(ref ds);
+            return result;
         }
         #endregion
 
@@ -780,7 +780,7 @@ namespace Welririx.CRM
 		/// <remarks>-</remarks>
 		public Result AutoResolveRequest(ICustomerCall objCustCall)
 		{
-			Result x = Result.Success;
+			Result result = Result.Success;
 
 			// The resolved fields are set before the resolution code is checked. If no code is
 			// found, these in-memory changes remain while a failure result is returned.
@@ -797,15 +797,15 @@ namespace Welririx.CRM
 
 			if (this.Resolution == null || this.Resolution.Code.Trim() == "")
 			{
-				x = new Result(1053990L, ResultSeverity.Resolve, "Failed to automatically resolve service request");
+				result = new Result(1053990L, ResultSeverity.Resolve, "Failed to automatically resolve service request");
 			}
 			else
 			{
 				// Saving happens only after a resolution code is present.
-				x = SaveSubmittedRequestAndCustCall(objCustCall);
+				result = SaveSubmittedRequestAndCustCall(objCustCall);
 			}
 			
-			return x;
+			return result;
 		}
 		#endregion
 
@@ -814,17 +814,17 @@ namespace Welririx.CRM
         /// <remarks>-</remarks>
         public Result AddCustomerCall(ICustomerCall objNewCall)
         {
-			Result x = Result.Success;
+			Result result = Result.Success;
 			// The call is saved for this request; then the call count is incremented and the
 			// request is saved through Update. The first failure is returned.
 			objNewCall.ServiceRequest = this;
-			x = objNewCall.Add();
-			if (x.IsSuccess)
+			result = objNewCall.Add();
+			if (result.IsSuccess)
 			{
 				NumberOfCallsReceived += 1;
-				x = Update();
+				result = Update();
 			}
-			return x;
+			return result;
         }
         #endregion
     }

@@ -103,7 +103,7 @@ namespace Welririx.CRM {
 				// Create a reference to a component container
 				Result result = null;
 
-				IComponent rf = null;
+				IComponent child = null;
 
 				// Set the Account Key to the Null Type if it is DBNull Type
 				if(_serviceRequestBaseData.ACCTKEY == NullDefault.IntDefault)
@@ -114,20 +114,20 @@ namespace Welririx.CRM {
 					_serviceRequestBaseData.SetNotNull("ACCTKEY");
 				}
 
-                result = GetChild("Welririx.Billing.Account", "Account", ref rf, true);
+                result = GetChild("Welririx.Billing.Account", "Account", ref child, true);
 
 				if(result[0].Code == Welririx.Core.ResultCode.NewChildComponent)   // New record
 				{
-				    ((Welririx.Billing.IAccount) rf).AccountKey = _serviceRequestBaseData.ACCTKEY;
+				    ((Welririx.Billing.IAccount) child).AccountKey = _serviceRequestBaseData.ACCTKEY;
 				}
-				else if (rf != null)
+				else if (child != null)
 				{
 				    // ACCTKEY is taken from the Account here too, so that it is set when the Account was lazy loaded
-				    _serviceRequestBaseData.ACCTKEY =  ((Welririx.Billing.IAccount) rf).AccountKey;
+				    _serviceRequestBaseData.ACCTKEY =  ((Welririx.Billing.IAccount) child).AccountKey;
 				    InternalOnPropertyChanged("ACCTKEY", _serviceRequestBaseData.ACCTKEY);
 				}
 				
-				return (Welririx.Billing.IAccount) rf;
+				return (Welririx.Billing.IAccount) child;
 			}
 			set
 			{
@@ -188,7 +188,7 @@ namespace Welririx.CRM {
 				// Create a reference to a component container
 				Result result = null;
 
-				IComponent rf = null;
+				IComponent child = null;
 
 				// Set the Address Key to the Null Type if it is DBNull Type
 				if(_serviceRequestBaseData.ADDRKEY == NullDefault.IntDefault)
@@ -199,20 +199,20 @@ namespace Welririx.CRM {
 					_serviceRequestBaseData.SetNotNull("ADDRKEY");
 				}
 
-                result = GetChild("Welririx.Property.Address", "Address", ref rf, true);
+                result = GetChild("Welririx.Property.Address", "Address", ref child, true);
 
 				if(result[0].Code == Welririx.Core.ResultCode.NewChildComponent)   // New record
 				{
-				    ((Welririx.Property.IAddress) rf).AddressKey = _serviceRequestBaseData.ADDRKEY;
+				    ((Welririx.Property.IAddress) child).AddressKey = _serviceRequestBaseData.ADDRKEY;
 				}
-				else if (rf != null)
+				else if (child != null)
 				{
 				    // ADDRKEY is taken from the Address here too, so that it is set when the Address was lazy loaded
-				    _serviceRequestBaseData.ADDRKEY =  ((Welririx.Property.IAddress) rf).AddressKey;
+				    _serviceRequestBaseData.ADDRKEY =  ((Welririx.Property.IAddress) child).AddressKey;
 				    InternalOnPropertyChanged("ADDRKEY", _serviceRequestBaseData.ADDRKEY);
 				}
 				
-				return (Welririx.Property.IAddress) rf;
+				return (Welririx.Property.IAddress) child;
 			}
 			set
 			{
@@ -273,7 +273,7 @@ namespace Welririx.CRM {
 				// Create a reference to a component container
 				Result result = null;
 
-				IComponent rf = null;
+				IComponent child = null;
 
 				// Set the Application Key to the Null Type if it is DBNull Type
 				if(_serviceRequestBaseData.APKEY == NullDefault.IntDefault)
@@ -284,20 +284,20 @@ namespace Welririx.CRM {
 					_serviceRequestBaseData.SetNotNull("APKEY");
 				}
 
-                result = GetChild("Welririx.CDR.Application", "Application", ref rf, true);
+                result = GetChild("Welririx.CDR.Application", "Application", ref child, true);
 
 				if(result[0].Code == Welririx.Core.ResultCode.NewChildComponent)   // New record
 				{
-				    ((Welririx.CDR.IApplication) rf).ApplicationKey = _serviceRequestBaseData.APKEY;
+				    ((Welririx.CDR.IApplication) child).ApplicationKey = _serviceRequestBaseData.APKEY;
 				}
-				else if (rf != null)
+				else if (child != null)
 				{
 				    // APKEY is taken from the Application here too, so that it is set when the Application was lazy loaded
-				    _serviceRequestBaseData.APKEY =  ((Welririx.CDR.IApplication) rf).ApplicationKey;
+				    _serviceRequestBaseData.APKEY =  ((Welririx.CDR.IApplication) child).ApplicationKey;
 				    InternalOnPropertyChanged("APKEY", _serviceRequestBaseData.APKEY);
 				}
 				
-				return (Welririx.CDR.IApplication) rf;
+				return (Welririx.CDR.IApplication) child;
 			}
 			set
 			{
@@ -358,7 +358,7 @@ namespace Welririx.CRM {
 				// Create a reference to a component container
 				Result result = null;
 
-				IComponent rf = null;
+				IComponent child = null;
 
 				// Set the Area Key to the Null Type if it is DBNull Type
 				if(_serviceRequestBaseData.AREA == NullDefault.StringDefault)
@@ -369,20 +369,20 @@ namespace Welririx.CRM {
 					_serviceRequestBaseData.SetNotNull("AREA");
 				}
 
-                result = GetChild("Welririx.CRM.CRMArea", "Area", ref rf, true);
+                result = GetChild("Welririx.CRM.CRMArea", "Area", ref child, true);
 
 				if(result[0].Code == Welririx.Core.ResultCode.NewChildComponent)   // New record
 				{
-				    ((Welririx.CRM.ICRMArea) rf).Code = _serviceRequestBaseData.AREA;
+				    ((Welririx.CRM.ICRMArea) child).Code = _serviceRequestBaseData.AREA;
 				}
-				else if (rf != null)
+				else if (child != null)
 				{
 				    // AREA is taken from the Area here too, so that it is set when the Area was lazy loaded
-				    _serviceRequestBaseData.AREA =  ((Welririx.CRM.ICRMArea) rf).Code;
+				    _serviceRequestBaseData.AREA =  ((Welririx.CRM.ICRMArea) child).Code;
 				    InternalOnPropertyChanged("AREA", _serviceRequestBaseData.AREA);
 				}
 				
-				return (Welririx.CRM.ICRMArea) rf;
+				return (Welririx.CRM.ICRMArea) child;
 			}
 			set
 			{
@@ -443,7 +443,7 @@ namespace Welririx.CRM {
 				// Create a reference to a component container
 				Result result = null;
 
-				IComponent rf = null;
+				IComponent child = null;
 
 				// Set the Asset Key to the Null Type if it is DBNull Type
 				if(_serviceRequestBaseData.COMPKEY == NullDefault.IntDefault)
@@ -454,20 +454,20 @@ namespace Welririx.CRM {
 					_serviceRequestBaseData.SetNotNull("COMPKEY");
 				}
 
-                result = GetChild("Welririx.AssetManagement.Asset", "Asset", ref rf, true);
+                result = GetChild("Welririx.AssetManagement.Asset", "Asset", ref child, true);
 
 				if(result[0].Code == Welririx.Core.ResultCode.NewChildComponent)   // New record
 				{
-				    ((Welririx.AssetManagement.IAsset) rf).AssetKey = _serviceRequestBaseData.COMPKEY;
+				    ((Welririx.AssetManagement.IAsset) child).AssetKey = _serviceRequestBaseData.COMPKEY;
 				}
-				else if (rf != null)
+				else if (child != null)
 				{
 				    // COMPKEY is taken from the Asset here too, so that it is set when the Asset was lazy loaded
-				    _serviceRequestBaseData.COMPKEY =  ((Welririx.AssetManagement.IAsset) rf).AssetKey;
+				    _serviceRequestBaseData.COMPKEY =  ((Welririx.AssetManagement.IAsset) child).AssetKey;
 				    InternalOnPropertyChanged("COMPKEY", _serviceRequestBaseData.COMPKEY);
 				}
 				
-				return (Welririx.AssetManagement.IAsset) rf;
+				return (Welririx.AssetManagement.IAsset) child;
 			}
 			set
 			{
@@ -522,16 +522,16 @@ namespace Welririx.CRM {
                                 // Create a reference to a component container
 				Result result = null;
 
-				IComponent rf = null;
+				IComponent child = null;
 				
-				result = GetChild("Welririx.AssetManagement.AssetInspectionServiceRequestCollection", "AssetInspectionsToServiceRequests", out rf);
+				result = GetChild("Welririx.AssetManagement.AssetInspectionServiceRequestCollection", "AssetInspectionsToServiceRequests", out child);
 				
 				if(result[0].Code == Welririx.Core.ResultCode.NewChildComponent)   // New record
 				{
-				    ((Welririx.AssetManagement.IAssetInspectionServiceRequestCollection) rf).ServiceRequest = _serviceRequestBaseData.SERVNO;
+				    ((Welririx.AssetManagement.IAssetInspectionServiceRequestCollection) child).ServiceRequest = _serviceRequestBaseData.SERVNO;
 				}
 				
-				return (Welririx.AssetManagement.IAssetInspectionServiceRequestCollection) rf;
+				return (Welririx.AssetManagement.IAssetInspectionServiceRequestCollection) child;
 			}
 		}
 
@@ -549,7 +549,7 @@ namespace Welririx.CRM {
 				// Create a reference to a component container
 				Result result = null;
 
-				IComponent rf = null;
+				IComponent child = null;
 
 				// Set the Budget Key to the Null Type if it is DBNull Type
 				if(_serviceRequestBaseData.BUDGETKEY == NullDefault.IntDefault)
@@ -560,20 +560,20 @@ namespace Welririx.CRM {
 					_serviceRequestBaseData.SetNotNull("BUDGETKEY");
 				}
 
-                result = GetChild("Welririx.Resources.BudgetNumber", "Budget", ref rf, true);
+                result = GetChild("Welririx.Resources.BudgetNumber", "Budget", ref child, true);
 
 				if(result[0].Code == Welririx.Core.ResultCode.NewChildComponent)   // New record
 				{
-				    ((Welririx.Resources.IBudgetNumber) rf).BudgetNumberKey = _serviceRequestBaseData.BUDGETKEY;
+				    ((Welririx.Resources.IBudgetNumber) child).BudgetNumberKey = _serviceRequestBaseData.BUDGETKEY;
 				}
-				else if (rf != null)
+				else if (child != null)
 				{
 				    // BUDGETKEY is taken from the Budget here too, so that it is set when the Budget was lazy loaded
-				    _serviceRequestBaseData.BUDGETKEY =  ((Welririx.Resources.IBudgetNumber) rf).BudgetNumberKey;
+				    _serviceRequestBaseData.BUDGETKEY =  ((Welririx.Resources.IBudgetNumber) child).BudgetNumberKey;
 				    InternalOnPropertyChanged("BUDGETKEY", _serviceRequestBaseData.BUDGETKEY);
 				}
 				
-				return (Welririx.Resources.IBudgetNumber) rf;
+				return (Welririx.Resources.IBudgetNumber) child;
 			}
 			set
 			{
@@ -634,7 +634,7 @@ namespace Welririx.CRM {
 				// Create a reference to a component container
 				Result result = null;
 
-				IComponent rf = null;
+				IComponent child = null;
 
 				// Set the BudgetNumber Key to the Null Type if it is DBNull Type
 				if(_serviceRequestBaseData.BGTNO == NullDefault.StringDefault)
@@ -645,20 +645,20 @@ namespace Welririx.CRM {
 					_serviceRequestBaseData.SetNotNull("BGTNO");
 				}
 
-                result = GetChild("Welririx.CRM.CRMBudgetNumber", "BudgetNumber", ref rf, true);
+                result = GetChild("Welririx.CRM.CRMBudgetNumber", "BudgetNumber", ref child, true);
 
 				if(result[0].Code == Welririx.Core.ResultCode.NewChildComponent)   // New record
 				{
-				    ((Welririx.CRM.ICRMBudgetNumber) rf).Code = _serviceRequestBaseData.BGTNO;
+				    ((Welririx.CRM.ICRMBudgetNumber) child).Code = _serviceRequestBaseData.BGTNO;
 				}
-				else if (rf != null)
+				else if (child != null)
 				{
 				    // BGTNO is taken from the BudgetNumber here too, so that it is set when the BudgetNumber was lazy loaded
-				    _serviceRequestBaseData.BGTNO =  ((Welririx.CRM.ICRMBudgetNumber) rf).Code;
+				    _serviceRequestBaseData.BGTNO =  ((Welririx.CRM.ICRMBudgetNumber) child).Code;
 				    InternalOnPropertyChanged("BGTNO", _serviceRequestBaseData.BGTNO);
 				}
 				
-				return (Welririx.CRM.ICRMBudgetNumber) rf;
+				return (Welririx.CRM.ICRMBudgetNumber) child;
 			}
 			set
 			{
@@ -719,7 +719,7 @@ namespace Welririx.CRM {
 				// Create a reference to a component container
 				Result result = null;
 
-				IComponent rf = null;
+				IComponent child = null;
 
 				// Set the BuildingFloor Key to the Null Type if it is DBNull Type
 				if(_serviceRequestBaseData.BLDGFLOOR == NullDefault.IntDefault)
@@ -730,20 +730,20 @@ namespace Welririx.CRM {
 					_serviceRequestBaseData.SetNotNull("BLDGFLOOR");
 				}
 
-                result = GetChild("Welririx.AssetManagement.Building.BuildingFloor", "BuildingFloor", ref rf, true);
+                result = GetChild("Welririx.AssetManagement.Building.BuildingFloor", "BuildingFloor", ref child, true);
 
 				if(result[0].Code == Welririx.Core.ResultCode.NewChildComponent)   // New record
 				{
-				    ((Welririx.AssetManagement.Building.IBuildingFloor) rf).FloorDetailKey = _serviceRequestBaseData.BLDGFLOOR;
+				    ((Welririx.AssetManagement.Building.IBuildingFloor) child).FloorDetailKey = _serviceRequestBaseData.BLDGFLOOR;
 				}
-				else if (rf != null)
+				else if (child != null)
 				{
 				    // BLDGFLOOR is taken from the BuildingFloor here too, so that it is set when the BuildingFloor was lazy loaded
-				    _serviceRequestBaseData.BLDGFLOOR =  ((Welririx.AssetManagement.Building.IBuildingFloor) rf).FloorDetailKey;
+				    _serviceRequestBaseData.BLDGFLOOR =  ((Welririx.AssetManagement.Building.IBuildingFloor) child).FloorDetailKey;
 				    InternalOnPropertyChanged("BLDGFLOOR", _serviceRequestBaseData.BLDGFLOOR);
 				}
 				
-				return (Welririx.AssetManagement.Building.IBuildingFloor) rf;
+				return (Welririx.AssetManagement.Building.IBuildingFloor) child;
 			}
 			set
 			{
@@ -804,7 +804,7 @@ namespace Welririx.CRM {
 				// Create a reference to a component container
 				Result result = null;
 
-				IComponent rf = null;
+				IComponent child = null;
 
 				// Set the BuildingRoom Key to the Null Type if it is DBNull Type
 				if(_serviceRequestBaseData.BLDGROOM == NullDefault.IntDefault)
@@ -815,20 +815,20 @@ namespace Welririx.CRM {
 					_serviceRequestBaseData.SetNotNull("BLDGROOM");
 				}
 
-                result = GetChild("Welririx.AssetManagement.Building.BuildingRoom", "BuildingRoom", ref rf, true);
+                result = GetChild("Welririx.AssetManagement.Building.BuildingRoom", "BuildingRoom", ref child, true);
 
 				if(result[0].Code == Welririx.Core.ResultCode.NewChildComponent)   // New record
 				{
-				    ((Welririx.AssetManagement.Building.IBuildingRoom) rf).RoomDetailKey = _serviceRequestBaseData.BLDGROOM;
+				    ((Welririx.AssetManagement.Building.IBuildingRoom) child).RoomDetailKey = _serviceRequestBaseData.BLDGROOM;
 				}
-				else if (rf != null)
+				else if (child != null)
 				{
 				    // BLDGROOM is taken from the BuildingRoom here too, so that it is set when the BuildingRoom was lazy loaded
-				    _serviceRequestBaseData.BLDGROOM =  ((Welririx.AssetManagement.Building.IBuildingRoom) rf).RoomDetailKey;
+				    _serviceRequestBaseData.BLDGROOM =  ((Welririx.AssetManagement.Building.IBuildingRoom) child).RoomDetailKey;
 				    InternalOnPropertyChanged("BLDGROOM", _serviceRequestBaseData.BLDGROOM);
 				}
 				
-				return (Welririx.AssetManagement.Building.IBuildingRoom) rf;
+				return (Welririx.AssetManagement.Building.IBuildingRoom) child;
 			}
 			set
 			{
@@ -985,16 +985,16 @@ namespace Welririx.CRM {
                                 // Create a reference to a component container
 				Result result = null;
 
-				IComponent rf = null;
+				IComponent child = null;
 				
-				result = GetChild("Welririx.CRM.ContractorInspectionCostCollection", "ContractorInspectionCosts", out rf);
+				result = GetChild("Welririx.CRM.ContractorInspectionCostCollection", "ContractorInspectionCosts", out child);
 				
 				if(result[0].Code == Welririx.Core.ResultCode.NewChildComponent)   // New record
 				{
-				    ((Welririx.CRM.IContractorInspectionCostCollection) rf).ServiceRequest = _serviceRequestBaseData.SERVNO;
+				    ((Welririx.CRM.IContractorInspectionCostCollection) child).ServiceRequest = _serviceRequestBaseData.SERVNO;
 				}
 				
-				return (Welririx.CRM.IContractorInspectionCostCollection) rf;
+				return (Welririx.CRM.IContractorInspectionCostCollection) child;
 			}
 		}
 
@@ -1006,16 +1006,16 @@ namespace Welririx.CRM {
                                 // Create a reference to a component container
 				Result result = null;
 
-				IComponent rf = null;
+				IComponent child = null;
 				
-				result = GetChild("Welririx.CRM.CustomerCallCollection", "CustomerCalls", out rf);
+				result = GetChild("Welririx.CRM.CustomerCallCollection", "CustomerCalls", out child);
 				
 				if(result[0].Code == Welririx.Core.ResultCode.NewChildComponent)   // New record
 				{
-				    ((Welririx.CRM.ICustomerCallCollection) rf).ServiceRequest = _serviceRequestBaseData.SERVNO;
+				    ((Welririx.CRM.ICustomerCallCollection) child).ServiceRequest = _serviceRequestBaseData.SERVNO;
 				}
 				
-				return (Welririx.CRM.ICustomerCallCollection) rf;
+				return (Welririx.CRM.ICustomerCallCollection) child;
 			}
 		}
 
@@ -1084,7 +1084,7 @@ namespace Welririx.CRM {
 				// Create a reference to a component container
 				Result result = null;
 
-				IComponent rf = null;
+				IComponent child = null;
 
 				// Set the District Key to the Null Type if it is DBNull Type
 				if(_serviceRequestBaseData.DISTRICT == NullDefault.StringDefault)
@@ -1095,20 +1095,20 @@ namespace Welririx.CRM {
 					_serviceRequestBaseData.SetNotNull("DISTRICT");
 				}
 
-                result = GetChild("Welririx.CRM.CRMDistrict", "District", ref rf, true);
+                result = GetChild("Welririx.CRM.CRMDistrict", "District", ref child, true);
 
 				if(result[0].Code == Welririx.Core.ResultCode.NewChildComponent)   // New record
 				{
-				    ((Welririx.CRM.ICRMDistrict) rf).Code = _serviceRequestBaseData.DISTRICT;
+				    ((Welririx.CRM.ICRMDistrict) child).Code = _serviceRequestBaseData.DISTRICT;
 				}
-				else if (rf != null)
+				else if (child != null)
 				{
 				    // DISTRICT is taken from the District here too, so that it is set when the District was lazy loaded
-				    _serviceRequestBaseData.DISTRICT =  ((Welririx.CRM.ICRMDistrict) rf).Code;
+				    _serviceRequestBaseData.DISTRICT =  ((Welririx.CRM.ICRMDistrict) child).Code;
 				    InternalOnPropertyChanged("DISTRICT", _serviceRequestBaseData.DISTRICT);
 				}
 				
-				return (Welririx.CRM.ICRMDistrict) rf;
+				return (Welririx.CRM.ICRMDistrict) child;
 			}
 			set
 			{

@@ -218,302 +218,302 @@ namespace Welririx.CRM
 
 			public override Int32 GetColumnIndex(String name)
 			{
-				int x = -1;
+				int ordinal = -1;
 				switch(name.ToUpper())
 				{
 					case "ACCTFLAG":
-						x = 0;
+						ordinal = 0;
 						break;
 					case "ADDBY":
-						x = 1;
+						ordinal = 1;
 						break;
 					case "ADDDTTM":
-						x = 2;
+						ordinal = 2;
 						break;
 					case "ADDRREQD":
-						x = 3;
+						ordinal = 3;
 						break;
 					case "ALLOWASSETINSP":
-						x = 4;
+						ordinal = 4;
 						break;
 					case "ALLOWCASE":
-						x = 5;
+						ordinal = 5;
 						break;
 					case "ALLOWOOC":
-						x = 6;
+						ordinal = 6;
 						break;
 					case "ALLOWWORKORDER":
-						x = 7;
+						ordinal = 7;
 						break;
 					case "ASSETINSPTYPE":
-						x = 8;
+						ordinal = 8;
 						break;
 					case "ASSETREQD":
-						x = 9;
+						ordinal = 9;
 						break;
 					case "ASSETTYPE":
-						x = 10;
+						ordinal = 10;
 						break;
 					case "ASSIGNNOTICE":
-						x = 11;
+						ordinal = 11;
 						break;
 					case "AUTORES":
-						x = 12;
+						ordinal = 12;
 						break;
 					case "CALLERFLG":
-						x = 13;
+						ordinal = 13;
 						break;
 					case "CASERES":
-						x = 14;
+						ordinal = 14;
 						break;
 					case "CASETYPE":
-						x = 15;
+						ordinal = 15;
 						break;
 					case "CATEGORY":
-						x = 16;
+						ordinal = 16;
 						break;
 					case "CHECKDUPLICATELOCALONLY":
-						x = 17;
+						ordinal = 17;
 						break;
 					case "CHKDUPFLG":
-						x = 18;
+						ordinal = 18;
 						break;
 					case "CORRPROCESSSETUP":
-						x = 19;
+						ordinal = 19;
 						break;
 					case "CREATEDINLASTXMIN":
-						x = 20;
+						ordinal = 20;
 						break;
 					case "CUSTFLAG":
-						x = 21;
+						ordinal = 21;
 						break;
 					case "DETAILPAGE":
-						x = 22;
+						ordinal = 22;
 						break;
 					case "DPDESC":
-						x = 23;
+						ordinal = 23;
 						break;
 					case "EFFDATE":
-						x = 24;
+						ordinal = 24;
 						break;
 					case "EXPDATE":
-						x = 25;
+						ordinal = 25;
 						break;
 					case "FLLWBYBUS":
-						x = 26;
+						ordinal = 26;
 						break;
 					case "GISICON":
-						x = 27;
+						ordinal = 27;
 						break;
 					case "HOLIDAY":
-						x = 28;
+						ordinal = 28;
 						break;
 					case "HOWTOCREATECASE":
-						x = 29;
+						ordinal = 29;
 						break;
 					case "HOWTOCREATEINSP":
-						x = 30;
+						ordinal = 30;
 						break;
 					case "HOWTOCREATEOOC":
-						x = 31;
+						ordinal = 31;
 						break;
 					case "HOWTOCREATEWO":
-						x = 32;
+						ordinal = 32;
 						break;
 					case "INCLACCTNUMINOOC":
-						x = 33;
+						ordinal = 33;
 						break;
 					case "INCLADDRINCASE":
-						x = 34;
+						ordinal = 34;
 						break;
 					case "INCLADDRINWO":
-						x = 35;
+						ordinal = 35;
 						break;
 					case "INCLASSETININSP":
-						x = 36;
+						ordinal = 36;
 						break;
 					case "INCLASSETINWO":
-						x = 37;
+						ordinal = 37;
 						break;
 					case "INCLCOMMENTSINCASE":
-						x = 38;
+						ordinal = 38;
 						break;
 					case "INCLCOMMENTSININSP":
-						x = 39;
+						ordinal = 39;
 						break;
 					case "INCLCOMMENTSINOOC":
-						x = 40;
+						ordinal = 40;
 						break;
 					case "INCLCOMMENTSINWO":
-						x = 41;
+						ordinal = 41;
 						break;
 					case "INCLCONTACTINCASE":
-						x = 42;
+						ordinal = 42;
 						break;
 					case "INCLCONTACTINWO":
-						x = 43;
+						ordinal = 43;
 						break;
 					case "INCLLOCINCASE":
-						x = 44;
+						ordinal = 44;
 						break;
 					case "INCLLOCINWO":
-						x = 45;
+						ordinal = 45;
 						break;
 					case "INSPCTRTY":
-						x = 46;
+						ordinal = 46;
 						break;
 					case "INSPDAYS":
-						x = 47;
+						ordinal = 47;
 						break;
 					case "INSPECTNOTICE":
-						x = 48;
+						ordinal = 48;
 						break;
 					case "INSPECTORNOTICE":
-						x = 49;
+						ordinal = 49;
 						break;
 					case "INSPHRS":
-						x = 50;
+						ordinal = 50;
 						break;
 					case "INSPMINS":
-						x = 51;
+						ordinal = 51;
 						break;
 					case "INSPRES":
-						x = 52;
+						ordinal = 52;
 						break;
 					case "INTAKE":
-						x = 53;
+						ordinal = 53;
 						break;
 					case "INTAKE_SEARCH":
-						x = 54;
+						ordinal = 54;
 						break;
 					case "LOGGEDPERSONNOTICE":
-						x = 55;
+						ordinal = 55;
 						break;
 					case "METERRESCODE":
-						x = 56;
+						ordinal = 56;
 						break;
 					case "METERSERVSTAT":
-						x = 57;
+						ordinal = 57;
 						break;
 					case "MODBY":
-						x = 58;
+						ordinal = 58;
 						break;
 					case "MODDTTM":
-						x = 59;
+						ordinal = 59;
 						break;
 					case "NOTIFYCUSTOMER":
-						x = 60;
+						ordinal = 60;
 						break;
 					case "OOCRES":
-						x = 61;
+						ordinal = 61;
 						break;
 					case "OOCTYPE":
-						x = 62;
+						ordinal = 62;
 						break;
 					case "OVERRIDEGLOBALSETTINGFLG":
-						x = 63;
+						ordinal = 63;
 						break;
 					case "POOLKEY":
-						x = 64;
+						ordinal = 64;
 						break;
 					case "PRI":
-						x = 65;
+						ordinal = 65;
 						break;
 					case "PRNUSGHIST":
-						x = 66;
+						ordinal = 66;
 						break;
 					case "PROBCODE":
-						x = 67;
+						ordinal = 67;
 						break;
 					case "PROBDESC":
-						x = 68;
+						ordinal = 68;
 						break;
 					case "PROBGRP":
-						x = 69;
+						ordinal = 69;
 						break;
 					case "PROBKEY":
-						x = 70;
+						ordinal = 70;
 						break;
 					case "PROJECT":
-						x = 71;
+						ordinal = 71;
 						break;
 					case "RESDAYS":
-						x = 72;
+						ordinal = 72;
 						break;
 					case "RESHRS":
-						x = 73;
+						ordinal = 73;
 						break;
 					case "RESOLVENOTICE":
-						x = 74;
+						ordinal = 74;
 						break;
 					case "RESP":
-						x = 75;
+						ordinal = 75;
 						break;
 					case "SAMEREQUESTTYPEFLG":
-						x = 76;
+						ordinal = 76;
 						break;
 					case "SCHEDDAYS":
-						x = 77;
+						ordinal = 77;
 						break;
 					case "SCHEDHRS":
-						x = 78;
+						ordinal = 78;
 						break;
 					case "SCHEDNOTICE":
-						x = 79;
+						ordinal = 79;
 						break;
 					case "SEARCHRADIUS":
-						x = 80;
+						ordinal = 80;
 						break;
 					case "SERVREQASSETTYPE":
-						x = 81;
+						ordinal = 81;
 						break;
 					case "SHOWUSAGEDETAILS":
-						x = 82;
+						ordinal = 82;
 						break;
 					case "STANDARDWORKORDERKEY":
-						x = 83;
+						ordinal = 83;
 						break;
 					case "STARTDAYS":
-						x = 84;
+						ordinal = 84;
 						break;
 					case "STARTHRS":
-						x = 85;
+						ordinal = 85;
 						break;
 					case "STDRES":
-						x = 86;
+						ordinal = 86;
 						break;
 					case "SUSPDAYS":
-						x = 87;
+						ordinal = 87;
 						break;
 					case "SUSPHRS":
-						x = 88;
+						ordinal = 88;
 						break;
 					case "WEEKDAY":
-						x = 89;
+						ordinal = 89;
 						break;
 					case "WEEKEND":
-						x = 90;
+						ordinal = 90;
 						break;
 					case "WHENTOCREATECASE":
-						x = 91;
+						ordinal = 91;
 						break;
 					case "WHENTOCREATEINSP":
-						x = 92;
+						ordinal = 92;
 						break;
 					case "WHENTOCREATEOOC":
-						x = 93;
+						ordinal = 93;
 						break;
 					case "WHENTOCREATEWO":
-						x = 94;
+						ordinal = 94;
 						break;
 					case "WOACTIVITY":
-						x = 95;
+						ordinal = 95;
 						break;
 					case "WORES":
-						x = 96;
+						ordinal = 96;
 						break;
 				}
-				return x;
+				return ordinal;
 			}
 
 			protected override void Copy(ServiceRequestTypeBaseData from, ServiceRequestTypeBaseData to)
