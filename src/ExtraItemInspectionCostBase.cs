@@ -1405,9 +1405,7 @@ namespace Welririx.CRM
 
 		public static string GetTableNameOfChildCollection( string sFKCommonID )
 		{
-			string sChildTableName = null;				
-					
-			return sChildTableName;
+			return null;
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)

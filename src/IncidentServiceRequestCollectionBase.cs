@@ -226,8 +226,7 @@ namespace Welririx.CRM
 		/// Otherwise, the relevant error result will be returned.		
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
-			Result oResult = IncidentServiceRequestBase.GetSchemaTable(out oTable);
-			return oResult;
+			return IncidentServiceRequestBase.GetSchemaTable(out oTable);
 		}
 
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)

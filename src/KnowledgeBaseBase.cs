@@ -944,8 +944,7 @@ namespace Welririx.CRM
     /// <returns>The table name for the foreign key common ID given.</returns>
     public static string GetTableNameOfChildCollection(string sFKCommonID)
     {
-      string sTableName = null;
-      return sTableName;
+      return null;
     }
     /// <summary>
     /// Gets the schema definition of the object.

@@ -1680,10 +1680,7 @@ namespace Welririx.CRM
 
 		public static string GetTableNameOfChildCollection(string sFKCommonID)
 		{
-			string sTableName = null;
-			
-			
-			return sTableName;
+			return null;
 		}
 
 		#endregion OTM 

@@ -376,8 +376,7 @@ namespace Welririx.CRM
 		/// <returns>Result object that contains the success of the operation or the errors that occurred</returns>
 		public static Welririx.Core.Result GetSchemaTable(out Welririx.Core.Data.SchemaTable oTable)
 		{
-			Result rtn = ServiceRequestLogBase.GetSchemaTable(out oTable);
-			return rtn;
+			return ServiceRequestLogBase.GetSchemaTable(out oTable);
 		}
         protected override Result GetTheSchemaTable(out Welririx.Core.Data.SchemaTable oTable)
         {

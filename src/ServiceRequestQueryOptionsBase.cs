@@ -253,8 +253,7 @@ namespace Welririx.CRM
                 if ( CanAutoLoad( "STATCODE" ) )
                     LoadByKey();
 
-                String sDataValue = _serviceRequestQueryOptionsBaseData.STATCODE;
-                return sDataValue;
+                return _serviceRequestQueryOptionsBaseData.STATCODE;
             }
             
             set
@@ -442,9 +441,7 @@ namespace Welririx.CRM
         {
             get
             {
-                Int32 sDataValue = _serviceRequestQueryOptionsBaseData.SERVICEREQUESTOPTIONSKEY;
-
-                return sDataValue;
+                return _serviceRequestQueryOptionsBaseData.SERVICEREQUESTOPTIONSKEY;
             }
             
             set
@@ -732,9 +729,7 @@ namespace Welririx.CRM
         /// </returns>
         public static Welririx.Core.Result GetFKRelationships(ref Welririx.Core.Data.RelationPool oFKRelationships)
         {
-            Welririx.Core.Result result = Welririx.Core.Result.Success;
-             
-            return result;
+            return Welririx.Core.Result.Success;
         }
 
         /// <summary>

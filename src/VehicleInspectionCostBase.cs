@@ -2010,9 +2010,7 @@ namespace Welririx.CRM
 
 		public static System.String GetTableNameOfChildCollection(System.String sFKCommonID)
 		{
-		    System.String sTableName = null;
-		    	    
-		    return sTableName;
+		    return null;
 		}	
 		/// <summary>
 		/// GetTheSchemaTable is used internally to protect the SchemaTable instance.
