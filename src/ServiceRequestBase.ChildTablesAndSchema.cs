@@ -33,7 +33,7 @@ namespace Welririx.CRM
     using Welririx.PermitLicence;
     using Welririx.PermitLicence.Facade;
     
-    #region class ServiceRequest
+    #region class ServiceRequestBase
 	
 	public abstract partial class ServiceRequestBase : Welririx.Core.Business.Component, IServiceRequestBase
 	{
