@@ -294,16 +294,15 @@ namespace Welririx.CRM
 							|| oldTransaction.SourceBudgetKey.Code != this.SourceBudgetKey.Code
 							|| oldTransaction.TotalCost != this.TotalCost)
 						{
-							// The old journal is reversed only when the old record had both codes.
-							// These checks match Add, which also requires
-							// BudgetNumberKey > 0.
+							// The old journal is reversed only when the old record had both codes and
+							// both keys, as Add requires before it posts one.
 							if (oldTransaction.DestinationBudgetKey.Code.Trim() != ""
 								&& oldTransaction.DestinationBudgetKey.BudgetNumberKey > 0
 								&& oldTransaction.SourceBudgetKey.Code.Trim() != ""
 								&& oldTransaction.SourceBudgetKey.BudgetNumberKey > 0)
 							{
 								// The reversal must come before the new posting. If it fails,
-								// result is no longer success, so the new journal at 292 is
+								// result is no longer success, so the new journal below is
 								// skipped and the whole update rolls back.
 								result = this.AddJournal(oldTransaction, true);
 							}

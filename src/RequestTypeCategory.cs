@@ -117,9 +117,8 @@ namespace Welririx.CRM
 		{
 			Result result = Result.Success;
 
-            // Compares against every other stored category; this one is skipped by key.
-            // Names are compared
-            // case-insensitively; the parent must match by key.
+            // Compares against every other stored category; this one is skipped by key. Names
+            // are compared case-insensitively; the parent must match by key.
             IRequestTypeCategoryCollection categories = (IRequestTypeCategoryCollection)ServerApplication.NewComponent("Welririx.CRM.RequestTypeCategoryCollection", this.UserInfo);
 			if(categories != null)
 			{
