@@ -393,7 +393,7 @@ namespace Welririx.CRM
                     // The log entry is tied to the request by its number only. An exception while
                     // saving is turned into a Resolve-severity result instead of being thrown.
                     objLog.ServiceRequest.ServiceRequestNumber = this.ServiceRequestNumber;
-                    objLog.SaveLogEntry("ASSIGN", strComment, false);
+                    result = objLog.SaveLogEntry("ASSIGN", strComment, false);
                 }
             }
             catch (Exception e)

@@ -115,16 +115,16 @@ namespace Welririx.CRM
 				}
 				catch (Exception ex)
 				{
-					// Without bCommit the exception is swallowed and the result from before the
-					// throw is returned, so the caller may see success.
+					// Without bCommit there is no rollback here, as the caller owns the transaction;
+					// the error is returned either way.
 					if (bCommit)
 					{
 						result += this.RollBackTransaction("SaveLogEntry");
-						// Each failure path uses its own error number (1508999 here, 1508998 to
-						// 1508996 in Add, Update and Delete), so the source of a failure can be
-						// told apart.
-						result += new Result(1508999L, ResultSeverity.Error, "An error occurred during add: " + ex.Message, ex);
 					}
+					// Each failure path uses its own error number (1508999 here, 1508998 to
+					// 1508996 in Add, Update and Delete), so the source of a failure can be
+					// told apart.
+					result += new Result(1508999L, ResultSeverity.Error, "An error occurred during add: " + ex.Message, ex);
 				}
 			}
 			return result;
